@@ -1,0 +1,53 @@
+using SelroTro.ObiektyDanych;
+using SelroTro.Zwrotnica;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace SelroTro.FormatkiOgolne
+{
+    public class ArticleDetailsHelper
+    {
+        private CLArtykul Artykul;
+        public ArticleDetailsHelper(int articleId, int werehouseId)
+        {
+            Artykul = CLArtykul.ZwrocArtykul(articleId, 0, Ogolne.CLOgolne.WalutaDomyslna, true, werehouseId);
+        }
+
+        public ArticleDetailsHelper(string prefiksIndeks, int werehouseId)
+        {
+            Artykul = CLArtykul.ZwrocArtykul(prefiksIndeks, 0, Ogolne.CLOgolne.WalutaDomyslna, true, werehouseId);
+        }
+        public CLArtykul ShowArticleDetails(DetailsPage detailsPage, CLArtykul.Tryb tryb)
+        {
+            // Replaces any warehouse data already on the item, so each call starts from freshly
+            // loaded records.
+            Artykul.Magazyny = new Dictionary<int, CLDaneMagazynowe>();
+            CLDaneMagazynowe cLDaneMagazynowe;
+            string[] rekordyAgregacji = new ZWArtykul().ZaladujDaneMagazynowe(int.Parse(Artykul.Art_id.ToString()));
+            // Index i is one-based so a record that fails to parse can still be keyed by its
+            // position via CLDaneMagazynowe(i).
+            for (int i = 1; i <= rekordyAgregacji.Length; i++)
+            {
+                try
+                {
+                    cLDaneMagazynowe = new CLDaneMagazynowe(rekordyAgregacji[i - 1].Split('|'));
+                }
+                catch
+                {
+                    cLDaneMagazynowe = new CLDaneMagazynowe(i);
+                }
+                // Assigning by indexer means a later record with the same warehouse number
+                // overwrites an earlier one instead of throwing.
+                Artykul.Magazyny[cLDaneMagazynowe.NrMagazynu] = cLDaneMagazynowe;
+            }
+
+            var okno = new Artykuly.FmDodajEdytujArtykul(Artykul, 0, Artykul.NrMagazynu, Ogolne.CLOgolne.AktualnieWybranaFilia, 'N', tryb, CLArtykul.TrybKopiowania.Artykul, "PLN", 0, detailsPage);
+            var result = okno.ShowDialog();
+            // Any result other than OK, including closing the window, yields null.
+            if (result != DialogResult.OK) return null;
+            // Reloads the item so the caller gets the saved state, not the copy edited in the
+            // window.
+            return CLArtykul.ZwrocArtykul(Artykul.Art_id, 0, Ogolne.CLOgolne.WalutaDomyslna, false, Artykul.NrMagazynu);
+        }
+    }
+}
