@@ -1,0 +1,105 @@
+-- Dane, które czytają zadania modułu.
+
+INSERT INTO teksty (nr, tekst) VALUES
+(109, 'Zamknij'),
+(123, 'Grupa rabatowa'),
+(124, 'Rabat %'),
+(176, 'Opis'),
+(184, 'Dokumenty'),
+(205, 'Artykuł'),
+(206, 'Artykuły'),
+(210, 'ostatnia'),
+(211, 'FIFO'),
+(214, 'Cena zakupu'),
+(223, 'Edycja artykułu'),
+(224, 'Szybka edycja artykułu'),
+(247, 'Cena po rabacie'),
+(248, 'Kopiuj'),
+(249, 'Zamienniki'),
+(296, 'Magazyn'),
+(297, 'Dane magazynowe'),
+(349, 'Artykuł'),
+(350, 'Cena detaliczna'),
+(352, 'Kalkulator rabatów'),
+(398, 'Marża'),
+(416, 'Analiza sprzedaży'),
+(482, 'Nowy artykuł'),
+(489, 'Błąd zapisu danych magazynowych'),
+(687, 'Magazyn numer:'),
+(712, 'średnia'),
+(714, 'Stan całkowity'),
+(715, 'Stan WZ'),
+(716, 'Stan rezerwacji'),
+(717, 'Stan min.'),
+(718, 'Stan max'),
+(972, 'Typ zamiennika'),
+(979, 'Narzut'),
+(1245, 'Modyfikacja ceny detalicznej'),
+(1453, 'Przejdź do artykułu'),
+(1569, 'Dane katalogowe'),
+(1681, 'Nie można otworzyć wskazanego katalogu'),
+(1740, 'Menedżer zdjęć'),
+(1741, 'Eksport cennika kontrahenta'),
+(2157, 'Nie udało się usunąć powiązania z lokalizacją'),
+(2158, 'Czy usunąć powiązanie artykułu z lokalizacją?'),
+(2159, 'Lokalizacja ma stan - nie można jej usunąć'),
+(2160, 'Lokalizacja'),
+(2161, 'Opis'),
+(2162, 'Stan'),
+(2175, 'Artykuł ze stanem nie ma lokalizacji magazynowej'),
+(2235, 'Nie można usunąć lokalizacji domyślnej, gdy magazyn ma stan');
+
+INSERT INTO ustawienia (klucz, wartosc) VALUES
+('WalutaDomyslna', '1'),
+('AktualnieWybranaFilia', '1'),
+('NettoBrutto', 'N'),
+('MarzaNarzut', 'M'),
+('TypMarzyNarzutu', 'P'),
+('KsztaltowanieCenyRabat', 'N'),
+('SciezkaRaportow', '/tmp/raporty');
+
+INSERT INTO filie (filia_id, nazwa) VALUES (1, 'Centrala'), (2, 'Filia Kraków');
+
+INSERT INTO magazyny (nr_magazynu, nazwa, filia_id, obsluga_terminali) VALUES
+(1, 'Magazyn główny', 1, false),
+(2, 'Magazyn terminalowy', 1, true),
+(3, 'Magazyn Kraków', 2, false);
+
+INSERT INTO uzytkownicy (login, nazwa, admin, super_admin) VALUES
+('admin', 'Administrator', true, false),
+('sprzedawca', 'Jan Sprzedawca', false, false);
+
+INSERT INTO uprawnienia (uzyt_id, kod)
+SELECT uzyt_id, kod FROM uzytkownicy, unnest(ARRAY['ALL', 'APO', 'APM', 'ARD', 'ARR', 'PRS']) AS kod
+WHERE login = 'sprzedawca';
+
+INSERT INTO uprawnienia_filii (uzyt_id, filia_id, uprawnienie)
+SELECT uzyt_id, 1, 'F' FROM uzytkownicy;
+
+INSERT INTO waluty (nr_waluty, nazwa, kurs) VALUES (1, 'PLN', 1), (2, 'EUR', 4.30), (3, 'USD', 4.00);
+
+INSERT INTO stawki_vat (nr_stawki, wartosc) VALUES (1, 23), (2, 8), (3, 5), (4, 0);
+
+INSERT INTO jednostki_miary (jm) VALUES ('szt'), ('kpl'), ('l'), ('kg');
+
+INSERT INTO prefiksy (prefiks, nazwa) VALUES ('BOS', 'Bosch'), ('FIL', 'Filtron'), ('CAS', 'Castrol'), ('TRW', 'TRW');
+
+INSERT INTO grupy_rabatowe (nr_grupy, nazwa, nadrzedna) VALUES
+(1, 'Części', NULL),
+(2, 'Filtry', 1),
+(3, 'Hamulce', 1),
+(4, 'Chemia', NULL),
+(5, 'Oleje', 4);
+
+INSERT INTO artykuly (prefiks, indeks, nazwa, jm, nr_stawki_vat, cena_detaliczna, grupa_rabatowa, rabat) VALUES
+('FIL', 'OP520', 'Filtr oleju', 'szt', 1, 25.00, 2, 5),
+('FIL', 'AP134', 'Filtr powietrza', 'szt', 1, 40.00, 2, 0),
+('BOS', '0986494', 'Klocki hamulcowe przód', 'kpl', 1, 180.00, 3, 10),
+('TRW', 'DF4263', 'Tarcza hamulcowa', 'szt', 1, 150.00, 3, 0),
+('CAS', 'EDGE5W30', 'Olej silnikowy 5W30 4l', 'szt', 1, 160.00, 5, 0);
+
+INSERT INTO artykuly_magazyny (art_id, nr_magazynu, cena_zakupu_fifo, cena_zakupu_ostatnia, cena_zakupu_srednia, stan_calkowity, stan_min, stan_max, lokalizacja)
+SELECT art_id, 1, cena_detaliczna * 0.6, cena_detaliczna * 0.62, cena_detaliczna * 0.61, 10, 2, 20, 'A-01' FROM artykuly;
+
+INSERT INTO artykuly_magazyny (art_id, nr_magazynu, cena_zakupu_srednia, stan_calkowity)
+SELECT art_id, 2, cena_detaliczna * 0.6, 4 FROM artykuly;

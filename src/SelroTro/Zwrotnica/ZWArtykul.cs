@@ -1,0 +1,44 @@
+using System.Globalization;
+
+namespace SelroTro.Zwrotnica
+{
+    /// <summary>
+    /// Artykuły w bazie: odczyt i zapis artykułu, jego dane magazynowe.
+    /// </summary>
+    public partial class ZWArtykul
+    {
+        internal const string PolaArtykulu = "a.art_id, a.prefiks, a.indeks, a.nazwa, a.rodzaj, a.jm, a.nr_stawki_vat, a.cena_detaliczna, " +
+            "a.cena_bazowa, a.grupa_rabatowa, a.rabat, a.art_katalog_id, a.aktywny, a.nowosc";
+
+        /// <summary>Rekord artykułu (pola jak PolaArtykulu), null gdy go nie ma.</summary>
+        public string ZwrocArtykul(int artId)
+        {
+            var rekordy = ZWBaza.Rekordy("SELECT " + PolaArtykulu + " FROM artykuly a WHERE a.art_id = @p0", artId);
+            return rekordy.Length == 0 ? null : rekordy[0];
+        }
+
+        /// <summary>Artykuł po prefiksie i indeksie, podanych razem ze spacją lub bez.</summary>
+        public string ZwrocArtykul(string prefiksIndeks)
+        {
+            var rekordy = ZWBaza.Rekordy("SELECT " + PolaArtykulu + " FROM artykuly a " +
+                "WHERE a.prefiks || ' ' || a.indeks = @p0 OR a.prefiks || a.indeks = @p0 ORDER BY a.art_id LIMIT 1", prefiksIndeks);
+            return rekordy.Length == 0 ? null : rekordy[0];
+        }
+
+        /// <summary>
+        /// Rekordy mag_id|nr_magazynu|cena FIFO|cena ostatnia|cena średnia|stan całkowity|stan rezerwacji|
+        /// stan WZ|stan min|stan max|lokalizacja danych artykułu w każdym magazynie.
+        /// </summary>
+        public string[] ZaladujDaneMagazynowe(int artId)
+        {
+            return ZWBaza.Rekordy("SELECT mag_id, nr_magazynu, cena_zakupu_fifo, cena_zakupu_ostatnia, cena_zakupu_srednia, " +
+                "stan_calkowity, stan_rezerwacji, stan_wz, stan_min, stan_max, lokalizacja FROM artykuly_magazyny " +
+                "WHERE art_id = @p0 ORDER BY nr_magazynu", artId);
+        }
+
+        public decimal ZwrocKursWaluty(int waluta)
+        {
+            return System.Convert.ToDecimal(ZWBaza.Wartosc("SELECT kurs FROM waluty WHERE nr_waluty = @p0", waluta) ?? 1m, CultureInfo.InvariantCulture);
+        }
+    }
+}
