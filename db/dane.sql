@@ -103,3 +103,8 @@ SELECT art_id, 1, cena_detaliczna * 0.6, cena_detaliczna * 0.62, cena_detaliczna
 
 INSERT INTO artykuly_magazyny (art_id, nr_magazynu, cena_zakupu_srednia, stan_calkowity)
 SELECT art_id, 2, cena_detaliczna * 0.6, 4 FROM artykuly;
+
+INSERT INTO kontrahenci (nazwa, skrot, moto_profit) VALUES
+('Auto Serwis Kowalski Sp. z o.o.', 'KOWALSKI', 'N'),
+('Hurtownia Motoryzacyjna Nowak', 'NOWAK', 'T'),
+('Intercars dostawca', 'DOSTAWCA1', 'N');

@@ -118,3 +118,10 @@ CREATE TABLE artykuly_magazyny (
     lokalizacja text NOT NULL DEFAULT '',
     UNIQUE (art_id, nr_magazynu)
 );
+
+CREATE TABLE kontrahenci (
+    kontr_id serial PRIMARY KEY,
+    nazwa text NOT NULL,
+    skrot text NOT NULL,
+    moto_profit text NOT NULL DEFAULT 'N'
+);
