@@ -108,3 +108,13 @@ INSERT INTO kontrahenci (nazwa, skrot, moto_profit) VALUES
 ('Auto Serwis Kowalski Sp. z o.o.', 'KOWALSKI', 'N'),
 ('Hurtownia Motoryzacyjna Nowak', 'NOWAK', 'T'),
 ('Intercars dostawca', 'DOSTAWCA1', 'N');
+
+-- Eksport cennika kontrahenta (issue 7).
+UPDATE artykuly SET oferowany = true WHERE indeks IN ('OP520', '0986494', 'EDGE5W30');
+
+INSERT INTO rabaty_kontrahentow (kontr_id, nr_grupy, rabat)
+SELECT kontr_id, nr_grupy, rabat FROM kontrahenci, (VALUES (2, 10), (3, 15), (5, 5)) AS r (nr_grupy, rabat)
+WHERE skrot = 'KOWALSKI';
+
+INSERT INTO ceny_specjalne (kontr_id, art_id, cena)
+SELECT k.kontr_id, a.art_id, 20 FROM kontrahenci k, artykuly a WHERE k.skrot = 'KOWALSKI' AND a.indeks = 'OP520';

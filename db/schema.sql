@@ -125,3 +125,21 @@ CREATE TABLE kontrahenci (
     skrot text NOT NULL,
     moto_profit text NOT NULL DEFAULT 'N'
 );
+
+-- Eksport cennika kontrahenta (issue 7): artykuły oferowane, rabaty kontrahentów według grup
+-- rabatowych (procent od ceny detalicznej) i ich ceny specjalne (PLN netto).
+ALTER TABLE artykuly ADD COLUMN IF NOT EXISTS oferowany boolean NOT NULL DEFAULT false;
+
+CREATE TABLE rabaty_kontrahentow (
+    kontr_id integer NOT NULL REFERENCES kontrahenci,
+    nr_grupy integer NOT NULL REFERENCES grupy_rabatowe,
+    rabat numeric(6,2) NOT NULL,
+    PRIMARY KEY (kontr_id, nr_grupy)
+);
+
+CREATE TABLE ceny_specjalne (
+    kontr_id integer NOT NULL REFERENCES kontrahenci,
+    art_id integer NOT NULL REFERENCES artykuly ON DELETE CASCADE,
+    cena numeric(14,4) NOT NULL,
+    PRIMARY KEY (kontr_id, art_id)
+);

@@ -10,10 +10,6 @@ using SelroTro.FormatkiOgolne;
 using SelroTro.ObiektyDanych;
 using SelroTro.Ogolne;
 using SelroTro.Slowniki;
-using SelroTro.MotoCls;
-using SelroTro.MotoDB;
-using SelroTro.UslugiZewnetrzne.InterfejsBaseLinkera;
-using SelroTro.UslugiZewnetrzne.InterfejsSymfoniiHandlowej;
 using System.IO.Ports;
 
 

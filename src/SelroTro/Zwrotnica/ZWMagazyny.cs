@@ -16,5 +16,11 @@ namespace SelroTro.Zwrotnica
         {
             return ZWBaza.Rekordy(Pola + "WHERE filia_id = @p0 ORDER BY nr_magazynu", filiaId);
         }
+
+        /// <summary>Rekordy filia_id|nazwa.</summary>
+        public string[] ZwrocFilie()
+        {
+            return ZWBaza.Rekordy("SELECT filia_id, nazwa FROM filie ORDER BY filia_id");
+        }
     }
 }
