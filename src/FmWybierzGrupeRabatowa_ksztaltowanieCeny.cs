@@ -29,7 +29,10 @@ namespace SelroTro.Artykuly
 			
 			// The tree must be filled before SetGroupSelected, which reads list[0].
 			FillDiscountsTable();
-			SetGroupSelected(tvRabaty.Items, selectedDiscountGroup);
+			// The search leaves the first item of the last searched branch selected when nothing
+			// matches, so the first top-level item is selected again.
+			if (!SetGroupSelected(tvRabaty.Items, selectedDiscountGroup))
+				tvRabaty.Items[0].Selected = true;
 		}
 		
 		#endregion

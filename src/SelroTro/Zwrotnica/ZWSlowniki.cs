@@ -25,6 +25,12 @@ namespace SelroTro.Zwrotnica
             return Nazwy("SELECT nr_grupy, nazwa FROM grupy_rabatowe ORDER BY nr_grupy");
         }
 
+        /// <summary>Grupy rabatowe jako rekordy "nr_grupy|nr grupy nadrzędnej (pusty bez niej)|nazwa", według nazwy.</summary>
+        public string[] ZwrocGrupyRabatoweZNadrzednymi()
+        {
+            return ZWBaza.Rekordy("SELECT nr_grupy, nadrzedna, nazwa FROM grupy_rabatowe ORDER BY nazwa, nr_grupy");
+        }
+
         static Dictionary<int, string> Nazwy(string sql)
         {
             var wynik = new Dictionary<int, string>();
