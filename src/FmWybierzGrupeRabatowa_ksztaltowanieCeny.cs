@@ -29,10 +29,7 @@ namespace SelroTro.Artykuly
 			
 			// The tree must be filled before SetGroupSelected, which reads list[0].
 			FillDiscountsTable();
-			// The search leaves the first item of the last searched branch selected when nothing
-			// matches, so the first top-level item is selected again.
-			if (!SetGroupSelected(tvRabaty.Items, selectedDiscountGroup))
-				tvRabaty.Items[0].Selected = true;
+			SetGroupSelected(tvRabaty.Items, selectedDiscountGroup);
 		}
 		
 		#endregion
