@@ -125,3 +125,27 @@ CREATE TABLE kontrahenci (
     skrot text NOT NULL,
     moto_profit text NOT NULL DEFAULT 'N'
 );
+
+-- Dokumenty (wystawia je inny moduł pakietu): nagłówek - numer, rodzaj (PZ, WZ, FV, PA, ...), data,
+-- kontrahent (brak przy dokumentach wewnętrznych), magazyn.
+CREATE TABLE dokumenty (
+    dok_id serial PRIMARY KEY,
+    numer text NOT NULL,
+    rodzaj text NOT NULL,
+    data date NOT NULL,
+    kontr_id integer REFERENCES kontrahenci,
+    nr_magazynu integer NOT NULL REFERENCES magazyny
+);
+
+-- Pozycje dokumentu: artykuł, ilość przychodu albo rozchodu, wartość zakupu i wartość sprzedaży netto (PLN).
+CREATE TABLE dokumenty_pozycje (
+    poz_id serial PRIMARY KEY,
+    dok_id integer NOT NULL REFERENCES dokumenty ON DELETE CASCADE,
+    art_id integer NOT NULL REFERENCES artykuly,
+    ilosc_przychod numeric(14,3) NOT NULL DEFAULT 0,
+    ilosc_rozchod numeric(14,3) NOT NULL DEFAULT 0,
+    wartosc_zakupu numeric(14,2) NOT NULL DEFAULT 0,
+    wartosc_sprzedazy numeric(14,2) NOT NULL DEFAULT 0
+);
+
+CREATE INDEX ON dokumenty_pozycje (art_id);
