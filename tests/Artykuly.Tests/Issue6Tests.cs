@@ -43,7 +43,6 @@ namespace Artykuly.Tests
         // Karta przez okno: okres w polach dat, Generuj, tekst zapisanego pliku.
         string[] Generuj(DateTime od, DateTime @do)
         {
-            Directory.CreateDirectory(CLOgolne.SciezkaRaportow);
             string plik = Path.Combine(CLOgolne.SciezkaRaportow, "KartaKontowa_ TRW I6-KARTA.txt");
             File.Delete(plik);
             using (var okno = new FmKartaKontowa(CLArtykul.ZwrocArtykul(artId, 0, 1, false, 1), 1))
