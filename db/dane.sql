@@ -98,7 +98,7 @@ INSERT INTO artykuly (prefiks, indeks, nazwa, jm, nr_stawki_vat, cena_detaliczna
 ('TRW', 'DF4263', 'Tarcza hamulcowa', 'szt', 1, 150.00, 3, 0),
 ('CAS', 'EDGE5W30', 'Olej silnikowy 5W30 4l', 'szt', 1, 160.00, 5, 0);
 
-INSERT INTO artykuly_magazyny (art_id, nr_magazynu, cena_zakupu_fifo, cena_zakupu_ostatnia, cena_zakupu_srednia, stan_calkowity, stan_min, stan_max, lokalizacja)
+INSERT INTO artykuly_magazyny (art_id, nr_magazynu, cena_zakupu_fifo, cena_zakupu_ostatnia, cena_zakupu_srednia, stan_calkowity, stan_minimalny, stan_maksymalny, lokalizacja)
 SELECT art_id, 1, cena_detaliczna * 0.6, cena_detaliczna * 0.62, cena_detaliczna * 0.61, 10, 2, 20, 'A-01' FROM artykuly;
 
 INSERT INTO artykuly_magazyny (art_id, nr_magazynu, cena_zakupu_srednia, stan_calkowity)
@@ -118,3 +118,18 @@ WHERE skrot = 'KOWALSKI';
 
 INSERT INTO ceny_specjalne (kontr_id, art_id, cena)
 SELECT k.kontr_id, a.art_id, 20 FROM kontrahenci k, artykuly a WHERE k.skrot = 'KOWALSKI' AND a.indeks = 'OP520';
+
+-- Dane magazynowe (issue 4): magazyn 1 bez obsługi terminali, magazyn 2 z obsługą (magazyny.obsluga_terminali);
+-- lokalizacje magazynu 2, powiązania artykułów i prawo zmiany stanu lokalizacji.
+INSERT INTO lokalizacje_magazynowe (nr_magazynu, nazwa, opis, kolejnosc, komis, komis_temp) VALUES
+(2, 'R1-01', 'Regał 1, półka 1', 1, false, false),
+(2, 'R1-02', 'Regał 1, półka 2', 2, false, false),
+(2, 'KOM-1', 'Komis', 3, true, false),
+(2, 'KOM-T', 'Komis tymczasowy', 4, true, true);
+
+INSERT INTO artykuly_lokalizacje (mag_id, lokalizacja_id, stan, domyslna)
+SELECT m.mag_id, l.lokalizacja_id, 4, true FROM artykuly_magazyny m, lokalizacje_magazynowe l
+WHERE m.nr_magazynu = 2 AND l.nazwa = 'R1-01';
+
+INSERT INTO uprawnienia_magazynow (uzyt_id, nr_magazynu, kod)
+SELECT uzyt_id, 2, 'ZSL' FROM uzytkownicy WHERE login = 'sprzedawca';

@@ -113,8 +113,8 @@ CREATE TABLE artykuly_magazyny (
     stan_calkowity numeric(14,3) NOT NULL DEFAULT 0,
     stan_rezerwacji numeric(14,3) NOT NULL DEFAULT 0,
     stan_wz numeric(14,3) NOT NULL DEFAULT 0,
-    stan_min numeric(14,3) NOT NULL DEFAULT 0,
-    stan_max numeric(14,3) NOT NULL DEFAULT 0,
+    stan_minimalny numeric(14,3) NOT NULL DEFAULT 0,
+    stan_maksymalny numeric(14,3) NOT NULL DEFAULT 0,
     lokalizacja text NOT NULL DEFAULT '',
     UNIQUE (art_id, nr_magazynu)
 );
@@ -142,4 +142,64 @@ CREATE TABLE ceny_specjalne (
     art_id integer NOT NULL REFERENCES artykuly ON DELETE CASCADE,
     cena numeric(14,4) NOT NULL,
     PRIMARY KEY (kontr_id, art_id)
+);
+
+-- Dane magazynowe artykułu (issue 4): dziennik zmian rekordów, lokalizacje magazynów terminalowych,
+-- ich powiązania z artykułem (stan, domyślna), historia lokalizacji i uprawnienia do magazynów.
+CREATE TABLE dziennik_zmian (
+    id serial PRIMARY KEY,
+    tabela text NOT NULL,
+    rekord_id integer NOT NULL,
+    pole text NOT NULL,
+    stara_wartosc text,
+    nowa_wartosc text,
+    uzyt_id integer NOT NULL REFERENCES uzytkownicy,
+    data timestamp NOT NULL DEFAULT now()
+);
+
+CREATE TABLE lokalizacje_magazynowe (
+    lokalizacja_id serial PRIMARY KEY,
+    nr_magazynu integer NOT NULL REFERENCES magazyny,
+    nazwa text NOT NULL,
+    opis text NOT NULL DEFAULT '',
+    kolejnosc integer NOT NULL DEFAULT 0,
+    komis boolean NOT NULL DEFAULT false,
+    komis_temp boolean NOT NULL DEFAULT false,
+    UNIQUE (nr_magazynu, nazwa)
+);
+
+CREATE TABLE artykuly_lokalizacje (
+    mag_id integer NOT NULL REFERENCES artykuly_magazyny ON DELETE CASCADE,
+    lokalizacja_id integer NOT NULL REFERENCES lokalizacje_magazynowe,
+    stan numeric(14,3) NOT NULL DEFAULT 0,
+    domyslna boolean NOT NULL DEFAULT false,
+    PRIMARY KEY (mag_id, lokalizacja_id)
+);
+
+-- Przeniesienia: powiązanie (poprzednia pusta) i zmiana lokalizacji domyślnej.
+CREATE TABLE historia_lokalizacji (
+    id serial PRIMARY KEY,
+    mag_id integer NOT NULL REFERENCES artykuly_magazyny ON DELETE CASCADE,
+    poprzednia_lokalizacja_id integer REFERENCES lokalizacje_magazynowe,
+    nowa_lokalizacja_id integer REFERENCES lokalizacje_magazynowe,
+    uzyt_id integer NOT NULL REFERENCES uzytkownicy,
+    data timestamp NOT NULL DEFAULT now()
+);
+
+CREATE TABLE historia_stanow_lokalizacji (
+    id serial PRIMARY KEY,
+    mag_id integer NOT NULL REFERENCES artykuly_magazyny ON DELETE CASCADE,
+    lokalizacja_id integer NOT NULL REFERENCES lokalizacje_magazynowe,
+    poprzednia_ilosc numeric(14,3) NOT NULL,
+    nowa_ilosc numeric(14,3) NOT NULL,
+    uzyt_id integer NOT NULL REFERENCES uzytkownicy,
+    data timestamp NOT NULL DEFAULT now()
+);
+
+-- Prawa użytkownika w danym magazynie według kodu (ZSL: zmiana stanu lokalizacji).
+CREATE TABLE uprawnienia_magazynow (
+    uzyt_id integer NOT NULL REFERENCES uzytkownicy,
+    nr_magazynu integer NOT NULL REFERENCES magazyny,
+    kod text NOT NULL,
+    PRIMARY KEY (uzyt_id, nr_magazynu, kod)
 );

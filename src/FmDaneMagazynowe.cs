@@ -8,8 +8,6 @@ using SelroTro.Ogolne;
 using SelroTro.Slowniki;
 using SelroTro.Zwrotnica;
 using SelroTro.Komponenty.TreeList;
-using SelroTro.Ogolne.Routing;
-using SelroTro.Ogolne.Routing.Odpowiedzialnosci;
 
 namespace SelroTro.Artykuly
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using SelroTro.ObiektyDanych;
 using SelroTro.Zwrotnica;
-using SelroTro.MotoDB;
 
 namespace SelroTro.Artykuly
 {

@@ -32,7 +32,7 @@ namespace SelroTro.Zwrotnica
         public string[] ZaladujDaneMagazynowe(int artId)
         {
             return ZWBaza.Rekordy("SELECT mag_id, nr_magazynu, cena_zakupu_fifo, cena_zakupu_ostatnia, cena_zakupu_srednia, " +
-                "stan_calkowity, stan_rezerwacji, stan_wz, stan_min, stan_max, lokalizacja FROM artykuly_magazyny " +
+                "stan_calkowity, stan_rezerwacji, stan_wz, stan_minimalny, stan_maksymalny, lokalizacja FROM artykuly_magazyny " +
                 "WHERE art_id = @p0 ORDER BY nr_magazynu", artId);
         }
 

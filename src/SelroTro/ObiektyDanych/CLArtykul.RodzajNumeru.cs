@@ -1,0 +1,11 @@
+namespace SelroTro.ObiektyDanych
+{
+    public partial class CLArtykul
+    {
+        /// <summary>Rodzaj dodatkowego numeru artykułu.</summary>
+        public enum RodzajNumeru
+        {
+            PAP
+        }
+    }
+}

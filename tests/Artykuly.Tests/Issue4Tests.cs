@@ -1,0 +1,182 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using SelroTro.Artykuly;
+using SelroTro.FormatkiOgolne;
+using SelroTro.Komponenty.TreeList;
+using SelroTro.ObiektyDanych;
+using SelroTro.ObiektyDanych.Permissions;
+using SelroTro.Slowniki;
+using Xunit;
+using static Artykuly.Tests.Pomocnik;
+
+namespace Artykuly.Tests
+{
+    public class Issue4Tests
+    {
+        // Artykuł I4-MAG: magazyn 1 (bez terminali) ceny 10/11/12, stan 5, min 1, max 9, lokalizacja A-1;
+        // magazyn 2 (terminale) stan 10, WZ 2, bez lokalizacji. Użytkownik i4_magazynier: AES, AEL, bez PRE.
+        readonly int artId;
+
+        public Issue4Tests()
+        {
+            Start();
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            Sql("DELETE FROM artykuly WHERE indeks = 'I4-MAG'");
+            Sql("DELETE FROM lokalizacje_magazynowe WHERE nazwa LIKE 'I4-%'");
+            artId = Convert.ToInt32(Wartosc("INSERT INTO artykuly (prefiks, indeks, nazwa) VALUES ('BOS', 'I4-MAG', 'Magazynowy') RETURNING art_id"));
+            Sql("INSERT INTO artykuly_magazyny (art_id, nr_magazynu, cena_zakupu_fifo, cena_zakupu_ostatnia, cena_zakupu_srednia, stan_calkowity, " +
+                "stan_wz, stan_minimalny, stan_maksymalny, lokalizacja) VALUES (@p0, 1, 10, 11, 12, 5, 0, 1, 9, 'A-1'), (@p0, 2, 0, 0, 0, 10, 2, 0, 0, '')", artId);
+            Sql("INSERT INTO uzytkownicy (login, nazwa) VALUES ('i4_magazynier', 'Magazynier') ON CONFLICT DO NOTHING");
+            Sql("INSERT INTO uprawnienia (uzyt_id, kod) SELECT uzyt_id, unnest(ARRAY['AES', 'AEL']) FROM uzytkownicy WHERE login = 'i4_magazynier' ON CONFLICT DO NOTHING");
+            Sql("INSERT INTO uprawnienia_filii (uzyt_id, filia_id, uprawnienie) SELECT uzyt_id, 1, 'F' FROM uzytkownicy WHERE login = 'i4_magazynier' ON CONFLICT DO NOTHING");
+        }
+
+        FmDaneMagazynowe Okno(int nrMagazynu)
+        {
+            var artykul = CLArtykul.ZwrocArtykul(artId, 0, 1, true, nrMagazynu);
+            return new FmDaneMagazynowe(artykul, artykul.Magazyny[nrMagazynu], 1, CLArtykul.Tryb.Edycji);
+        }
+
+        [Fact]
+        public void DaneMagazynowe_BezTerminali_ZapisujeZmianyZDziennikiem()
+        {
+            Start("i4_magazynier");
+            int magId;
+            using (var okno = Okno(1))
+            {
+                magId = okno.Magazyn.Mag_id;
+                var cena = Pole<TextBox>(okno, "edCenaZakupuOst");
+                var min = Pole<NumericUpDown>(okno, "edStanCalkowityMin");
+                var lokalizacja = Pole<TextBox>(okno, "edLokalizacja");
+                Assert.Equal(("11.00", '#', false), (cena.Text.Trim(), cena.PasswordChar, cena.Enabled));
+                Assert.Equal((5m, 1m, 9m, "A-1"), (Pole<NumericUpDown>(okno, "edStanCalkowity").Value, min.Value, Pole<NumericUpDown>(okno, "edStanCalkowityMax").Value, lokalizacja.Text));
+                min.Value = 2;
+                lokalizacja.Text = "B'2|x";
+                Kliknij(okno, "btZapisz_Click");
+                Assert.Equal((DialogResult.OK, 2m, "B'2|x"), (okno.DialogResult, okno.Magazyn.StanMin, okno.ZwrocLokalizacje()));
+
+                var wiersze = new List<string>();
+                PrzyOknach(() => Kliknij(okno, "btHistoria_Click"), o =>
+                {
+                    foreach (DataGridViewRow w in Pole<DataGridView>(o, "dgZmiany").Rows)
+                        wiersze.Add(string.Join(";", w.Cells[1].Value, w.Cells[2].Value, w.Cells[3].Value, w.Cells[4].Value, w.Cells[5].Value));
+                    o.DialogResult = DialogResult.Cancel;
+                });
+                Assert.Equal(new[] { "Magazynier;lokalizacja;A-1;B'2|x;B'2|x", "Magazynier;stan_minimalny;1.000;2;2" }, wiersze);
+            }
+            Assert.Equal("2.000 9.000 B'2|x", Wartosc("SELECT concat_ws(' ', stan_minimalny, stan_maksymalny, lokalizacja) FROM artykuly_magazyny WHERE mag_id = @p0", magId));
+
+            using (var okno = Okno(1))
+            {
+                Kliknij(okno, "btZapisz_Click");
+                Assert.Equal(DialogResult.Cancel, okno.DialogResult);
+            }
+            Assert.Equal(2L, Wartosc("SELECT count(*) FROM dziennik_zmian WHERE tabela = 'MAGAZYN' AND rekord_id = @p0", magId));
+        }
+
+        static ContainerListView Lista(FmDaneMagazynowe okno) => Pole<ContainerListView>(okno, "clvLokalizacje");
+
+        static string Lokalizacje(FmDaneMagazynowe okno) =>
+            string.Join(" ", Lista(okno).Items.Select(i => (FmDaneMagazynowe.Lokalizacja)i.Tag).Select(l => l.Nazwa + ":" + l.StanCalkowity.ToString("0") + (l.Domyslna ? "*" : "")));
+
+        static List<string> NaLokalizacji(FmDaneMagazynowe okno, string nazwa, string handler, Action<Form> naOknie = null)
+        {
+            foreach (var item in Lista(okno).Items)
+                item.Selected = ((FmDaneMagazynowe.Lokalizacja)item.Tag).Nazwa == nazwa;
+            return PrzyOknach(() => Kliknij(okno, handler), naOknie);
+        }
+
+        static List<string> Dodaj(FmDaneMagazynowe okno, string nowa, string wybrana = null) => PrzyOknach(() => Kliknij(okno, "btDodaj_Click"), o =>
+        {
+            if (nowa != null)
+            {
+                Pole<TextBox>(o, "edNazwa").Text = nowa;
+                Pole<CheckBox>(o, "chbKomis").Checked = true;
+                Kliknij(o, "btDodajLokalizacje_Click");
+            }
+            else
+                Pole<ListView>(o, "lvLokalizacje").Items.Cast<ListViewItem>().First(i => i.Text == wybrana).Selected = true;
+            o.DialogResult = DialogResult.OK;
+        });
+
+        static List<string> Stan(FmDaneMagazynowe okno, string nazwa, decimal stan) => NaLokalizacji(okno, nazwa, "clvLokalizacje_DoubleClick", o =>
+        {
+            Pole<NumericUpDown>(o, "edLiczba").Value = stan;
+            o.DialogResult = DialogResult.OK;
+        });
+
+        [Fact]
+        public void DaneMagazynowe_Terminale_LokalizacjeStanyIHistoria()
+        {
+            using (var okno = Okno(2))
+            {
+                Assert.Equal("", Lokalizacje(okno));
+                Assert.Equal(new[] { "Magazyn" }, Dodaj(okno, "I4-KOM"));
+                Assert.Equal(new[] { "Magazyn", "Artykuł posiada już lokalizację komisową ! Nie można dodać kolejnej." }, Dodaj(okno, null, "KOM-1"));
+                Dodaj(okno, null, "R1-02");
+                Assert.Equal(new[] { "Ustawić bieżąca lokalizację jako domyślną ?" }, NaLokalizacji(okno, "R1-02", "tsbUstawDomyślna_Click"));
+                Assert.Equal("R1-02:0* I4-KOM:0", Lokalizacje(okno));
+
+                Assert.Equal(new[] { "Nie można usunąć lokalizacji domyślnej, gdy magazyn ma stan" }, NaLokalizacji(okno, "R1-02", "btUsun_Click"));
+                Assert.Equal(new[] { "Stan lokalizacji" }, Stan(okno, "I4-KOM", 3));
+                Assert.Equal(new[] { "Lokalizacja ma stan - nie można jej usunąć" }, NaLokalizacji(okno, "I4-KOM", "btUsun_Click"));
+                Stan(okno, "I4-KOM", 0);
+                Assert.Equal(new[] { "Czy usunąć powiązanie artykułu z lokalizacją?" }, NaLokalizacji(okno, "I4-KOM", "btUsun_Click"));
+                Assert.Equal("R1-02:0*", Lokalizacje(okno));
+
+                var przeniesienia = new List<string>();
+                var stany = new List<string>();
+                NaLokalizacji(okno, "R1-02", "tsbPokazHistorieStanuLokalizacji_Click", o =>
+                {
+                    foreach (DataGridViewRow w in Pole<DataGridView>(o, "_histLocDataGrid").Rows)
+                        przeniesienia.Add(string.Join(";", w.Cells[0].Value, w.Cells[1].Value, w.Cells[2].Value, w.Cells[3].Value));
+                    foreach (DataGridViewRow w in Pole<DataGridView>(o, "_histCountDataGrid").Rows)
+                        stany.Add(string.Join(";", w.Cells[2].Value, w.Cells[3].Value, w.Cells[4].Value));
+                    o.DialogResult = DialogResult.Cancel;
+                });
+                Assert.Equal(new[] { "BOS I4-MAG;Administrator;;R1-02", "BOS I4-MAG;Administrator;;R1-02", "BOS I4-MAG;Administrator;;I4-KOM" }, przeniesienia);
+                Assert.Equal(new[] { "I4-KOM;3.000;0.000", "I4-KOM;0.000;3.000" }, stany);
+            }
+        }
+
+        [Fact]
+        public void KopiaPytanie_ZZamiennikamiAlboBez()
+        {
+            using (var okno = new FmKopiaPytanie("BOS", "I4-MAG"))
+            {
+                PrzyOknach(() => okno.ShowDialog(), o =>
+                {
+                    Pole<RadioButton>(o, "rbZamienniki").Checked = true;
+                    Pole<Button>(o, "btKopiuj").PerformClick();
+                });
+                Assert.Equal((DialogResult.OK, CLArtykul.TrybKopiowania.KopiujZamiennikami), (okno.DialogResult, okno.ZwrocTrybKopi()));
+                Pole<RadioButton>(okno, "rbBezZamiennikow").Checked = true;
+                Assert.Equal(CLArtykul.TrybKopiowania.KopiujBezZamiennikow, okno.ZwrocTrybKopi());
+            }
+        }
+
+        [Fact]
+        public void DaneMagazynowe_BladZapisu_KomunikatIBezZmian()
+        {
+            using (var okno = Okno(1))
+            {
+                Sql("DELETE FROM artykuly_magazyny WHERE mag_id = @p0", okno.Magazyn.Mag_id);
+                Pole<NumericUpDown>(okno, "edStanCalkowityMax").Value = 50;
+                Assert.Equal(new[] { "Błąd zapisu danych magazynowych" }, PrzyOknach(() => Kliknij(okno, "btZapisz_Click")));
+                Assert.Equal((DialogResult.Cancel, 9m), (okno.DialogResult, okno.Magazyn.StanMax));
+                Assert.Equal(0L, Wartosc("SELECT count(*) FROM dziennik_zmian WHERE rekord_id = @p0", okno.Magazyn.Mag_id));
+            }
+        }
+
+        [Fact]
+        public void PrawoZmianyStanuLokalizacji_WedlugMagazynu()
+        {
+            Start("sprzedawca");
+            Assert.Equal((true, false), (ModifyQuantityOfArticleInDepotLocationPermission.Of(2).HasPermission, ModifyQuantityOfArticleInDepotLocationPermission.Of(1).HasPermission));
+        }
+    }
+}
