@@ -85,8 +85,7 @@ namespace Artykuly.Tests
 
         static List<string> NaLokalizacji(FmDaneMagazynowe okno, string nazwa, string handler, Action<Form> naOknie = null)
         {
-            foreach (var item in Lista(okno).Items)
-                item.Selected = ((FmDaneMagazynowe.Lokalizacja)item.Tag).Nazwa == nazwa;
+            Lista(okno).Items.First(i => ((FmDaneMagazynowe.Lokalizacja)i.Tag).Nazwa == nazwa).Selected = true;
             return PrzyOknach(() => Kliknij(okno, handler), naOknie);
         }
 

@@ -17,7 +17,7 @@ namespace SelroTro.FormatkiOgolne
             this.dgZmiany.BackgroundColor = System.Drawing.Color.White;
             this.dgZmiany.ColumnCount = 6;
             this.dgZmiany.Columns[0].HeaderText = "Data";
-            this.dgZmiany.Columns[0].Width = 120;
+            this.dgZmiany.Columns[0].Width = 130;
             this.dgZmiany.Columns[1].HeaderText = "Użytkownik";
             this.dgZmiany.Columns[1].Width = 120;
             this.dgZmiany.Columns[2].HeaderText = "Pole";
