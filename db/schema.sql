@@ -226,3 +226,11 @@ CREATE TABLE uprawnienia_magazynow (
     kod text NOT NULL,
     PRIMARY KEY (uzyt_id, nr_magazynu, kod)
 );
+
+-- Otwarte zamówienie użytkownika (issue 12; moduł zamówień pakietu to zastępnik w stubs/): artykuł z ilością.
+CREATE TABLE zamowienie_otwarte (
+    uzyt_id integer NOT NULL REFERENCES uzytkownicy,
+    art_id integer NOT NULL REFERENCES artykuly ON DELETE CASCADE,
+    ilosc numeric(14,3) NOT NULL,
+    PRIMARY KEY (uzyt_id, art_id)
+);
