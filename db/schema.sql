@@ -125,3 +125,10 @@ CREATE TABLE kontrahenci (
     skrot text NOT NULL,
     moto_profit text NOT NULL DEFAULT 'N'
 );
+
+-- Katalog zdjęć prefiksu artykułu (menadżer zdjęć); ścieżka wielkimi literami, jak ją zapisuje okno.
+CREATE TABLE zdjecia_prefiksy (
+    id serial PRIMARY KEY,
+    prefiks text NOT NULL,
+    sciezka text NOT NULL
+);

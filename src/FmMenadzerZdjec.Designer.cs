@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using SelroTro.Ogolne;
 using SelroTro.Komponenty;
 
 namespace SelroTro.Artykuly

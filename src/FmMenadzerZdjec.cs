@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using System.Runtime.InteropServices;
-using SelroTro.Komponenty;
-using SelroTro.ObiektyDanych;
 using SelroTro.Ogolne;
 using SelroTro.Zwrotnica;
 
@@ -102,13 +100,12 @@ namespace SelroTro.Artykuly
             if (treeViewCancelEventArgs.Action != TreeViewAction.Expand)
                 return;
 
-            // FullPath joins node texts with the tree separator, so root texts must be drive names
-            // or full paths.
-            var fullPath = treeViewCancelEventArgs.Node.FullPath;
+            // Tag holds the node's folder: FullPath under the Linux root "/" gives "/\tmp", a UNC
+            // path to Mono.
             var node = treeViewCancelEventArgs.Node;
             node.Nodes.Clear();
 
-            var subSubDir = new DirectoryInfo(fullPath);
+            var subSubDir = (DirectoryInfo)node.Tag;
             // deeper loads two levels, so each child already has its own children and shows an
             // expand mark.
             GetDirectories(subSubDir.GetDirectories(), node, true);
