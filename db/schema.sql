@@ -225,4 +225,9 @@ CREATE TABLE uprawnienia_magazynow (
     nr_magazynu integer NOT NULL REFERENCES magazyny,
     kod text NOT NULL,
     PRIMARY KEY (uzyt_id, nr_magazynu, kod)
+-- Katalog zdjęć prefiksu artykułu (menadżer zdjęć); ścieżka wielkimi literami, jak ją zapisuje okno.
+CREATE TABLE zdjecia_prefiksy (
+    id serial PRIMARY KEY,
+    prefiks text NOT NULL,
+    sciezka text NOT NULL
 );
