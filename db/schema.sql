@@ -225,6 +225,8 @@ CREATE TABLE uprawnienia_magazynow (
     nr_magazynu integer NOT NULL REFERENCES magazyny,
     kod text NOT NULL,
     PRIMARY KEY (uzyt_id, nr_magazynu, kod)
+);
+
 -- Katalog zdjęć prefiksu artykułu (menadżer zdjęć); ścieżka wielkimi literami, jak ją zapisuje okno.
 CREATE TABLE zdjecia_prefiksy (
     id serial PRIMARY KEY,
