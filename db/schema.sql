@@ -233,4 +233,9 @@ CREATE TABLE zamowienie_otwarte (
     art_id integer NOT NULL REFERENCES artykuly ON DELETE CASCADE,
     ilosc numeric(14,3) NOT NULL,
     PRIMARY KEY (uzyt_id, art_id)
+-- Katalog zdjęć prefiksu artykułu (menadżer zdjęć); ścieżka wielkimi literami, jak ją zapisuje okno.
+CREATE TABLE zdjecia_prefiksy (
+    id serial PRIMARY KEY,
+    prefiks text NOT NULL,
+    sciezka text NOT NULL
 );
