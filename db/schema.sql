@@ -227,15 +227,17 @@ CREATE TABLE uprawnienia_magazynow (
     PRIMARY KEY (uzyt_id, nr_magazynu, kod)
 );
 
+-- Katalog zdjęć prefiksu artykułu (menadżer zdjęć); ścieżka wielkimi literami, jak ją zapisuje okno.
+CREATE TABLE zdjecia_prefiksy (
+    id serial PRIMARY KEY,
+    prefiks text NOT NULL,
+    sciezka text NOT NULL
+);
+
 -- Otwarte zamówienie użytkownika (issue 12; moduł zamówień pakietu to zastępnik w stubs/): artykuł z ilością.
 CREATE TABLE zamowienie_otwarte (
     uzyt_id integer NOT NULL REFERENCES uzytkownicy,
     art_id integer NOT NULL REFERENCES artykuly ON DELETE CASCADE,
     ilosc numeric(14,3) NOT NULL,
     PRIMARY KEY (uzyt_id, art_id)
--- Katalog zdjęć prefiksu artykułu (menadżer zdjęć); ścieżka wielkimi literami, jak ją zapisuje okno.
-CREATE TABLE zdjecia_prefiksy (
-    id serial PRIMARY KEY,
-    prefiks text NOT NULL,
-    sciezka text NOT NULL
 );
