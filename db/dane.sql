@@ -118,3 +118,21 @@ WHERE skrot = 'KOWALSKI';
 
 INSERT INTO ceny_specjalne (kontr_id, art_id, cena)
 SELECT k.kontr_id, a.art_id, 20 FROM kontrahenci k, artykuly a WHERE k.skrot = 'KOWALSKI' AND a.indeks = 'OP520';
+
+-- Okno artykułu (issue 9).
+INSERT INTO teksty (nr, tekst) VALUES
+(9001, 'Podaj nazwę artykułu'),
+(9002, 'Wybierz prefiks artykułu'),
+(9003, 'Podaj indeks artykułu'),
+(9004, 'Niedozwolone znaki:'),
+(9005, 'Artykuł o tym prefiksie i indeksie już istnieje'),
+(9006, 'Artykuł objęty inwentaryzacją - zapis zablokowany');
+
+INSERT INTO kody_gtu (kod, opis) VALUES
+('GTU_01', 'Napoje alkoholowe'),
+('GTU_06', 'Urządzenia elektroniczne'),
+('GTU_07', 'Pojazdy i części samochodowe'),
+('GTU_12', 'Usługi niematerialne');
+
+-- Numery, katalog i integracje okna artykułu (issue 10).
+INSERT INTO dostawcy_online (kod, filia_id, lp, fiks, motonet) VALUES ('MPF', -1, 0, '99987', '9987');

@@ -143,3 +143,128 @@ CREATE TABLE ceny_specjalne (
     cena numeric(14,4) NOT NULL,
     PRIMARY KEY (kontr_id, art_id)
 );
+
+-- Okno artykułu (issue 9): pola artykułu, które okno pokazuje i zapisuje.
+ALTER TABLE artykuly
+    ADD COLUMN indeks2 text NOT NULL DEFAULT '',
+    ADD COLUMN opis text NOT NULL DEFAULT '',
+    ADD COLUMN nr_oryginalu text NOT NULL DEFAULT '',
+    ADD COLUMN nr_motonet text NOT NULL DEFAULT '',
+    ADD COLUMN producent text NOT NULL DEFAULT '',
+    ADD COLUMN dostawca text NOT NULL DEFAULT '',
+    ADD COLUMN nr_dostawcy text NOT NULL DEFAULT '',
+    ADD COLUMN tec_doc_nr text NOT NULL DEFAULT '',
+    ADD COLUMN dl_nr text NOT NULL DEFAULT '',
+    ADD COLUMN data_utworzenia date NOT NULL DEFAULT current_date,
+    ADD COLUMN utworzyl integer REFERENCES uzytkownicy,
+    ADD COLUMN opiekun integer REFERENCES uzytkownicy,
+    -- artykuł regenerowany, odpowiednik tego artykułu
+    ADD COLUMN art_id_reg integer REFERENCES artykuly ON DELETE SET NULL,
+    -- artykuł, który zastąpił ten artykuł
+    ADD COLUMN zastapiony_przez integer REFERENCES artykuly ON DELETE SET NULL,
+    ADD COLUMN pkwiu text NOT NULL DEFAULT '',
+    ADD COLUMN taryfa_celna text NOT NULL DEFAULT '',
+    ADD COLUMN rotacja text NOT NULL DEFAULT '',
+    ADD COLUMN kod_kraju text NOT NULL DEFAULT '',
+    ADD COLUMN waga numeric(10,3) NOT NULL DEFAULT 0,
+    ADD COLUMN litraz numeric(10,3) NOT NULL DEFAULT 0,
+    ADD COLUMN kod_gtu text NOT NULL DEFAULT '',
+    ADD COLUMN bez_gtu boolean NOT NULL DEFAULT false,
+    ADD COLUMN mpp boolean NOT NULL DEFAULT false,
+    ADD COLUMN eko_profit boolean NOT NULL DEFAULT false,
+    ADD COLUMN bspv boolean NOT NULL DEFAULT false,
+    ADD COLUMN ee boolean NOT NULL DEFAULT false,
+    -- kolor znacznika artykułu (ARGB), 0 bez koloru
+    ADD COLUMN kolor integer NOT NULL DEFAULT 0,
+    -- waluta, w której okno pokazuje cenę zbytu (cena_detaliczna zostaje w PLN)
+    ADD COLUMN waluta_zbytu integer NOT NULL DEFAULT 1 REFERENCES waluty,
+    ADD COLUMN kaucja numeric(14,2) NOT NULL DEFAULT 0,
+    ADD COLUMN przelicznik numeric(10,4) NOT NULL DEFAULT 1,
+    -- cena bazowa równa cenie netto
+    ADD COLUMN cena_bazowa_auto boolean NOT NULL DEFAULT false,
+    ADD COLUMN modyf_cen_det boolean NOT NULL DEFAULT true,
+    ADD COLUMN ilosc_sprzedazna numeric(12,3) NOT NULL DEFAULT 1,
+    ADD COLUMN ilosc_opakowanie numeric(12,3) NOT NULL DEFAULT 0,
+    ADD COLUMN ilosc_paletowa numeric(12,3) NOT NULL DEFAULT 0,
+    ADD COLUMN ilosc_opakowanie_mag numeric(12,3) NOT NULL DEFAULT 0,
+    ADD COLUMN uwagi text NOT NULL DEFAULT '',
+    ADD COLUMN link text NOT NULL DEFAULT '',
+    ADD COLUMN wyprzedaz boolean NOT NULL DEFAULT false,
+    ADD COLUMN wyprzedaz_od date NOT NULL DEFAULT current_date,
+    ADD COLUMN wyprzedaz_do date,
+    ADD COLUMN wyprzedaz_stan numeric(12,3),
+    ADD COLUMN wyprzedaz_cena numeric(14,2) NOT NULL DEFAULT 0,
+    ADD COLUMN moto_profit boolean NOT NULL DEFAULT false,
+    ADD COLUMN bonus_ph numeric(10,2) NOT NULL DEFAULT 0,
+    ADD COLUMN bonus_war numeric(10,2) NOT NULL DEFAULT 0,
+    ADD COLUMN wysylka_kurier boolean NOT NULL DEFAULT true,
+    ADD COLUMN tylko_na_fa boolean NOT NULL DEFAULT false,
+    ADD COLUMN priorytet_sprzedazy boolean NOT NULL DEFAULT false,
+    ADD COLUMN zwrot boolean NOT NULL DEFAULT true,
+    ADD COLUMN auto_wzd boolean NOT NULL DEFAULT false,
+    ADD COLUMN nowosc_od date NOT NULL DEFAULT current_date,
+    ADD COLUMN nowosc_do date,
+    -- aktualizacja artykułu z katalogu i jej flagi (okno: zakładka Aktualizacja)
+    ADD COLUMN automatyczna_aktualizacja boolean NOT NULL DEFAULT false,
+    ADD COLUMN akt_nazwa boolean NOT NULL DEFAULT true,
+    ADD COLUMN akt_opis boolean NOT NULL DEFAULT true,
+    ADD COLUMN akt_cena boolean NOT NULL DEFAULT false,
+    ADD COLUMN akt_waga boolean NOT NULL DEFAULT true,
+    ADD COLUMN akt_kody boolean NOT NULL DEFAULT false;
+
+-- Artykuł w magazynie objęty trwającą inwentaryzacją: jego okna nie zapisuje.
+ALTER TABLE artykuly_magazyny ADD COLUMN inwentaryzacja boolean NOT NULL DEFAULT false;
+
+CREATE TABLE kody_gtu (
+    kod text PRIMARY KEY,
+    opis text NOT NULL
+);
+
+-- Zamienniki artykułu: typ 'J' jednokierunkowy (tylko od art_id), 'D' dwukierunkowy;
+-- rodzaj 'R' ręczny, 'A' automatyczny.
+CREATE TABLE zamienniki (
+    art_id integer NOT NULL REFERENCES artykuly ON DELETE CASCADE,
+    art_id_zam integer NOT NULL REFERENCES artykuly ON DELETE CASCADE,
+    typ text NOT NULL DEFAULT 'J',
+    rodzaj text NOT NULL DEFAULT 'R',
+    PRIMARY KEY (art_id, art_id_zam)
+);
+
+-- Numery artykułu (issue 10): kody kreskowe, numery dodatkowe według rodzaju, numery u dostawców.
+CREATE TABLE kody_kreskowe (
+    art_id integer NOT NULL REFERENCES artykuly ON DELETE CASCADE,
+    kod text NOT NULL,
+    rodzaj text NOT NULL,
+    glowny boolean NOT NULL DEFAULT false,
+    PRIMARY KEY (art_id, kod)
+);
+
+CREATE TABLE artykuly_numery (
+    art_id integer NOT NULL REFERENCES artykuly ON DELETE CASCADE,
+    rodzaj text NOT NULL,
+    numer text NOT NULL,
+    PRIMARY KEY (art_id, rodzaj, numer)
+);
+
+CREATE TABLE artykuly_numery_dostawcow (
+    art_id integer NOT NULL REFERENCES artykuly ON DELETE CASCADE,
+    kontr_id integer NOT NULL REFERENCES kontrahenci,
+    numer text NOT NULL,
+    PRIMARY KEY (art_id, kontr_id, numer)
+);
+
+-- Artykuły w BaseLinkerze; product_id pusty, dopóki artykuł nie jest z nim powiązany.
+CREATE TABLE baselinker_artykuly (
+    art_id integer PRIMARY KEY REFERENCES artykuly ON DELETE CASCADE,
+    product_id text
+);
+
+-- Dostawcy online i numery klienta u nich (fiks, motonet) według filii (-1: cała firma).
+CREATE TABLE dostawcy_online (
+    kod text NOT NULL,
+    filia_id integer NOT NULL DEFAULT -1,
+    lp integer NOT NULL,
+    fiks text NOT NULL,
+    motonet text NOT NULL,
+    PRIMARY KEY (kod, filia_id, lp)
+);

@@ -10,26 +10,10 @@ using System.Linq;
 using System.Windows.Forms;
 using SelroTro.Artykuly.Forms.SupplementaryInfo;
 using SelroTro.FormatkiOgolne;
-using SelroTro.Kontrahenci;
-using SelroTro.MotoCls;
-using SelroTro.MotoCls.Controls;
-using SelroTro.MotoCls.Interfaces;
-using SelroTro.MotoCls.Strings;
 using SelroTro.MotoDB.Dtos;
 using SelroTro.ObiektyDanych;
 using SelroTro.Ogolne;
 using SelroTro.Ogolne.Interfaces;
-using SelroTro.Ogolne.Structs;
-using SelroTro.Pozycja;
-using SelroTro.Motonet.ModelDanych.Artykul;
-using SelroTro.UslugiZewnetrzne.BaseLinker.Produkty.RecznieDodanePrzezUzytkownika;
-using SelroTro.Slowniki.KatalogiSprzedazy;
-using SelroTro.Slowniki.ObszaryAutomatyki;
-using SelroTro.Slowniki.Dostawy;
-using SelroTro.Slowniki.Kompatybilnosc;
-using SelroTro.Slowniki.KSA.KodyGTU_AH_2025_08_07;
-using SelroTro.UslugiZewnetrzne.Klimek;
-using SelroTro.Slowniki.KSA.GrupyInwentarzowe;
 using SelroTro.Zwrotnica;
 #endregion
 
@@ -64,7 +48,7 @@ namespace SelroTro.Artykuly
 			// data.
 			if (CLArtykul.KatalogProfi == null)
 			{
-				string adresProfi = "https://katalog.example";
+				string adresProfi = ClProfiKatalog.Adres;
 				string skrotFIKS = "99987";
 				string skrotMotonet = "9987";
 				SelroTro.ObiektyDanych.CLDostawcaOnLine determinant = SelroTro.ObiektyDanych.CLDostawcaOnLine.ZwrocDostawceMPF(-1);
@@ -397,7 +381,7 @@ namespace SelroTro.Artykuly
 			if (fmNumery.ShowDialog() != DialogResult.OK)
 				return;
 
-			DodajDodatkowyNumer(fmNumery.ZwrocRodzajNumeru(), fmNumery.ZwrocNumer());
+			DodajNumerPowiazany(fmNumery.ZwrocRodzajNumeru(), fmNumery.ZwrocNumer());
 		}
 
 		private void btNumerPowiazanayEdytuj_Click(object sender, EventArgs e)
@@ -411,7 +395,7 @@ namespace SelroTro.Artykuly
 			if (fmNumery.ShowDialog() != DialogResult.OK)
 				return;
 			UsunDodatkowyNumer(typNumeru, stryNumer);
-			DodajDodatkowyNumer(fmNumery.ZwrocRodzajNumeru(), fmNumery.ZwrocNumer());
+			DodajNumerPowiazany(fmNumery.ZwrocRodzajNumeru(), fmNumery.ZwrocNumer());
 			WypelnijDodatkoweNumery();
 		}
 

@@ -1,28 +1,16 @@
 using BibliotekiKlasPomocniczych;
-using KsztaltowanieCeny.Logic;
-using KsztaltowanieCeny.UI;
-using SelroTro.Definicje;
 using SelroTro.FormatkiOgolne;
 using GALBEVIA.Integrations.BaseLinker.Common.Entities;
 using SelroTro.Komponenty;
 using SelroTro.Komponenty.TreeList;
-using SelroTro.Kontrahenci;
-using SelroTro.ModulBazowy;
 using SelroTro.MotoDB.Dtos;
-using SelroTro.Multimedia;
-using SelroTro.Multimedia.Dtos;
-using SelroTro.Multimedia.MenuContextowe;
 using SelroTro.ObiektyDanych;
 using SelroTro.Ogolne;
-using SelroTro.Słowniki;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing;
 using System.Linq;
-using System.Security.Principal;
 using System.Windows.Forms;
-using SelroTro.MotoCls;
 
 namespace SelroTro.Artykuly
 {
@@ -507,7 +495,7 @@ namespace SelroTro.Artykuly
         private void SetDiscoutGroupComponent()
         {
             var versja = (SelroTro.Ogolne.CLOgolne.KsztaltowanieCenyRabat)
-            ? GrupaRabatowaVersja.Rabat
+            ? GrupaRabatowaVersja.GrupyRabatoweKsztaltowanieCeny
             : GrupaRabatowaVersja.Standard;
             int id = 0;
             int art_id_zr = 0;

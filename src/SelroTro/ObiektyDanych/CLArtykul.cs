@@ -83,6 +83,7 @@ namespace SelroTro.ObiektyDanych
                 Magazyny = new Dictionary<int, CLDaneMagazynowe>()
             };
             artykul.CenaDetaliczna = decimal.Round(Liczba(p[7]) / artykul.KursWaluty, 2);
+            artykul.ZaladujPolaOkna();
             if (zaladujMagazyny)
                 foreach (string dane in zw.ZaladujDaneMagazynowe(artykul.Art_id))
                 {

@@ -1,0 +1,36 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace SelroTro.Artykuly.Forms.SupplementaryInfo
+{
+    partial class FmNumeryArtykulu
+    {
+        private Label lbRodzaj;
+        private ComboBox cbRodzaj;
+        private Label lbNumer;
+        private TextBox edNumer;
+        private Button btZapisz;
+        private Button btAnuluj;
+
+        private void InitializeComponent()
+        {
+            lbRodzaj = new Label { Location = new Point(12, 15), AutoSize = true, Text = "Rodzaj:", Name = "lbRodzaj" };
+            cbRodzaj = new ComboBox { Location = new Point(80, 12), Width = 200, DropDownStyle = ComboBoxStyle.DropDownList, Name = "cbRodzaj" };
+            lbNumer = new Label { Location = new Point(12, 44), AutoSize = true, Text = "Numer:", Name = "lbNumer" };
+            edNumer = new TextBox { Location = new Point(80, 41), Width = 200, Name = "edNumer" };
+            btZapisz = new Button { Location = new Point(110, 75), Size = new Size(80, 27), Text = "Zapisz", Name = "btZapisz" };
+            btAnuluj = new Button { Location = new Point(200, 75), Size = new Size(80, 27), Text = "Anuluj", Name = "btAnuluj", DialogResult = DialogResult.Cancel };
+            btZapisz.Click += btZapisz_Click;
+            Controls.AddRange(new Control[] { lbRodzaj, cbRodzaj, lbNumer, edNumer, btZapisz, btAnuluj });
+            AcceptButton = btZapisz;
+            CancelButton = btAnuluj;
+            ClientSize = new Size(295, 112);
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            MaximizeBox = false;
+            MinimizeBox = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Name = "FmNumeryArtykulu";
+            Text = "Numer dodatkowy";
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace SelroTro.FormatkiOgolne
+{
+    /// <summary>
+    /// Obraz w dużym oknie, dopasowany do jego rozmiaru.
+    /// </summary>
+    public partial class FmGrafika : Form
+    {
+        public FmGrafika(Image obraz)
+        {
+            InitializeComponent();
+            pbObraz.Image = obraz;
+        }
+    }
+}

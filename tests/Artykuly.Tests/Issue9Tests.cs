@@ -1,0 +1,174 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using SelroTro.Artykuly;
+using SelroTro.Komponenty.TreeList;
+using SelroTro.ObiektyDanych;
+using Xunit;
+using static Artykuly.Tests.Pomocnik;
+
+namespace Artykuly.Tests
+{
+    public class Issue9Tests
+    {
+        // Artykuł TRW I9-EDYCJA: 200.00 netto, VAT 23%, grupa 3, w magazynie 1 średnia cena zakupu 150, stan 7.
+        readonly int artId;
+
+        public Issue9Tests()
+        {
+            Start();
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            Sql("DELETE FROM artykuly WHERE indeks LIKE 'I9-%'");
+            artId = Convert.ToInt32(Wartosc("INSERT INTO artykuly (prefiks, indeks, nazwa, opis, nr_stawki_vat, cena_detaliczna, grupa_rabatowa, uwagi, pkwiu, akt_cena) " +
+                "VALUES ('TRW', 'I9-EDYCJA', 'Tarcza I9', 'wentylowana', 1, 200, 3, 'uwaga', '29.32.30', true) RETURNING art_id"));
+            Sql("INSERT INTO artykuly_magazyny (art_id, nr_magazynu, cena_zakupu_srednia, stan_calkowity) VALUES (@p0, 1, 150, 7)", artId);
+        }
+
+        static FmDodajEdytujArtykul Okno(CLArtykul artykul, CLArtykul.Tryb tryb, CLArtykul.TrybKopiowania kopia = CLArtykul.TrybKopiowania.Artykul, int zrodlo = 0)
+        {
+            var okno = new FmDodajEdytujArtykul(artykul, 0, 1, 1, 'N', tryb, kopia, "PLN", zrodlo);
+            okno.Show();
+            return okno;
+        }
+
+        CLArtykul Artykul(int id) => CLArtykul.ZwrocArtykul(id, 0, 1, true, 1);
+
+        static T P<T>(Form okno, string nazwa) => Pole<T>(okno, nazwa);
+
+        static ContainerListViewItem Znajdz(ContainerListViewItemCollection lista, int id) =>
+            lista.Select(i => i.Id == id ? i : Znajdz(i.Items, id)).FirstOrDefault(i => i != null);
+
+        [Fact]
+        public void Nowy_ZapisanyWracaZTymiWartosciami()
+        {
+            using (var okno = Okno(null, CLArtykul.Tryb.Nowy))
+            {
+                Assert.Equal("Nowy artykuł", okno.Text);
+                P<ComboBox>(okno, "cbPrefiks").SelectedItem = "BOS";
+                P<TextBox>(okno, "edIndeks").Text = "I9-NOWY";
+                P<TextBox>(okno, "edNazwa").Text = "Świeca zapłonowa";
+                P<ComboBox>(okno, "cbJedMiary").SelectedItem = "kpl";
+                P<ComboBox>(okno, "cbVat").SelectedValue = 2;
+                var brutto = P<TextBox>(okno, "edPodstCenaZbytuBruttoPLN");
+                brutto.Text = "108";
+                Wywolaj(okno, "edPodstCenaZbytu_Leave", brutto, EventArgs.Empty);
+                Assert.Equal("100.00", P<TextBox>(okno, "edPodstCenaZbytuNetto").Text);
+                PrzyOknach(() => Kliknij(Pole<USGrupaRabatowaArtykul>(okno, "_usGrupaRabatowaArtykul"), "btZmien_Click"), fm =>
+                {
+                    Znajdz(Pole<ContainerListView>(fm, "tvRabaty").Items, 5).Selected = true;
+                    Kliknij(fm, "btnSave_Click");
+                });
+                Kliknij(okno, "btZapisz_Click");
+                Assert.Equal(DialogResult.OK, okno.DialogResult);
+            }
+            var art = CLArtykul.ZwrocArtykul("BOS I9-NOWY", 0, 1, false, 1);
+            Assert.Equal(("Świeca zapłonowa", "kpl", 2, 100m, 5), (art.Nazwa, art.Jm, art.NrStawkiVat, art.CenaDetaliczna, art.GrupaRabatowa));
+        }
+
+        [Fact]
+        public void Edycja_PokazujeZapisujeAnulujNicNieZmienia()
+        {
+            using (var okno = Okno(Artykul(artId), CLArtykul.Tryb.Edycji))
+            {
+                Assert.Equal("Edycja artykułu TRW I9-EDYCJA", okno.Text);
+                Assert.Equal(("Tarcza I9", "wentylowana", "TRW"), (P<TextBox>(okno, "edNazwa").Text, P<TextBox>(okno, "edOpis").Text, (string)P<ComboBox>(okno, "cbPrefiks").SelectedItem));
+                Assert.Equal(("200.00", "246.00", "25.00"), (P<TextBox>(okno, "edPodstCenaZbytuNetto").Text, P<TextBox>(okno, "edPodstCenaZbytuBruttoPLN").Text, P<TextBox>(okno, "edMarzaNarzut").Text));
+                var wiersz = P<ContainerListView>(okno, "clvDaneMagazynowe").Items[0];
+                Assert.Equal(("Magazyn główny", "7", "150.00"), (wiersz.SubItems[0].Text, wiersz.SubItems[1].Text, wiersz.SubItems[5].Text));
+                Assert.Equal(("uwaga", "29.32.30"), (P<TextBox>(okno, "edUwagi").Text, P<TextBox>(okno, "edPkwiu").Text));
+                var flagi = P<CheckedListBox>(okno, "checkedListBox_ElementyDoAktualizacji");
+                Assert.Equal(new[] { "Nazwa", "Opis", "Cena detaliczna", "Waga", "Kody kreskowe" }, flagi.Items.Cast<BibliotekiKlasPomocniczych.checkedBoxListItem>().Select(i => i.displayMember));
+                Assert.True(flagi.GetItemChecked(2));
+                flagi.SetItemChecked(2, false);
+                P<TextBox>(okno, "edUwagi").Text = "nowa uwaga";
+                P<TextBox>(okno, "edPodstCenaZbytuNetto").Text = "210";
+                Kliknij(okno, "btZapisz_Click");
+                Assert.Equal(DialogResult.OK, okno.DialogResult);
+            }
+            var art = Artykul(artId);
+            Assert.Equal(("nowa uwaga", 210m, false, "wentylowana"), (art.Uwagi, art.CenaDetaliczna, art.AktualizujCene, art.Opis));
+            using (var okno = Okno(art, CLArtykul.Tryb.Edycji))
+            {
+                P<TextBox>(okno, "edNazwa").Text = "Zmieniona";
+                Kliknij(okno, "btAnuluj_Click");
+                Assert.Equal(DialogResult.Cancel, okno.DialogResult);
+            }
+            Assert.Equal("Tarcza I9", Artykul(artId).Nazwa);
+        }
+
+        [Fact]
+        public void Kopia_ZZamiennikamiTylkoNaZyczenie()
+        {
+            Sql("INSERT INTO zamienniki (art_id, art_id_zam) SELECT @p0, art_id FROM artykuly WHERE indeks = 'OP520'", artId);
+            foreach (var (tryb, indeks, zamienniki) in new[] { (CLArtykul.TrybKopiowania.KopiujBezZamiennikow, "I9-KOPIA1", 0L), (CLArtykul.TrybKopiowania.KopiujZamiennikami, "I9-KOPIA2", 1L) })
+            {
+                using (var okno = Okno(Artykul(artId), CLArtykul.Tryb.Nowy, tryb, artId))
+                {
+                    P<TextBox>(okno, "edIndeks").Text = indeks;
+                    Kliknij(okno, "btZapisz_Click");
+                    Assert.Equal(DialogResult.OK, okno.DialogResult);
+                }
+                var kopia = CLArtykul.ZwrocArtykul("TRW " + indeks, 0, 1, false, 1);
+                Assert.NotEqual(artId, kopia.Art_id);
+                Assert.Equal(("Tarcza I9", "uwaga", 200m, 3), (kopia.Nazwa, kopia.Uwagi, kopia.CenaDetaliczna, kopia.GrupaRabatowa));
+                Assert.Equal(zamienniki, Wartosc("SELECT count(*) FROM zamienniki WHERE art_id = @p0", kopia.Art_id));
+            }
+        }
+
+        [Fact]
+        public void Odmowa_BezNazwyIIndeksu_ZnakZabroniony_IstniejacyIndeks_Inwentaryzacja()
+        {
+            var przed = Wartosc("SELECT count(*) FROM artykuly");
+            using (var okno = Okno(null, CLArtykul.Tryb.Nowy))
+            {
+                var nazwa = P<TextBox>(okno, "edNazwa");
+                var indeks = P<TextBox>(okno, "edIndeks");
+                P<ComboBox>(okno, "cbPrefiks").SelectedItem = "FIL";
+                Assert.Equal(new[] { "Podaj nazwę artykułu" }, PrzyOknach(() => Kliknij(okno, "btZapisz_Click")));
+                nazwa.Text = "Filtr I9";
+                Assert.Equal(new[] { "Podaj indeks artykułu" }, PrzyOknach(() => Kliknij(okno, "btZapisz_Click")));
+                indeks.Text = "I9,1";
+                Assert.Empty(PrzyOknach(() => Kliknij(okno, "btZapisz_Click")));
+                Assert.Equal("Niedozwolone znaki: ,", P<ToolTip>(okno, "ttNiedozwoloneZnaki").GetToolTip(indeks));
+                indeks.Text = "OP520";
+                nazwa.Text = "Filtr | I9";
+                Assert.Empty(PrzyOknach(() => Kliknij(okno, "btZapisz_Click")));
+                Assert.Equal("Niedozwolone znaki: |", P<ToolTip>(okno, "ttNiedozwoloneZnaki").GetToolTip(nazwa));
+                nazwa.Text = "Filtr I9";
+                Assert.Equal(new[] { "Artykuł o tym prefiksie i indeksie już istnieje" }, PrzyOknach(() => Kliknij(okno, "btZapisz_Click")));
+                Assert.NotEqual(DialogResult.OK, okno.DialogResult);
+            }
+            Sql("UPDATE artykuly_magazyny SET inwentaryzacja = true WHERE art_id = @p0", artId);
+            using (var okno = Okno(Artykul(artId), CLArtykul.Tryb.Edycji))
+            {
+                Assert.EndsWith("objęty inwentaryzacją - zapis zablokowany", okno.Text);
+                P<TextBox>(okno, "edNazwa").Text = "Zmieniona";
+                Kliknij(okno, "btZapisz_Click");
+                Assert.NotEqual(DialogResult.OK, okno.DialogResult);
+            }
+            Assert.Equal(("Tarcza I9", przed), (Artykul(artId).Nazwa, Wartosc("SELECT count(*) FROM artykuly")));
+        }
+
+        [Fact]
+        public void Prawa_BezAecCenyZablokowane_BezPreZakupIMarzaUkryte()
+        {
+            Start("sprzedawca");
+            using (var okno = Okno(Artykul(artId), CLArtykul.Tryb.Edycji))
+            {
+                P<TabControl>(okno, "tcArtykulyInfo").SelectedTab = P<TabPage>(okno, "pageStanCeny");
+                Assert.False(P<TextBox>(okno, "edPodstCenaZbytuNetto").Enabled);
+                Assert.False(P<ComboBox>(okno, "cbVat").Enabled);
+                Assert.False(P<TextBox>(okno, "edMarzaNarzut").Visible);
+                Assert.Equal("#####", P<ContainerListView>(okno, "clvDaneMagazynowe").Items[0].SubItems[5].Text);
+            }
+            Start();
+            using (var okno = Okno(Artykul(artId), CLArtykul.Tryb.Edycji))
+            {
+                P<TabControl>(okno, "tcArtykulyInfo").SelectedTab = P<TabPage>(okno, "pageStanCeny");
+                Assert.True(P<TextBox>(okno, "edPodstCenaZbytuNetto").Enabled && P<TextBox>(okno, "edMarzaNarzut").Visible);
+            }
+        }
+    }
+}
