@@ -10,15 +10,6 @@ namespace SelroTro.ObiektyDanych
     /// </summary>
     public partial class CLArtykul
     {
-        /// <summary>Rodzaj numeru dodatkowego artykułu.</summary>
-        public enum RodzajNumeru
-        {
-            PAP,
-            OEM,
-            Producenta,
-            Inny
-        }
-
         /// <summary>Katalog online Profi, wspólny dla wszystkich artykułów (tworzy go okno artykułu).</summary>
         public static ClProfiKatalog KatalogProfi { get; set; }
 

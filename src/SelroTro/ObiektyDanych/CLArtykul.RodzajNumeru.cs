@@ -1,0 +1,14 @@
+namespace SelroTro.ObiektyDanych
+{
+    public partial class CLArtykul
+    {
+        /// <summary>Rodzaj dodatkowego numeru artykułu.</summary>
+        public enum RodzajNumeru
+        {
+            PAP,
+            OEM,
+            Producenta,
+            Inny
+        }
+    }
+}
