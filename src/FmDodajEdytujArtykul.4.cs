@@ -122,8 +122,6 @@ namespace SelroTro.Artykuly
             edKaucja.Text = a.Kaucja.ToString("0.00");
             edPrzelicznikPrefiks.Text = a.Przelicznik.ToString("0.####");
             cbModyfCenDet.Checked = a.ModyfikacjaCenDet;
-            if (kontrId != 0)
-                edCenaSpecjalna.Text = zwArtykul.ZwrocCeneSpecjalna(a.Art_id, kontrId).ToString("0.00");
             edIloscSprzedazna.Value = a.IloscSprzedazna;
             edIloscOpakA.Value = a.IloscOpakowanie;
             edIloscPaletowa.Value = a.IloscPaletowa;
@@ -238,7 +236,7 @@ namespace SelroTro.Artykuly
                 foreach (var grupa in new Control[] { gbNumer, groupBox9, gbNumeryDodatkowe, gbxPowiazaneNumeryDostawcy, groupBox8 })
                     ZablokujUkryjDaneFormatki(grupa.Controls, false);
             if (!aneInne.Enabled)
-                foreach (var grupa in new Control[] { gbInne, gbZastapiony, gbUwagi, groupBox6, pageInne, pageAktualizacja })
+                foreach (var grupa in new Control[] { pageInne, pageAktualizacja })
                     ZablokujUkryjDaneFormatki(grupa.Controls, false);
             if (!anpCenyZbytu.Enabled || !aneCenyZbytu.Enabled)
             {
@@ -319,7 +317,10 @@ namespace SelroTro.Artykuly
             btZapisz.Enabled = false;
         }
 
-        /// <summary>Położenie okna z ostatniego zamknięcia, stan pól zależnych od pól wyboru, cena specjalna tylko dla kontrahenta.</summary>
+        /// <summary>
+        /// Położenie okna z ostatniego zamknięcia, stan pól zależnych od pól wyboru, cena specjalna
+        /// kontrahenta w jego walucie (lbWalutaSpec).
+        /// </summary>
         private void UstawParametryObiektowFormatki()
         {
             if (_formLocation.X >= 0)
@@ -328,6 +329,8 @@ namespace SelroTro.Artykuly
                 Location = _formLocation;
             }
             pCenaSpecjalna.Visible = kontrId != 0;
+            if (kontrId != 0)
+                edCenaSpecjalna.Text = (zwArtykul.ZwrocCeneSpecjalna(Artykul.Art_id, kontrId) / KursWalutySpec()).ToString("0.00");
             cbKodGTU.Enabled = !chbBezGtu.Checked;
             edDataDo.Enabled = cbDataDo.Checked;
             cbDataDo.CheckedChanged += (s, e) => edDataDo.Enabled = cbDataDo.Checked;
@@ -362,6 +365,12 @@ namespace SelroTro.Artykuly
             if (chbCenaBazowa.Checked)
                 edCenaBazowa.Text = nettoPLN.ToString("0.00");
             edCenaBazowa.ReadOnly = chbCenaBazowa.Checked;
+        }
+
+        private decimal KursWalutySpec()
+        {
+            var waluta = Waluty.ZwrocNazwyWalut().FirstOrDefault(w => w.Value == lbWalutaSpec.Text);
+            return waluta.Key == 0 ? 1 : zwArtykul.ZwrocKursWaluty(waluta.Key);
         }
 
         private decimal NettoPLN()
@@ -405,7 +414,7 @@ namespace SelroTro.Artykuly
             else
                 zwArtykul.AktualizujArtykul(Artykul.Art_id, Artykul.ZwrocPolaDoZapisu());
             if (kontrId != 0 && aneCenaSpecjalne.Enabled)
-                zwArtykul.ZapiszCeneSpecjalna(Artykul.Art_id, kontrId, edCenaSpecjalna.Text.ToDecimal());
+                zwArtykul.ZapiszCeneSpecjalna(Artykul.Art_id, kontrId, decimal.Round(edCenaSpecjalna.Text.ToDecimal() * KursWalutySpec(), 2));
             ZapiszNumeryIKody();
             ZapiszNumeryPowiazaneArtykulu();
             DialogResult = DialogResult.OK;

@@ -2,12 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using SelroTro.Komponenty.TreeList;
 using SelroTro.ObiektyDanych;
 
 namespace SelroTro.Artykuly
 {
     /// <summary>
-    /// Kody kreskowe i numery dodatkowe artykułu (zakładka Numery); zapisywane z artykułem.
+    /// Kody kreskowe i numery dodatkowe artykułu (zakładka Numery), zapisywane z artykułem; dane magazynowe.
     /// </summary>
     public partial class FmDodajEdytujArtykul
     {
@@ -71,6 +72,33 @@ namespace SelroTro.Artykuly
             if (!Artykul.KodyKreskowe.Any(k => k.Kod == kod.Kod))
                 Artykul.KodyKreskowe.Add(kod);
             WypelnijKodyKreskowe();
+        }
+
+        /// <summary>Dane wiersza magazynu wybranego w lista; po OK wiersze artykułu wczytują się na nowo.</summary>
+        private void EdytujDaneMagazynowe(ContainerListView lista, CLArtykul artykul)
+        {
+            if (lista.SelectedItems.Count == 0)
+                return;
+            var fmMagazyn = new FmDaneMagazynowe(artykul, (CLDaneMagazynowe)lista.SelectedItems[0].Tag, AktualnieWybranaFilia, trybEdycji);
+            if (fmMagazyn.ShowDialog() != DialogResult.OK)
+                return;
+            artykul.Magazyny.Clear();
+            foreach (string rekord in zwArtykul.ZaladujDaneMagazynowe(artykul.Art_id))
+            {
+                var magazyn = new CLDaneMagazynowe(rekord.Split('|'));
+                artykul.Magazyny[magazyn.NrMagazynu] = magazyn;
+            }
+            WypelnijDaneMagazynowe(lista, artykul);
+        }
+
+        private void btDaneMagazynowe_Click(object sender, EventArgs e)
+        {
+            EdytujDaneMagazynowe(clvDaneMagazynowe, Artykul);
+        }
+
+        private void btDaneMagazynoweReg_Click(object sender, EventArgs e)
+        {
+            EdytujDaneMagazynowe(clvRegDaneMagazynowe, Regeneracja);
         }
 
         private void btUsunKod_Click(object sender, EventArgs e)

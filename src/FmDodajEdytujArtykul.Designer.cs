@@ -327,6 +327,8 @@ namespace SelroTro.Artykuly
             btDodajKod.Click += btDodajKod_Click;
             btUsunKod.Click += btUsunKod_Click;
             btNumerUsun.Click += btNumerUsun_Click;
+            btDaneMagazynowe.Click += btDaneMagazynowe_Click;
+            btDaneMagazynoweReg.Click += btDaneMagazynoweReg_Click;
             btZapisz.Click += btZapisz_Click;
             btAnuluj.Click += btAnuluj_Click;
             FormClosed += FmDodajEdytujArtykul_FormClosed;

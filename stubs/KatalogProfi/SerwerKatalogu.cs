@@ -1,0 +1,71 @@
+// Zastępnik serwera katalogu online Profi, którego tu nie ma: mały serwer HTTP na 127.0.0.1, który
+// podaje pozycje katalogu z plików tym samym protokołem, którym mówi ClProfiKatalog. Uruchamiają go
+// testy i próby; okno artykułu łączy się z nim przez ustawienie AdresKatalogu (ClProfiKatalog.Adres).
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+
+namespace SelroTro.Zastepniki
+{
+    /// <summary>
+    /// GET /artykul/{id}?fiks=..&amp;motonet=.. - plik pozycje/{id}.txt katalogu danych (404 bez pliku,
+    /// 403 bez numerów klienta); /plik/{id} i /miniatura/{id} - obraz zastępczy (każda grafika);
+    /// /pdf/{id} - plik pdf/{id}.pdf.
+    /// </summary>
+    public class SerwerKatalogu : IDisposable
+    {
+        readonly HttpListener sluchacz = new HttpListener();
+        readonly string katalogDanych;
+        readonly string obrazZastepczy;
+
+        public string Adres { get; private set; }
+
+        public SerwerKatalogu(string katalogDanych, string obrazZastepczy)
+        {
+            this.katalogDanych = katalogDanych;
+            this.obrazZastepczy = obrazZastepczy;
+            var wolny = new TcpListener(IPAddress.Loopback, 0);
+            wolny.Start();
+            Adres = "http://127.0.0.1:" + ((IPEndPoint)wolny.LocalEndpoint).Port;
+            wolny.Stop();
+            sluchacz.Prefixes.Add(Adres + "/");
+            sluchacz.Start();
+            new Thread(Obsluguj) { IsBackground = true }.Start();
+        }
+
+        void Obsluguj()
+        {
+            while (true)
+            {
+                HttpListenerContext kontekst;
+                try { kontekst = sluchacz.GetContext(); }
+                catch (Exception) { return; }
+                var zadanie = kontekst.Request;
+                string[] sciezka = zadanie.Url.AbsolutePath.Trim('/').Split('/');
+                string plik = sciezka.Length != 2 ? null
+                    : sciezka[0] == "artykul" ? Path.Combine(katalogDanych, "pozycje", sciezka[1] + ".txt")
+                    : sciezka[0] == "plik" || sciezka[0] == "miniatura" ? obrazZastepczy
+                    : sciezka[0] == "pdf" ? Path.Combine(katalogDanych, "pdf", sciezka[1] + ".pdf") : null;
+                var odpowiedz = kontekst.Response;
+                if (sciezka[0] == "artykul" && (string.IsNullOrEmpty(zadanie.QueryString["fiks"]) || string.IsNullOrEmpty(zadanie.QueryString["motonet"])))
+                    odpowiedz.StatusCode = 403;
+                else if (plik == null || !File.Exists(plik))
+                    odpowiedz.StatusCode = 404;
+                else
+                {
+                    byte[] dane = File.ReadAllBytes(plik);
+                    odpowiedz.ContentLength64 = dane.Length;
+                    odpowiedz.OutputStream.Write(dane, 0, dane.Length);
+                }
+                odpowiedz.Close();
+            }
+        }
+
+        public void Dispose()
+        {
+            sluchacz.Close();
+        }
+    }
+}
