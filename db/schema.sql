@@ -227,6 +227,13 @@ CREATE TABLE uprawnienia_magazynow (
     PRIMARY KEY (uzyt_id, nr_magazynu, kod)
 );
 
+-- Katalog zdjęć prefiksu artykułu (menadżer zdjęć); ścieżka wielkimi literami, jak ją zapisuje okno.
+CREATE TABLE zdjecia_prefiksy (
+    id serial PRIMARY KEY,
+    prefiks text NOT NULL,
+    sciezka text NOT NULL
+);
+
 -- Okno artykułu (issue 9): pola artykułu, które okno pokazuje i zapisuje.
 ALTER TABLE artykuly
     ADD COLUMN indeks2 text NOT NULL DEFAULT '',
