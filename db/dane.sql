@@ -133,3 +133,21 @@ WHERE m.nr_magazynu = 2 AND l.nazwa = 'R1-01';
 
 INSERT INTO uprawnienia_magazynow (uzyt_id, nr_magazynu, kod)
 SELECT uzyt_id, 2, 'ZSL' FROM uzytkownicy WHERE login = 'sprzedawca';
+
+-- Okno artykułu (issue 9).
+INSERT INTO teksty (nr, tekst) VALUES
+(9001, 'Podaj nazwę artykułu'),
+(9002, 'Wybierz prefiks artykułu'),
+(9003, 'Podaj indeks artykułu'),
+(9004, 'Niedozwolone znaki:'),
+(9005, 'Artykuł o tym prefiksie i indeksie już istnieje'),
+(9006, 'Artykuł objęty inwentaryzacją - zapis zablokowany');
+
+INSERT INTO kody_gtu (kod, opis) VALUES
+('GTU_01', 'Napoje alkoholowe'),
+('GTU_06', 'Urządzenia elektroniczne'),
+('GTU_07', 'Pojazdy i części samochodowe'),
+('GTU_12', 'Usługi niematerialne');
+
+-- Numery, katalog i integracje okna artykułu (issue 10).
+INSERT INTO dostawcy_online (kod, filia_id, lp, fiks, motonet) VALUES ('MPF', -1, 0, '99987', '9987');
