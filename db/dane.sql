@@ -151,3 +151,24 @@ INSERT INTO kody_gtu (kod, opis) VALUES
 
 -- Numery, katalog i integracje okna artykułu (issue 10).
 INSERT INTO dostawcy_online (kod, filia_id, lp, fiks, motonet) VALUES ('MPF', -1, 0, '99987', '9987');
+
+-- Akcje okna artykułów (issue 12): komunikaty; dostawca online DOSTAWCA1 (oferta: stubs/DostawcaOnLine/DOSTAWCA1.csv)
+-- z numerami artykułów u niego.
+INSERT INTO teksty (nr, tekst) VALUES
+(12001, 'Usunąć artykuł'),
+(12002, 'Nie można usunąć artykułu, który ma dokumenty'),
+(12003, 'Artykuł nie ma zdjęcia w katalogu zdjęć swojego prefiksu'),
+(12004, 'Moduł otwarto bez kontrahenta - nie ma dla kogo eksportować cennika'),
+(12005, 'Ilość do zamówienia'),
+(12006, 'Artykuł nie ma dostawcy online'),
+(12007, 'Artykuł nie ma linku'),
+(12008, 'Błędny adres URL'),
+(12009, 'Brak odpowiedzi serwisu dostawcy'),
+(12010, 'Dostawca nie ma artykułu w ofercie'),
+(12011, 'Brak adresu wyszukiwarki MotoCzęści (ustawienie MotoCzesciAdres)');
+
+INSERT INTO dostawcy_online (kod, filia_id, lp, fiks, motonet) VALUES ('DOSTAWCA1', -1, 0, '55501', '5501');
+
+INSERT INTO artykuly_numery_dostawcow (art_id, kontr_id, numer)
+SELECT a.art_id, k.kontr_id, a.indeks FROM artykuly a, kontrahenci k
+WHERE k.skrot = 'DOSTAWCA1' AND a.indeks IN ('OP520', 'AP134', '0986494', 'DF4263', 'EDGE5W30');

@@ -6,7 +6,7 @@ namespace SelroTro.ObiektyDanych
     /// <summary>
     /// Dostawca online z numerami klienta firmy u niego (Fiks, Motonet).
     /// </summary>
-    public class CLDostawcaOnLine
+    public partial class CLDostawcaOnLine
     {
         public CLDostawcaOnLineNumery Numery { get; private set; }
 
