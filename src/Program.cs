@@ -9,7 +9,8 @@ namespace SelroTro.Artykuly
     static class Program
     {
         /// <summary>
-        /// Start modułu: ustawienia firmy z bazy, logowanie użytkownika z App.config.
+        /// Start modułu: ustawienia firmy z bazy, logowanie użytkownika z App.config, okno artykułów;
+        /// opcjonalny argument to kontr_id kontrahenta, w którego kontekście otwiera się moduł.
         /// </summary>
         [STAThread]
         static void Main(string[] args)
@@ -17,6 +18,10 @@ namespace SelroTro.Artykuly
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Start();
+            int kontrId;
+            if (args.Length > 0 && int.TryParse(args[0], out kontrId))
+                FmArtykuly.KontrId = kontrId;
+            Application.Run(new FmArtykuly(null));
         }
 
         internal static void Start()

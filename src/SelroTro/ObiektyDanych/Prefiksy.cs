@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using SelroTro.Zwrotnica;
+
+namespace SelroTro.ObiektyDanych
+{
+    public static class Prefiksy
+    {
+        static Dictionary<string, string> prefiksy;
+
+        /// <summary>Nazwy prefiksów według prefiksu, wczytane raz.</summary>
+        public static Dictionary<string, string> ZwrocPrefiksy()
+        {
+            return prefiksy ?? (prefiksy = new ZWArtykul().ZwrocPrefiksy());
+        }
+    }
+}
