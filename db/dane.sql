@@ -133,3 +133,31 @@ WHERE m.nr_magazynu = 2 AND l.nazwa = 'R1-01';
 
 INSERT INTO uprawnienia_magazynow (uzyt_id, nr_magazynu, kod)
 SELECT uzyt_id, 2, 'ZSL' FROM uzytkownicy WHERE login = 'sprzedawca';
+
+-- Okno artykułów (issue 11): opisy, numery, kody kreskowe, zamienniki, lokalizacje paletowe i 60 artykułów
+-- przykładowych (prefiksy SKF, VAL), by lista miała więcej niż jedną stronę (40 wierszy).
+UPDATE artykuly SET opis = 'Filtr oleju do silników benzynowych' WHERE indeks = 'OP520';
+UPDATE artykuly SET opis = 'Komplet 4 klocków z czujnikiem zużycia' WHERE indeks = '0986494';
+
+INSERT INTO artykuly_numery (art_id, rodzaj, numer)
+SELECT art_id, r, n FROM artykuly, (VALUES ('OP520', 'OE', '15208-00QAC'), ('OP520', 'TECDOC', 'OP 520'),
+    ('0986494', 'OE', '7701208265'), ('DF4263', 'INNY', 'TRW-DF4263-X')) AS v (i, r, n) WHERE indeks = i;
+
+INSERT INTO kody_kreskowe (art_id, kod, glowny)
+SELECT art_id, '5904608005201', true FROM artykuly WHERE indeks = 'OP520';
+
+INSERT INTO prefiksy (prefiks, nazwa) VALUES ('SKF', 'SKF'), ('VAL', 'Valeo');
+
+INSERT INTO artykuly (prefiks, indeks, nazwa, jm, cena_detaliczna, grupa_rabatowa, aktywny, nowosc, opis)
+SELECT CASE WHEN i % 2 = 0 THEN 'SKF' ELSE 'VAL' END, 'P' || lpad(i::text, 3, '0'), 'Część przykładowa ' || i, 'szt',
+    10 + i, 1 + i % 5, i % 10 <> 0, i % 7 = 0, 'Opis części ' || i
+FROM generate_series(1, 60) i;
+
+INSERT INTO artykuly_magazyny (art_id, nr_magazynu, cena_zakupu_fifo, cena_zakupu_ostatnia, cena_zakupu_srednia, stan_calkowity)
+SELECT art_id, 1, cena_detaliczna * 0.6, cena_detaliczna * 0.65, cena_detaliczna * 0.62, art_id % 4 FROM artykuly WHERE prefiks IN ('SKF', 'VAL');
+
+INSERT INTO zamienniki (art_id, art_id_zam, typ, rodzaj, priorytet)
+SELECT a.art_id, z.art_id, 'D', 'A', true FROM artykuly a, artykuly z WHERE a.indeks = 'OP520' AND z.indeks = 'P002';
+
+INSERT INTO lokalizacje_paletowe (art_id, nr_magazynu, rzad, regal, poziom, przegroda, stan)
+SELECT art_id, 1, 'A', '01', '2', '3', 6 FROM artykuly WHERE indeks = 'OP520';

@@ -226,3 +226,43 @@ CREATE TABLE uprawnienia_magazynow (
     kod text NOT NULL,
     PRIMARY KEY (uzyt_id, nr_magazynu, kod)
 );
+
+-- Okno artykułów (issue 11): opis artykułu; numery (OE, INNY, TECDOC) i kody kreskowe, po których szuka
+-- filtr; zamienniki (typ J jednokierunkowy - widać go tylko z art_id, D dwukierunkowy; rodzaj R ręczny,
+-- A automatyczny); lokalizacje magazynu paletowego.
+ALTER TABLE artykuly ADD COLUMN IF NOT EXISTS opis text NOT NULL DEFAULT '';
+
+CREATE TABLE artykuly_numery (
+    art_id integer NOT NULL REFERENCES artykuly ON DELETE CASCADE,
+    rodzaj text NOT NULL,
+    numer text NOT NULL,
+    PRIMARY KEY (art_id, rodzaj, numer)
+);
+
+CREATE TABLE kody_kreskowe (
+    art_id integer NOT NULL REFERENCES artykuly ON DELETE CASCADE,
+    kod text NOT NULL,
+    rodzaj text NOT NULL DEFAULT 'EAN',
+    glowny boolean NOT NULL DEFAULT false,
+    PRIMARY KEY (art_id, kod)
+);
+
+CREATE TABLE zamienniki (
+    zam_id serial PRIMARY KEY,
+    art_id integer NOT NULL REFERENCES artykuly ON DELETE CASCADE,
+    art_id_zam integer NOT NULL REFERENCES artykuly ON DELETE CASCADE,
+    typ text NOT NULL DEFAULT 'D',
+    rodzaj text NOT NULL DEFAULT 'R',
+    priorytet boolean NOT NULL DEFAULT false,
+    UNIQUE (art_id, art_id_zam)
+);
+
+CREATE TABLE lokalizacje_paletowe (
+    art_id integer NOT NULL REFERENCES artykuly ON DELETE CASCADE,
+    nr_magazynu integer NOT NULL REFERENCES magazyny,
+    rzad text NOT NULL,
+    regal text NOT NULL,
+    poziom text NOT NULL,
+    przegroda text NOT NULL,
+    stan numeric(14,3) NOT NULL DEFAULT 0
+);

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Drawing;
-using System.Globalization;
 using System.Windows.Forms;
 using SelroTro.Komponenty.TreeList;
 using SelroTro.ObiektyDanych;
@@ -27,12 +26,12 @@ namespace SelroTro.Artykuly
     {
         static readonly string[] Naglowki = { "Prefiks", "Indeks", "Nazwa", "Jm", "Stan", "Rezerwacja", "Cena det.", "Rabat %",
             "Po rabacie", "Cena zak.", "Priorytet", "Marża", "Lokalizacja", "Cena kontr.", "Rabat kontr. %", "Nowość" };
-        static readonly int[] Szerokosci = { 60, 110, 260, 40, 60, 70, 80, 60, 80, 80, 60, 60, 90, 80, 90, 50 };
+        static readonly int[] Szerokosci = { 60, 110, 260, 40, 60, 70, 105, 60, 80, 80, 60, 60, 90, 80, 90, 50 };
 
         readonly ContainerListView lista = new ContainerListView();
         readonly bool zamienniki;
         bool kontekstKontrahenta, motoProfit = true;
-        readonly Dictionary<ContainerListViewItem, string[]> rekordy = new Dictionary<ContainerListViewItem, string[]>();
+        readonly Dictionary<ContainerListViewItem, object[]> wiersze = new Dictionary<ContainerListViewItem, object[]>();
 
         public ParametryListyArtykulow Parametry { get; } = new ParametryListyArtykulow();
         /// <summary>Sposób pokazania: ceny brutto, stan dostępny z kolumną rezerwacji, marża czy narzut,
@@ -108,37 +107,34 @@ namespace SelroTro.Artykuly
                 Parametry.KontrId = kontrahent.Kontr_id;
             UstawKolumny();
             var zw = new ZWArtykul();
-            string[] wynik = !zamienniki ? zw.ZwrocListeArtykulow(Parametry, RozmiarStrony)
-                : Parametry.ArtId == 0 ? new string[0] : zw.ZwrocZamienniki(Parametry);
+            var wynik = !zamienniki ? zw.ZwrocListeArtykulow(Parametry, RozmiarStrony)
+                : Parametry.ArtId == 0 ? new List<object[]>() : zw.ZwrocZamienniki(Parametry);
             lista.BeginUpdate();
             lista.Items.Clear();
-            rekordy.Clear();
-            foreach (string rekord in wynik)
+            wiersze.Clear();
+            foreach (object[] p in wynik)
             {
-                string[] p = rekord.Split('|');
                 string[] teksty = Teksty(p);
                 var element = lista.Items.Add(teksty[0]);
                 for (int i = 1; i < teksty.Length; i++)
                     element.SubItems[i].Text = teksty[i];
-                element.Id = int.Parse(p[0]);
-                element.Tag = zamienniki ? new CLZamiennik(int.Parse(p[21]), element.Id, p[22], p[23]) : (object)element.Id;
-                rekordy[element] = p;
+                element.Id = (int)p[0];
+                element.Tag = zamienniki ? new CLZamiennik((int)p[21], element.Id, (string)p[22], (string)p[23]) : (object)element.Id;
+                wiersze[element] = p;
             }
             lista.EndUpdate();
             UstawOpisArtykuluKolory();
         }
 
-        string[] Teksty(string[] p)
+        string[] Teksty(object[] p)
         {
-            decimal mnoznik = Brutto ? 1 + L(p[8]) / 100 : 1, cena = L(p[7]), zakup = L(p[10 + RodzajCenyZakupu]);
+            decimal mnoznik = Brutto ? 1 + (decimal)p[8] / 100 : 1, cena = (decimal)p[7], zakup = (decimal)p[10 + RodzajCenyZakupu];
             decimal podstawa = Marza ? cena : zakup;
             string marza = !MarzaProcent ? K(cena - zakup) : podstawa == 0 ? "" : K((cena - zakup) / podstawa * 100);
-            return new[] { p[1], p[2], p[3], p[4], I(L(p[5]) - (WidokStanow ? L(p[6]) : 0)), I(L(p[6])), K(cena * mnoznik), K(L(p[9])),
-                K(decimal.Round(cena * (1 - L(p[9]) / 100), 2) * mnoznik), K(zakup), zamienniki && p[24] == "True" ? "T" : "", marza, p[13],
-                K(L(p[18]) * mnoznik), K(L(p[19])), p[15] == "True" ? "T" : "" };
+            return new[] { (string)p[1], (string)p[2], (string)p[3], (string)p[4], I((decimal)p[5] - (WidokStanow ? (decimal)p[6] : 0)),
+                I((decimal)p[6]), K(cena * mnoznik), K((decimal)p[9]), K(decimal.Round(cena * (1 - (decimal)p[9] / 100), 2) * mnoznik), K(zakup),
+                zamienniki && (bool)p[24] ? "T" : "", marza, (string)p[13], K((decimal)p[18] * mnoznik), K((decimal)p[19]), (bool)p[15] ? "T" : "" };
         }
-
-        static decimal L(string pole) { return decimal.Parse(pole, CultureInfo.InvariantCulture); }
 
         static string K(decimal kwota) { return kwota.ToString("0.00"); }
 
@@ -150,10 +146,10 @@ namespace SelroTro.Artykuly
         /// </summary>
         public void UstawOpisArtykuluKolory()
         {
-            foreach (var wpis in rekordy)
-                wpis.Key.ForeColor = wpis.Value[14] != "True" ? Color.Gray : L(wpis.Value[5]) <= 0 ? Color.Red
-                    : wpis.Value[15] == "True" ? Color.Green : Color.Empty;
-            Opis = lista.SelectedItems.Count == 0 ? "" : rekordy[lista.SelectedItems[0]][17];
+            foreach (var wpis in wiersze)
+                wpis.Key.ForeColor = !(bool)wpis.Value[14] ? Color.Gray : (decimal)wpis.Value[5] <= 0 ? Color.Red
+                    : (bool)wpis.Value[15] ? Color.Green : Color.Empty;
+            Opis = lista.SelectedItems.Count == 0 ? "" : (string)wiersze[lista.SelectedItems[0]][17];
         }
     }
 }

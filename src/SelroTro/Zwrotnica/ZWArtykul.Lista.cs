@@ -37,7 +37,7 @@ namespace SelroTro.Zwrotnica
             "COALESCE(m.stan_rezerwacji, 0) AS rezerwacja, round(a.cena_detaliczna / w.kurs, 2), v.wartosc, a.rabat, " +
             "round(COALESCE(m.cena_zakupu_fifo, 0) / w.kurs, 2), round(COALESCE(m.cena_zakupu_ostatnia, 0) / w.kurs, 2), " +
             "round(COALESCE(m.cena_zakupu_srednia, 0) / w.kurs, 2) AS zakup_sr, COALESCE(m.lokalizacja, '') AS lokalizacja, a.aktywny, a.nowosc, " +
-            "COALESCE(m.stan_min, 0), a.opis, round(COALESCE(c.cena, a.cena_detaliczna * (1 - COALESCE(r.rabat, 0) / 100)) / w.kurs, 2) AS cena_kontr, " +
+            "COALESCE(m.stan_minimalny, 0), a.opis, round(COALESCE(c.cena, a.cena_detaliczna * (1 - COALESCE(r.rabat, 0) / 100)) / w.kurs, 2) AS cena_kontr, " +
             "COALESCE(r.rabat, 0) AS rabat_kontr, a.cena_detaliczna - COALESCE(m.cena_zakupu_srednia, 0) AS marza{0} " +
             "FROM artykuly a JOIN waluty w ON w.nr_waluty = @p0 JOIN stawki_vat v ON v.nr_stawki = a.nr_stawki_vat " +
             "LEFT JOIN artykuly_magazyny m ON m.art_id = a.art_id AND m.nr_magazynu = @p1 " +
@@ -67,11 +67,12 @@ namespace SelroTro.Zwrotnica
         }
 
         /// <summary>
-        /// Strona listy artykułów (rozmiarStrony wierszy od p.Offset, wszystkie przy 0): rekordy art_id|prefiks|
-        /// indeks|nazwa|jm|stan|rezerwacja|cena det. netto|VAT %|rabat|zakup FIFO|ostatni|średni|lokalizacja|aktywny|
-        /// nowość|stan min|opis|cena kontrahenta|rabat kontrahenta|marża wartość; ceny w walucie p.Waluta.
+        /// Strona listy artykułów (rozmiarStrony wierszy od p.Offset, wszystkie przy 0): wiersze art_id, prefiks,
+        /// indeks, nazwa, jm, stan, rezerwacja, cena det. netto, VAT %, rabat, zakup FIFO, ostatni, średni, lokalizacja,
+        /// aktywny, nowość, stan min, opis, cena kontrahenta, rabat kontrahenta, marża wartość; ceny w walucie p.Waluta.
+        /// Wiersze, nie rekordy z '|': nazwa, opis i lokalizacja to dowolny tekst.
         /// </summary>
-        public string[] ZwrocListeArtykulow(ParametryListyArtykulow p, int rozmiarStrony)
+        public List<object[]> ZwrocListeArtykulow(ParametryListyArtykulow p, int rozmiarStrony)
         {
             string warunki = "AND (a.prefiks || ' ' || a.indeks || ' ' || a.nazwa) ILIKE ALL(@p6) AND (@p7 = '' OR a.prefiks = @p7) ";
             string filtr = "";
@@ -83,21 +84,21 @@ namespace SelroTro.Zwrotnica
                 warunki += "AND " + WarunekNumeru(p.TrybFiltru) + " ";
             string sql = string.Format(Lista, "", "") + warunki + "ORDER BY " + Sortowania[p.Sortowanie] + (p.Malejaco ? " DESC" : "") +
                 ", a.prefiks, a.indeks" + (rozmiarStrony > 0 ? " LIMIT @p10 OFFSET @p11" : "");
-            return ZWBaza.Rekordy(sql, p.Waluta, p.NrMagazynu, p.KontrId, p.TylkoAktywne, p.TylkoNiezerowe, p.TylkoNowosci,
+            return ZWBaza.Wiersze(sql, p.Waluta, p.NrMagazynu, p.KontrId, p.TylkoAktywne, p.TylkoNiezerowe, p.TylkoNowosci,
                 Slowa(p.FiltrSzybki), p.Prefiks, filtr, Slowa(p.Filtr), rozmiarStrony, p.Offset);
         }
 
         /// <summary>
-        /// Zamienniki artykułu p.ArtId: rekordy jak ZwrocListeArtykulow i dalej zam_id|typ (J, D)|rodzaj (R, A)|priorytet.
+        /// Zamienniki artykułu p.ArtId: wiersze jak ZwrocListeArtykulow i dalej zam_id, typ (J, D), rodzaj (R, A), priorytet.
         /// Jednokierunkowy tylko z pierwszego artykułu powiązania, dwukierunkowy z obu. Bez p.Wszystkie z filtrami okna.
         /// </summary>
-        public string[] ZwrocZamienniki(ParametryListyArtykulow p)
+        public List<object[]> ZwrocZamienniki(ParametryListyArtykulow p)
         {
             string sql = string.Format(Lista, ", z.zam_id, z.typ, z.rodzaj, z.priorytet",
                 "JOIN zamienniki z ON (z.art_id = @p6 AND z.art_id_zam = a.art_id) OR (z.typ = 'D' AND z.art_id_zam = @p6 AND z.art_id = a.art_id) ") +
                 "AND (NOT @p7 OR z.priorytet) ORDER BY z.priorytet DESC, a.prefiks, a.indeks";
             bool filtry = !p.Wszystkie;
-            return ZWBaza.Rekordy(sql, p.Waluta, p.NrMagazynu, p.KontrId, filtry && p.TylkoAktywne, filtry && p.TylkoNiezerowe,
+            return ZWBaza.Wiersze(sql, p.Waluta, p.NrMagazynu, p.KontrId, filtry && p.TylkoAktywne, filtry && p.TylkoNiezerowe,
                 filtry && p.TylkoNowosci, p.ArtId, p.TylkoPriorytetowe);
         }
 

@@ -768,7 +768,7 @@ namespace SelroTro.Komponenty.TreeList
                     var element = lista[i];
                     int y = dol;
                     dol += wysokoscElementu;
-                    Color tloWiersza = tlo, tekstWiersza = tekst;
+                    Color tloWiersza = tlo, tekstWiersza = szara || element.ForeColor.IsEmpty ? tekst : element.ForeColor;
                     if (element.zaznaczony)
                     {
                         tloWiersza = szara ? SystemColors.ControlDark : SystemColors.Highlight;

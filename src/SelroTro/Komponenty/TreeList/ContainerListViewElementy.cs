@@ -222,6 +222,9 @@ namespace SelroTro.Komponenty.TreeList
 
         public int Id { get; set; }
 
+        /// <summary>Kolor tekstu wiersza (Empty: kolor listy).</summary>
+        public Color ForeColor { get; set; }
+
         /// <summary>
         /// Ustawienie true zaznacza tylko ten element (poprzednie zaznaczenie znika).
         /// </summary>

@@ -1,0 +1,238 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using SelroTro.Artykuly;
+using SelroTro.Komponenty.TreeList;
+using SelroTro.Ogolne.Abstractions.Articles;
+using Xunit;
+using static Artykuly.Tests.Pomocnik;
+
+namespace Artykuly.Tests
+{
+    public class Issue11Tests
+    {
+        // Artykuły T11 I01..I45 ("Test jedenascie n", cena 100 PLN netto, VAT 23%): I45 nieaktywny, I44 nowość,
+        // I01 bez stanu, I02 stan 7 w magazynie 2; numery I03 OE, I04 inny, I05 TecDoc, I06 kod kreskowy; I07 "Pompa wody".
+        public Issue11Tests()
+        {
+            Start();
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            FmArtykuly.KontrId = 0;
+            Sql(@"DELETE FROM artykuly WHERE prefiks = 'T11';
+                DELETE FROM konfiguracja WHERE klucz LIKE 'Artykuly%' OR klucz LIKE 'Zamienniki%' OR klucz = 'lejek_artykuly';
+                INSERT INTO prefiksy VALUES ('T11', 'Test 11') ON CONFLICT DO NOTHING;
+                INSERT INTO artykuly (prefiks, indeks, nazwa, cena_detaliczna, aktywny, nowosc)
+                SELECT 'T11', 'I' || lpad(i::text, 2, '0'), CASE i WHEN 7 THEN 'Pompa wody' ELSE 'Test jedenascie ' || i END, 100, i <> 45, i = 44
+                FROM generate_series(1, 45) i;
+                INSERT INTO artykuly_magazyny (art_id, nr_magazynu, stan_calkowity)
+                SELECT art_id, 1, CASE indeks WHEN 'I01' THEN 0 ELSE 5 END FROM artykuly WHERE prefiks = 'T11'
+                UNION ALL SELECT art_id, 2, 7 FROM artykuly WHERE prefiks = 'T11' AND indeks = 'I02';
+                INSERT INTO artykuly_numery SELECT art_id, r, n FROM artykuly, (VALUES ('I03', 'OE', 'T11OE3'), ('I04', 'INNY', 'T11IN4'),
+                    ('I05', 'TECDOC', 'T11TD5')) v (i, r, n) WHERE prefiks = 'T11' AND indeks = i;
+                INSERT INTO kody_kreskowe (art_id, kod) SELECT art_id, '2011000000063' FROM artykuly WHERE prefiks = 'T11' AND indeks = 'I06';");
+        }
+
+        static FmArtykuly Okno()
+        {
+            var okno = new FmArtykuly(null);
+            okno.Show();
+            return okno;
+        }
+
+        static ContainerListView Lista(FmArtykuly okno, string nazwa = "clvArtykuly") => Pole<ContainerListView>(okno, nazwa);
+
+        static string[] Indeksy(FmArtykuly okno, string lista = "clvArtykuly") => Lista(okno, lista).Items.Select(i => i.SubItems[1].Text).ToArray();
+
+        static string Wybrany(FmArtykuly okno) => Lista(okno).SelectedItems[0].SubItems[1].Text;
+
+        static void Szukaj(FmArtykuly okno, string tekst)
+        {
+            Pole<TextBox>(okno, "edFiltr").Text = tekst;
+            Kliknij(okno, "timer2_Tick");
+        }
+
+        static void Zaznacz(FmArtykuly okno, string indeks, string lista = "clvArtykuly")
+        {
+            Lista(okno, lista).SetItemSelected(Lista(okno, lista).Items.First(i => i.SubItems[1].Text == indeks), true, false, true);
+            if (lista == "clvArtykuly")
+                Kliknij(okno, "timZamienniki_Tick");
+        }
+
+        [Fact]
+        public void Start_StronaPo40_DalejNastepnaStrona()
+        {
+            using (var okno = Okno())
+            {
+                Assert.Equal(40, Lista(okno).Items.Count);
+                Assert.Equal("1", Pole<ComboBox>(okno, "cBWyborMag").SelectedValue.ToString());
+                Szukaj(okno, "T11");
+                Assert.Equal(40, Lista(okno).Items.Count);
+                Zaznacz(okno, "I40");
+                Wywolaj(Lista(okno), "OnKeyDown", new KeyEventArgs(Keys.Down));
+                Assert.Equal(new[] { "I41", "I42", "I43", "I44" }, Indeksy(okno));
+                Wywolaj(Lista(okno), "OnKeyDown", new KeyEventArgs(Keys.Up));
+                Assert.Equal(40, Lista(okno).Items.Count);
+                Assert.Equal("I40", Wybrany(okno));
+            }
+        }
+
+        [Fact]
+        public void Filtry_SzybkiFmFiltrKazdyNumerCzyszczenieAktywneNiezeroweNowosci()
+        {
+            using (var okno = Okno())
+            {
+                Szukaj(okno, "POMPA WODY");
+                Assert.Equal(new[] { "I07" }, Indeksy(okno));
+                Szukaj(okno, "");
+                foreach (var (radio, numer, indeks) in new[] { ("rbNumOE", "T11OE3", "I03"), ("rbNumInny", "T11IN4", "I04"),
+                    ("rbTecDocNr", "T11TD5", "I05"), ("kodKreskowyRadioButton", "2011000000063", "I06"), ("rbNumProducenta", "I08", "I08"), ("", "T11OE3", "I03") })
+                {
+                    PrzyOknach(() => Kliknij(okno, "btUstawFiltr_Click"), f =>
+                    {
+                        Pole<TabControl>(f, "tabControl1").SelectedIndex = 1;
+                        Pole<CheckBox>(f, "cbDowolny").Checked = radio == "";
+                        if (radio != "") Pole<RadioButton>(f, radio).Checked = true;
+                        Pole<TextBox>(f, "edNumer").Text = numer;
+                        Kliknij(f, "btFiltr_Click");
+                    });
+                    Assert.Equal(new[] { indeks }, Indeksy(okno));
+                }
+                Kliknij(okno, "btCzyscFiltr_Click");
+                Assert.Equal(40, Lista(okno).Items.Count);
+                Szukaj(okno, "T11 I4");
+                Assert.Equal(new[] { "I40", "I41", "I42", "I43", "I44" }, Indeksy(okno));
+                Pole<RadioButton>(okno, "rBWszystkie").Checked = true;
+                Assert.Contains("I45", Indeksy(okno));
+                Szukaj(okno, "T11 I0");
+                Pole<CheckBox>(okno, "cbTylkoNiezerowe").Checked = true;
+                Assert.Equal(8, Indeksy(okno).Length);
+                Assert.DoesNotContain("I01", Indeksy(okno));
+                Szukaj(okno, "T11");
+                Pole<CheckBox>(okno, "cbTylkoNowosci").Checked = true;
+                Assert.Equal(new[] { "I44" }, Indeksy(okno));
+            }
+        }
+
+        [Fact]
+        public void Sortowanie_I_KolejnoscKolumn_WracajaPrzyNastepnymStarcie()
+        {
+            using (var okno = Okno())
+            {
+                Szukaj(okno, "T11");
+                var nazwa = Lista(okno).Columns[(int)KolumnyArtykuly.Nazwa];
+                Wywolaj(Lista(okno), "KliknietoKolumne", nazwa);
+                Wywolaj(Lista(okno), "KliknietoKolumne", nazwa);
+                Assert.Equal("I09", Indeksy(okno)[0]);
+                nazwa.DisplayIndex = 0;
+                nazwa.Width = 333;
+                okno.Close();
+            }
+            using (var okno = Okno())
+            {
+                var nazwa = Lista(okno).Columns[(int)KolumnyArtykuly.Nazwa];
+                Assert.Equal(new[] { nazwa }, Lista(okno).SortColumns);
+                Assert.Equal((0, 333), (nazwa.DisplayIndex, nazwa.Width));
+                Szukaj(okno, "T11");
+                Assert.Equal(new[] { "I07", "I01", "I10" }, Indeksy(okno).Take(3));
+            }
+        }
+
+        [Fact]
+        public void MagazynWalutaNettoBrutto()
+        {
+            using (var okno = Okno())
+            {
+                Szukaj(okno, "T11 I02");
+                string Kolumna(KolumnyArtykuly k) => Lista(okno).Items[0].SubItems[(int)k].Text;
+                Assert.Equal(("5", "123.00"), (Kolumna(KolumnyArtykuly.Stan), Kolumna(KolumnyArtykuly.CenaDetaliczna)));
+                Pole<ComboBox>(okno, "cBWyborMag").SelectedValue = 2;
+                Kliknij(okno, "cBWyborMag_SelectionChangeCommitted");
+                Pole<ComboBox>(okno, "cBWaluta").SelectedValue = 2;
+                Kliknij(okno, "cBWaluta_SelectionChangeCommitted");
+                Assert.Equal(("7", "28.61"), (Kolumna(KolumnyArtykuly.Stan), Kolumna(KolumnyArtykuly.CenaDetaliczna)));
+                Wywolaj(okno, "FmArtykuly_KeyDown", okno, new KeyEventArgs(Keys.Control | Keys.B));
+                Assert.Equal("23.26", Kolumna(KolumnyArtykuly.CenaDetaliczna));
+            }
+        }
+
+        [Fact]
+        public void Zamienniki_DodanyPrzezWybor_TypJednokierunkowy_Usuniety_PrzejdzDoArtykulu()
+        {
+            using (var okno = Okno())
+            {
+                Szukaj(okno, "T11");
+                Zaznacz(okno, "I10");
+                Pole<ToolStripButton>(okno, "btZamienniki").Checked = true;
+                PrzyOknach(() => Kliknij(okno, "btNowyZamiennik_Click"), f =>
+                {
+                    var wybor = (FmArtykuly)f;
+                    Szukaj(wybor, "T11 I11");
+                    Kliknij(wybor, "btWybierz_Click");
+                });
+                Assert.Equal(new[] { "I11" }, Indeksy(okno, "clvZamienniki"));
+                Zaznacz(okno, "I11", "clvZamienniki");
+                Kliknij(okno, "btTypZamJednokier_Click");
+                Zaznacz(okno, "I11");
+                Assert.Empty(Indeksy(okno, "clvZamienniki"));
+                Zaznacz(okno, "I10");
+                Zaznacz(okno, "I11", "clvZamienniki");
+                Kliknij(okno, "btnPrzejdzDoArtykulu_Click");
+                Assert.Equal("I11", Wybrany(okno));
+                Zaznacz(okno, "I10");
+                Zaznacz(okno, "I11", "clvZamienniki");
+                Assert.Single(PrzyOknach(() => Kliknij(okno, "btUsunZamiennik_Click")));
+                Assert.Empty(Indeksy(okno, "clvZamienniki"));
+            }
+        }
+
+        [Fact]
+        public void Skaner_ZaznaczaArtykulKodu_NieznanyKodKomunikat()
+        {
+            using (var okno = Okno())
+            {
+                Pole<TextBox>(okno, "edKod").Text = "2011000000063";
+                Kliknij(okno, "btZatwierdzSkan_Click");
+                Assert.Equal("I06", Wybrany(okno));
+                Pole<TextBox>(okno, "edKod").Text = "999";
+                Assert.Equal(new[] { "Nie znaleziono artykułu o kodzie kreskowym 999" }, PrzyOknach(() => Kliknij(okno, "btZatwierdzSkan_Click")));
+            }
+        }
+
+        [Fact]
+        public void ZamiennikAutomatyczny_NieDoUsuniecia_DwukierunkowyWidacZObu()
+        {
+            Sql(@"INSERT INTO zamienniki (art_id, art_id_zam, typ, rodzaj) SELECT a.art_id, z.art_id, 'D', 'A'
+                FROM artykuly a, artykuly z WHERE a.prefiks = 'T11' AND a.indeks = 'I20' AND z.prefiks = 'T11' AND z.indeks = 'I21'");
+            using (var okno = Okno())
+            {
+                Szukaj(okno, "T11 I2");
+                Pole<ToolStripButton>(okno, "btZamienniki").Checked = true;
+                Zaznacz(okno, "I21");
+                Assert.Equal(new[] { "I20" }, Indeksy(okno, "clvZamienniki"));
+                Zaznacz(okno, "I20", "clvZamienniki");
+                Assert.False(Pole<ToolStripButton>(okno, "btUsunZamiennik").Enabled);
+                Assert.Empty(PrzyOknach(() => Kliknij(okno, "btUsunZamiennik_Click")));
+                Assert.Equal(new[] { "I20" }, Indeksy(okno, "clvZamienniki"));
+            }
+        }
+
+        [Fact]
+        public void BezPrawaPRC_BezCenZakupu_BezARN_BezDodawania()
+        {
+            Start("sprzedawca");
+            try
+            {
+                using (var okno = Okno())
+                {
+                    Assert.False(Lista(okno).Columns[(int)KolumnyArtykuly.CenaZakupu].Visible);
+                    Assert.True(Lista(okno).Columns[(int)KolumnyArtykuly.CenaDetaliczna].Visible);
+                    Assert.False(Pole<ToolStripButton>(okno, "btDodaj").Enabled);
+                    Assert.True(Pole<ToolStripButton>(okno, "btEdytuj").Enabled);
+                }
+            }
+            finally { Start(); }
+        }
+    }
+}
