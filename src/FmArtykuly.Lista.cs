@@ -97,7 +97,7 @@ namespace SelroTro.Artykuly
             ucArtykuly.OdswiezListe(kontrahent);
             _ladujGora = offset > 0;
             _ladujDol = clvArtykuly.Items.Count == ucArtykuly.RozmiarStrony;
-            var element = clvArtykuly.Items.Cast<ContainerListViewItem>().FirstOrDefault(i => i.Id == zaznaczony)
+            var element = clvArtykuly.Items.FirstOrDefault(i => i.Id == zaznaczony)
                 ?? (clvArtykuly.Items.Count == 0 ? null : clvArtykuly.Items[ostatni ? clvArtykuly.Items.Count - 1 : 0]);
             if (element != null)
                 clvArtykuly.SetItemSelected(element, true, false, true);
@@ -253,7 +253,6 @@ namespace SelroTro.Artykuly
         {
             if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
                 return;
-            timerKlawisz = true;
             timerFiltr.Stop();
             timerFiltr.Start();
         }
@@ -261,7 +260,6 @@ namespace SelroTro.Artykuly
         private void timer2_Tick(object sender, EventArgs e)
         {
             timerFiltr.Stop();
-            timerKlawisz = false;
             string filtr = edFiltr.Text.Trim();
             if (filtr != ucArtykuly.Parametry.FiltrSzybki)
             {

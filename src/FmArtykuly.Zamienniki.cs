@@ -133,13 +133,13 @@ namespace SelroTro.Artykuly
         /// </summary>
         bool PokazArtykul(int artId)
         {
-            var element = clvArtykuly.Items.Cast<ContainerListViewItem>().FirstOrDefault(i => i.Id == artId);
+            var element = clvArtykuly.Items.FirstOrDefault(i => i.Id == artId);
             if (element == null)
             {
                 var artykul = CLArtykul.ZwrocArtykul(artId, KontrId, Waluta, false, AktualnieWybranyMagazyn);
                 edFiltr.Text = artykul.Prefiks + " " + artykul.Indeks;
                 timer2_Tick(null, null);
-                element = clvArtykuly.Items.Cast<ContainerListViewItem>().FirstOrDefault(i => i.Id == artId);
+                element = clvArtykuly.Items.FirstOrDefault(i => i.Id == artId);
             }
             if (element == null)
                 return false;
