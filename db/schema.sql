@@ -265,4 +265,9 @@ CREATE TABLE lokalizacje_paletowe (
     poziom text NOT NULL,
     przegroda text NOT NULL,
     stan numeric(14,3) NOT NULL DEFAULT 0
+-- Katalog zdjęć prefiksu artykułu (menadżer zdjęć); ścieżka wielkimi literami, jak ją zapisuje okno.
+CREATE TABLE zdjecia_prefiksy (
+    id serial PRIMARY KEY,
+    prefiks text NOT NULL,
+    sciezka text NOT NULL
 );
