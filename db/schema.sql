@@ -227,6 +227,13 @@ CREATE TABLE uprawnienia_magazynow (
     PRIMARY KEY (uzyt_id, nr_magazynu, kod)
 );
 
+-- Katalog zdjęć prefiksu artykułu (menadżer zdjęć); ścieżka wielkimi literami, jak ją zapisuje okno.
+CREATE TABLE zdjecia_prefiksy (
+    id serial PRIMARY KEY,
+    prefiks text NOT NULL,
+    sciezka text NOT NULL
+);
+
 -- Okno artykułów (issue 11): opis artykułu; numery (OE, INNY, TECDOC) i kody kreskowe, po których szuka
 -- filtr; zamienniki (typ J jednokierunkowy - widać go tylko z art_id, D dwukierunkowy; rodzaj R ręczny,
 -- A automatyczny); lokalizacje magazynu paletowego.
@@ -265,9 +272,4 @@ CREATE TABLE lokalizacje_paletowe (
     poziom text NOT NULL,
     przegroda text NOT NULL,
     stan numeric(14,3) NOT NULL DEFAULT 0
--- Katalog zdjęć prefiksu artykułu (menadżer zdjęć); ścieżka wielkimi literami, jak ją zapisuje okno.
-CREATE TABLE zdjecia_prefiksy (
-    id serial PRIMARY KEY,
-    prefiks text NOT NULL,
-    sciezka text NOT NULL
 );
