@@ -134,17 +134,37 @@ WHERE m.nr_magazynu = 2 AND l.nazwa = 'R1-01';
 INSERT INTO uprawnienia_magazynow (uzyt_id, nr_magazynu, kod)
 SELECT uzyt_id, 2, 'ZSL' FROM uzytkownicy WHERE login = 'sprzedawca';
 
+-- Okno artykułu (issue 9).
+INSERT INTO teksty (nr, tekst) VALUES
+(9001, 'Podaj nazwę artykułu'),
+(9002, 'Wybierz prefiks artykułu'),
+(9003, 'Podaj indeks artykułu'),
+(9004, 'Niedozwolone znaki:'),
+(9005, 'Artykuł o tym prefiksie i indeksie już istnieje'),
+(9006, 'Artykuł objęty inwentaryzacją - zapis zablokowany');
+
+INSERT INTO kody_gtu (kod, opis) VALUES
+('GTU_01', 'Napoje alkoholowe'),
+('GTU_06', 'Urządzenia elektroniczne'),
+('GTU_07', 'Pojazdy i części samochodowe'),
+('GTU_12', 'Usługi niematerialne');
+
+-- Numery, katalog i integracje okna artykułu (issue 10).
+INSERT INTO dostawcy_online (kod, filia_id, lp, fiks, motonet) VALUES ('MPF', -1, 0, '99987', '9987');
+
 -- Okno artykułów (issue 11): opisy, numery, kody kreskowe, zamienniki, lokalizacje paletowe i 60 artykułów
 -- przykładowych (prefiksy SKF, VAL), by lista miała więcej niż jedną stronę (40 wierszy).
 UPDATE artykuly SET opis = 'Filtr oleju do silników benzynowych' WHERE indeks = 'OP520';
 UPDATE artykuly SET opis = 'Komplet 4 klocków z czujnikiem zużycia' WHERE indeks = '0986494';
 
-INSERT INTO artykuly_numery (art_id, rodzaj, numer)
-SELECT art_id, r, n FROM artykuly, (VALUES ('OP520', 'OE', '15208-00QAC'), ('OP520', 'TECDOC', 'OP 520'),
-    ('0986494', 'OE', '7701208265'), ('DF4263', 'INNY', 'TRW-DF4263-X')) AS v (i, r, n) WHERE indeks = i;
+UPDATE artykuly SET tec_doc_nr = 'OP 520' WHERE indeks = 'OP520';
 
-INSERT INTO kody_kreskowe (art_id, kod, glowny)
-SELECT art_id, '5904608005201', true FROM artykuly WHERE indeks = 'OP520';
+INSERT INTO artykuly_numery (art_id, rodzaj, numer)
+SELECT art_id, r, n FROM artykuly, (VALUES ('OP520', 'OEM', '15208-00QAC'), ('0986494', 'OEM', '7701208265'),
+    ('DF4263', 'Inny', 'TRW-DF4263-X')) AS v (i, r, n) WHERE indeks = i;
+
+INSERT INTO kody_kreskowe (art_id, kod, rodzaj, glowny)
+SELECT art_id, '5904608005201', 'EAN', true FROM artykuly WHERE indeks = 'OP520';
 
 INSERT INTO prefiksy (prefiks, nazwa) VALUES ('SKF', 'SKF'), ('VAL', 'Valeo');
 

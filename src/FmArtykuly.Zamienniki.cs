@@ -97,7 +97,7 @@ namespace SelroTro.Artykuly
             var element = clvZamienniki.SelectedItems[0];
             if (Teksty.Pytanie("Usunąć zamiennik " + element.SubItems[0].Text + " " + element.SubItems[1].Text + "?") != DialogResult.Yes)
                 return;
-            new ZWArtykul().UsunZamiennik(zamiennik.ZamId);
+            new ZWArtykul().UsunZamiennik(zamiennik.ArtIdArtykulu, zamiennik.ArtIdZamiennika);
             OdswiezZamienniki(false);
         }
 
@@ -106,7 +106,7 @@ namespace SelroTro.Artykuly
             var zamiennik = WybranyZamiennik;
             if (zamiennik == null || !anTypZamiennik.Enabled)
                 return;
-            new ZWArtykul().UstawTypZamiennika(zamiennik.ZamId, typ);
+            new ZWArtykul().UstawTypZamiennika(zamiennik.ArtIdArtykulu, zamiennik.ArtIdZamiennika, typ);
             OdswiezZamienniki(false);
         }
 

@@ -119,7 +119,7 @@ namespace SelroTro.Artykuly
                 for (int i = 1; i < teksty.Length; i++)
                     element.SubItems[i].Text = teksty[i];
                 element.Id = (int)p[0];
-                element.Tag = zamienniki ? new CLZamiennik((int)p[21], element.Id, (string)p[22], (string)p[23]) : (object)element.Id;
+                element.Tag = zamienniki ? new CLZamiennik(element.Id, (int)p[21], (int)p[22], (string)p[23], (string)p[24]) : (object)element.Id;
                 wiersze[element] = p;
             }
             lista.EndUpdate();
@@ -133,7 +133,7 @@ namespace SelroTro.Artykuly
             string marza = !MarzaProcent ? K(cena - zakup) : podstawa == 0 ? "" : K((cena - zakup) / podstawa * 100);
             return new[] { (string)p[1], (string)p[2], (string)p[3], (string)p[4], I((decimal)p[5] - (WidokStanow ? (decimal)p[6] : 0)),
                 I((decimal)p[6]), K(cena * mnoznik), K((decimal)p[9]), K(decimal.Round(cena * (1 - (decimal)p[9] / 100), 2) * mnoznik), K(zakup),
-                zamienniki && (bool)p[24] ? "T" : "", marza, (string)p[13], K((decimal)p[18] * mnoznik), K((decimal)p[19]), (bool)p[15] ? "T" : "" };
+                zamienniki && (bool)p[25] ? "T" : "", marza, (string)p[13], K((decimal)p[18] * mnoznik), K((decimal)p[19]), (bool)p[15] ? "T" : "" };
         }
 
         static string K(decimal kwota) { return kwota.ToString("0.00"); }

@@ -14,7 +14,7 @@ namespace Artykuly.Tests
     public class Issue11Tests
     {
         // Artykuły T11 I01..I45 ("Test jedenascie n", cena 100 PLN netto, VAT 23%): I45 nieaktywny, I44 nowość,
-        // I01 bez stanu, I02 stan 7 w magazynie 2; numery I03 OE, I04 inny, I05 TecDoc, I06 kod kreskowy; I07 "Pompa wody".
+        // I01 bez stanu, I02 stan 7 w magazynie 2; numery I03 OEM, I04 inny, I05 TecDoc, I06 kod kreskowy; I07 "Pompa wody".
         public Issue11Tests()
         {
             Start();
@@ -29,9 +29,10 @@ namespace Artykuly.Tests
                 INSERT INTO artykuly_magazyny (art_id, nr_magazynu, stan_calkowity)
                 SELECT art_id, 1, CASE indeks WHEN 'I01' THEN 0 ELSE 5 END FROM artykuly WHERE prefiks = 'T11'
                 UNION ALL SELECT art_id, 2, 7 FROM artykuly WHERE prefiks = 'T11' AND indeks = 'I02';
-                INSERT INTO artykuly_numery SELECT art_id, r, n FROM artykuly, (VALUES ('I03', 'OE', 'T11OE3'), ('I04', 'INNY', 'T11IN4'),
-                    ('I05', 'TECDOC', 'T11TD5')) v (i, r, n) WHERE prefiks = 'T11' AND indeks = i;
-                INSERT INTO kody_kreskowe (art_id, kod) SELECT art_id, '2011000000063' FROM artykuly WHERE prefiks = 'T11' AND indeks = 'I06';");
+                INSERT INTO artykuly_numery SELECT art_id, r, n FROM artykuly, (VALUES ('I03', 'OEM', 'T11OE3'), ('I04', 'Inny', 'T11IN4'))
+                    v (i, r, n) WHERE prefiks = 'T11' AND indeks = i;
+                UPDATE artykuly SET tec_doc_nr = 'T11TD5' WHERE prefiks = 'T11' AND indeks = 'I05';
+                INSERT INTO kody_kreskowe SELECT art_id, '2011000000063', 'EAN' FROM artykuly WHERE prefiks = 'T11' AND indeks = 'I06';");
         }
 
         static FmArtykuly Okno()
@@ -158,7 +159,7 @@ namespace Artykuly.Tests
         }
 
         [Fact]
-        public void Zamienniki_DodanyPrzezWybor_TypJednokierunkowy_Usuniety_PrzejdzDoArtykulu()
+        public void Zamienniki_DodanyPrzezWybor_JednokierunkowyNaDwukierunkowy_PrzejdzDoArtykulu_Usuniety()
         {
             using (var okno = Okno())
             {
@@ -172,14 +173,16 @@ namespace Artykuly.Tests
                     Kliknij(wybor, "btWybierz_Click");
                 });
                 Assert.Equal(new[] { "I11" }, Indeksy(okno, "clvZamienniki"));
-                Zaznacz(okno, "I11", "clvZamienniki");
-                Kliknij(okno, "btTypZamJednokier_Click");
                 Zaznacz(okno, "I11");
                 Assert.Empty(Indeksy(okno, "clvZamienniki"));
                 Zaznacz(okno, "I10");
                 Zaznacz(okno, "I11", "clvZamienniki");
+                Kliknij(okno, "btTypZamDwukier_Click");
+                Zaznacz(okno, "I11");
+                Assert.Equal(new[] { "I10" }, Indeksy(okno, "clvZamienniki"));
+                Zaznacz(okno, "I10", "clvZamienniki");
                 Kliknij(okno, "btnPrzejdzDoArtykulu_Click");
-                Assert.Equal("I11", Wybrany(okno));
+                Assert.Equal("I10", Wybrany(okno));
                 Zaznacz(okno, "I10");
                 Zaznacz(okno, "I11", "clvZamienniki");
                 Assert.Single(PrzyOknach(() => Kliknij(okno, "btUsunZamiennik_Click")));
@@ -201,7 +204,7 @@ namespace Artykuly.Tests
         }
 
         [Fact]
-        public void ZamiennikAutomatyczny_NieDoUsuniecia_DwukierunkowyWidacZObu()
+        public void ZamiennikAutomatyczny_NieDoUsuniecia()
         {
             Sql(@"INSERT INTO zamienniki (art_id, art_id_zam, typ, rodzaj) SELECT a.art_id, z.art_id, 'D', 'A'
                 FROM artykuly a, artykuly z WHERE a.prefiks = 'T11' AND a.indeks = 'I20' AND z.prefiks = 'T11' AND z.indeks = 'I21'");

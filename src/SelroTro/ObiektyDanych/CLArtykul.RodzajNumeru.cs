@@ -5,7 +5,10 @@ namespace SelroTro.ObiektyDanych
         /// <summary>Rodzaj dodatkowego numeru artykułu.</summary>
         public enum RodzajNumeru
         {
-            PAP
+            PAP,
+            OEM,
+            Producenta,
+            Inny
         }
     }
 }

@@ -10,16 +10,19 @@ namespace SelroTro.ObiektyDanych
 
         public enum RodzajZamiennika { ZamRecz, ZamAutomat }
 
-        public int ZamId { get; private set; }
         /// <summary>Artykuł, który jest zamiennikiem (wiersz listy).</summary>
         public int ArtId { get; private set; }
+        /// <summary>Powiązanie: pierwszy artykuł i jego zamiennik.</summary>
+        public int ArtIdArtykulu { get; private set; }
+        public int ArtIdZamiennika { get; private set; }
         public TypZamiennika ZamiennikTyp { get; private set; }
         public RodzajZamiennika ZamiennikRodzaj { get; private set; }
 
-        public CLZamiennik(int zamId, int artId, string typ, string rodzaj)
+        public CLZamiennik(int artId, int artIdArtykulu, int artIdZamiennika, string typ, string rodzaj)
         {
-            ZamId = zamId;
             ArtId = artId;
+            ArtIdArtykulu = artIdArtykulu;
+            ArtIdZamiennika = artIdZamiennika;
             ZamiennikTyp = typ == "J" ? TypZamiennika.ZamJednokier : TypZamiennika.ZamDwukier;
             ZamiennikRodzaj = rodzaj == "R" ? RodzajZamiennika.ZamRecz : RodzajZamiennika.ZamAutomat;
         }

@@ -1,14 +1,13 @@
-using System.Collections.Generic;
 using SelroTro.Zwrotnica;
 
 namespace SelroTro.ObiektyDanych
 {
     public static class JednostkiMiary
     {
-        static List<string> jednostki;
+        static string[] jednostki;
 
         /// <summary>Jednostki miary, wczytane raz.</summary>
-        public static List<string> ZwrocJednMiar()
+        public static string[] ZwrocJednMiar()
         {
             return jednostki ?? (jednostki = new ZWArtykul().ZwrocJednostkiMiary());
         }

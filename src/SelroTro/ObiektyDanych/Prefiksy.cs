@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using SelroTro.Zwrotnica;
 
 namespace SelroTro.ObiektyDanych
@@ -10,7 +11,7 @@ namespace SelroTro.ObiektyDanych
         /// <summary>Nazwy prefiksów według prefiksu, wczytane raz.</summary>
         public static Dictionary<string, string> ZwrocPrefiksy()
         {
-            return prefiksy ?? (prefiksy = new ZWArtykul().ZwrocPrefiksy());
+            return prefiksy ?? (prefiksy = new ZWArtykul().ZwrocPrefiksy().Select(r => r.Split(new[] { '|' }, 2)).ToDictionary(p => p[0], p => p[1]));
         }
     }
 }

@@ -45,19 +45,20 @@ namespace SelroTro.Zwrotnica
             "LEFT JOIN ceny_specjalne c ON c.kontr_id = @p2 AND c.art_id = a.art_id {1}" +
             "WHERE (NOT @p3 OR a.aktywny) AND (NOT @p4 OR COALESCE(m.stan_calkowity, 0) > 0) AND (NOT @p5 OR a.nowosc) ";
 
-        // Warunek filtru numeru według trybu FmFiltr; @p8 to wzorzec numeru.
+        // Warunek filtru numeru według trybu FmFiltr; @p8 to wzorzec numeru. Numery dodatkowe według
+        // rodzaju (CLArtykul.RodzajNumeru), numer oryginału i TecDoc artykułu, kody kreskowe.
         static string WarunekNumeru(TrybFiltrowaniaDanych tryb)
         {
             string numer = "EXISTS (SELECT 1 FROM artykuly_numery n WHERE n.art_id = a.art_id AND n.numer ILIKE @p8{0})";
             string kod = "EXISTS (SELECT 1 FROM kody_kreskowe k WHERE k.art_id = a.art_id AND k.kod LIKE @p8)";
             switch (tryb)
             {
-                case TrybFiltrowaniaDanych.NUMER_KATALOGOWY: return "a.indeks ILIKE @p8";
-                case TrybFiltrowaniaDanych.NUMEROEMN: return string.Format(numer, " AND n.rodzaj = 'OE'");
-                case TrybFiltrowaniaDanych.NUMERINNY: return string.Format(numer, " AND n.rodzaj = 'INNY'");
-                case TrybFiltrowaniaDanych.TEC_DOC_NR: return string.Format(numer, " AND n.rodzaj = 'TECDOC'");
+                case TrybFiltrowaniaDanych.NUMER_KATALOGOWY: return "(a.indeks ILIKE @p8 OR " + string.Format(numer, " AND n.rodzaj = 'Producenta'") + ")";
+                case TrybFiltrowaniaDanych.NUMEROEMN: return "(a.nr_oryginalu ILIKE @p8 OR " + string.Format(numer, " AND n.rodzaj = 'OEM'") + ")";
+                case TrybFiltrowaniaDanych.NUMERINNY: return string.Format(numer, " AND n.rodzaj = 'Inny'");
+                case TrybFiltrowaniaDanych.TEC_DOC_NR: return "a.tec_doc_nr ILIKE @p8";
                 case TrybFiltrowaniaDanych.KOD_KRESKOWY: return kod;
-                default: return "(a.indeks ILIKE @p8 OR " + string.Format(numer, "") + " OR " + kod + ")";
+                default: return "(a.indeks ILIKE @p8 OR a.nr_oryginalu ILIKE @p8 OR a.tec_doc_nr ILIKE @p8 OR " + string.Format(numer, "") + " OR " + kod + ")";
             }
         }
 
@@ -89,12 +90,13 @@ namespace SelroTro.Zwrotnica
         }
 
         /// <summary>
-        /// Zamienniki artykułu p.ArtId: wiersze jak ZwrocListeArtykulow i dalej zam_id, typ (J, D), rodzaj (R, A), priorytet.
+        /// Zamienniki artykułu p.ArtId: wiersze jak ZwrocListeArtykulow i dalej art_id i art_id_zam powiązania, typ (J, D),
+        /// rodzaj (R, A), priorytet.
         /// Jednokierunkowy tylko z pierwszego artykułu powiązania, dwukierunkowy z obu. Bez p.Wszystkie z filtrami okna.
         /// </summary>
         public List<object[]> ZwrocZamienniki(ParametryListyArtykulow p)
         {
-            string sql = string.Format(Lista, ", z.zam_id, z.typ, z.rodzaj, z.priorytet",
+            string sql = string.Format(Lista, ", z.art_id, z.art_id_zam, z.typ, z.rodzaj, z.priorytet",
                 "JOIN zamienniki z ON (z.art_id = @p6 AND z.art_id_zam = a.art_id) OR (z.typ = 'D' AND z.art_id_zam = @p6 AND z.art_id = a.art_id) ") +
                 "AND (NOT @p7 OR z.priorytet) ORDER BY z.priorytet DESC, a.prefiks, a.indeks";
             bool filtry = !p.Wszystkie;
@@ -102,20 +104,21 @@ namespace SelroTro.Zwrotnica
                 filtry && p.TylkoNowosci, p.ArtId, p.TylkoPriorytetowe);
         }
 
+        /// <summary>Zamiennik dodany ręcznie, typu domyślnego tabeli.</summary>
         public void DodajZamiennik(int artId, int artIdZam)
         {
-            ZWBaza.Wykonaj("INSERT INTO zamienniki (art_id, art_id_zam, typ, rodzaj) VALUES (@p0, @p1, 'D', 'R') ON CONFLICT DO NOTHING", artId, artIdZam);
+            ZWBaza.Wykonaj("INSERT INTO zamienniki (art_id, art_id_zam, rodzaj) VALUES (@p0, @p1, 'R') ON CONFLICT DO NOTHING", artId, artIdZam);
         }
 
-        public void UsunZamiennik(int zamId)
+        public void UsunZamiennik(int artId, int artIdZam)
         {
-            ZWBaza.Wykonaj("DELETE FROM zamienniki WHERE zam_id = @p0", zamId);
+            ZWBaza.Wykonaj("DELETE FROM zamienniki WHERE art_id = @p0 AND art_id_zam = @p1", artId, artIdZam);
         }
 
         /// <summary>Typ J (jednokierunkowy) albo D (dwukierunkowy).</summary>
-        public void UstawTypZamiennika(int zamId, string typ)
+        public void UstawTypZamiennika(int artId, int artIdZam, string typ)
         {
-            ZWBaza.Wykonaj("UPDATE zamienniki SET typ = @p1 WHERE zam_id = @p0", zamId, typ);
+            ZWBaza.Wykonaj("UPDATE zamienniki SET typ = @p2 WHERE art_id = @p0 AND art_id_zam = @p1", artId, artIdZam, typ);
         }
 
         /// <summary>Artykuł o kodzie kreskowym, 0 gdy go nie ma.</summary>
@@ -129,16 +132,6 @@ namespace SelroTro.Zwrotnica
         {
             return ZWBaza.Rekordy("SELECT a.prefiks, a.indeks, l.nr_magazynu, l.rzad, l.regal, l.poziom, l.przegroda, l.stan " +
                 "FROM lokalizacje_paletowe l JOIN artykuly a ON a.art_id = l.art_id WHERE l.art_id = @p0 ORDER BY l.nr_magazynu, l.rzad, l.regal, l.poziom, l.przegroda", artId);
-        }
-
-        public Dictionary<string, string> ZwrocPrefiksy()
-        {
-            return ZWBaza.Wiersze("SELECT prefiks, nazwa FROM prefiksy ORDER BY prefiks").ToDictionary(w => (string)w[0], w => (string)w[1]);
-        }
-
-        public List<string> ZwrocJednostkiMiary()
-        {
-            return ZWBaza.Wiersze("SELECT jm FROM jednostki_miary ORDER BY jm").ConvertAll(w => (string)w[0]);
         }
     }
 }
