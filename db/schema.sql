@@ -359,6 +359,19 @@ CREATE TABLE dostawcy_online (
     PRIMARY KEY (kod, filia_id, lp)
 );
 
+-- Okno artykułów (issue 11): zamienniki priorytetowe (filtr panelu zamienników), lokalizacje magazynu paletowego.
+ALTER TABLE zamienniki ADD COLUMN priorytet boolean NOT NULL DEFAULT false;
+
+CREATE TABLE lokalizacje_paletowe (
+    art_id integer NOT NULL REFERENCES artykuly ON DELETE CASCADE,
+    nr_magazynu integer NOT NULL REFERENCES magazyny,
+    rzad text NOT NULL,
+    regal text NOT NULL,
+    poziom text NOT NULL,
+    przegroda text NOT NULL,
+    stan numeric(14,3) NOT NULL DEFAULT 0
+);
+
 -- Otwarte zamówienie użytkownika (issue 12; moduł zamówień pakietu to zastępnik w stubs/): artykuł z ilością.
 CREATE TABLE zamowienie_otwarte (
     uzyt_id integer NOT NULL REFERENCES uzytkownicy,

@@ -1,0 +1,37 @@
+using System;
+using System.Configuration;
+using System.Diagnostics;
+using SelroTro.Ogolne;
+
+namespace SelroTro.UslugiZewnetrzne
+{
+    /// <summary>
+    /// Wyszukiwarka serwisu MotoCzęści, otwierana w przeglądarce systemu pod adresem z ustawienia
+    /// MotoCzesciAdres ({0} - szukany numer).
+    /// </summary>
+    public class CLMotoCzesci
+    {
+        readonly CLKomunikaty teksty;
+
+        public CLMotoCzesci(CLKomunikaty teksty)
+        {
+            this.teksty = teksty;
+        }
+
+        public void Szukaj(string numer)
+        {
+            string adres = ConfigurationManager.AppSettings["MotoCzesciAdres"];
+            if (string.IsNullOrEmpty(adres))
+            {
+                teksty.Uwaga(12011);
+                return;
+            }
+            adres = string.Format(adres, Uri.EscapeDataString(numer));
+            // Mono's Process.Start(adres) does not hand an address on to xdg-open, so it is called directly.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", "\"" + adres + "\"");
+            else
+                Process.Start(adres);
+        }
+    }
+}
