@@ -195,7 +195,8 @@ INSERT INTO teksty (nr, tekst) VALUES
 (12008, 'Błędny adres URL'),
 (12009, 'Brak odpowiedzi serwisu dostawcy'),
 (12010, 'Dostawca nie ma artykułu w ofercie'),
-(12011, 'Brak adresu wyszukiwarki MotoCzęści (ustawienie MotoCzesciAdres)');
+(12011, 'Brak adresu wyszukiwarki MotoCzęści (ustawienie MotoCzesciAdres)'),
+(12012, 'Artykuł nie pozwala na modyfikację ceny detalicznej');
 
 INSERT INTO dostawcy_online (kod, filia_id, lp, fiks, motonet) VALUES ('DOSTAWCA1', -1, 0, '55501', '5501');
 

@@ -8,7 +8,6 @@ using SelroTro.Analizy;
 using SelroTro.Artykuly.KartaKontowa;
 using SelroTro.Dokumenty;
 using SelroTro.FormatkiOgolne;
-using SelroTro.Komponenty.TreeList;
 using SelroTro.ModulBazowy;
 using SelroTro.ObiektyDanych;
 using SelroTro.Zamowienia;
@@ -199,15 +198,22 @@ namespace SelroTro.Artykuly
             OtworzWSystemie(adres.ToString());
         }
 
+        /// <summary>Nowa cena detaliczna netto w walucie listy, gdy artykuł pozwala ją modyfikować.</summary>
         private void btModyfikacjaCenDet_Click(object sender, EventArgs e)
         {
             var artykul = ArtykulAkcji(anModyfikacjaCenDet);
             if (artykul == null)
                 return;
-            decimal cena = FmWyborLiczby.FormShow(artykul.CenaDetaliczna, 2, Teksty.ZwrocTekst(1245) + " " + artykul.PrefiksIndeks, false, 0);
+            if (!artykul.ModyfikacjaCenDet)
+            {
+                Teksty.Uwaga(12012);
+                return;
+            }
+            decimal cena = FmWyborLiczby.FormShow(artykul.CenaDetaliczna, 2, Teksty.ZwrocTekst(1245) + " " + artykul.PrefiksIndeks +
+                " (netto " + Waluty.ZwrocNazwyWalut()[Waluta] + ")", false, 0);
             if (cena == artykul.CenaDetaliczna)
                 return;
-            new ZWArtykul().ZapiszCeneDetaliczna(artykul.Art_id, cena * artykul.KursWaluty);
+            new ZWArtykul().ZapiszCeneDetaliczna(artykul.Art_id, decimal.Round(cena * artykul.KursWaluty, 2));
             OdswiezListy(false);
         }
 

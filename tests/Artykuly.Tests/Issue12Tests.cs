@@ -180,10 +180,9 @@ namespace Artykuly.Tests
         }
 
         [Fact]
-        public void Komunikaty_ArtykulZDokumentami_BezZdjecia_BezKontrahenta_BezDostawcyOnline_StanICenaDostawcy()
+        public void Komunikaty_ArtykulZDokumentami_BezZdjecia_BezKontrahenta_BezDostawcyOnline_BezModyfikacjiCeny_StanICenaDostawcy()
         {
             Sql("INSERT INTO artykuly_numery_dostawcow SELECT art_id, kontr_id, 'DF4263' FROM artykuly, kontrahenci WHERE prefiks = 'T12' AND indeks = 'A1' AND skrot = 'DOSTAWCA1'");
-            File.Delete(Path.Combine(Zdjecia, "A2.png"));
             using (var okno = Okno())
             {
                 Zaznacz(okno, "A1");
@@ -191,11 +190,12 @@ namespace Artykuly.Tests
                 teksty.AddRange(PrzyOknach(() => Kliknij(okno, "btStanCena_Click")));
                 Assert.Equal(2, Lista(okno).Items.Count);
                 Zaznacz(okno, "A2");
-                foreach (string akcja in new[] { "btGrafika_Click", "btExportKontrahenta_Click", "btStanCena_Click", "cmiLink_Click" })
+                Sql("UPDATE artykuly SET modyf_cen_det = false WHERE prefiks = 'T12'");
+                foreach (string akcja in new[] { "btGrafika_Click", "btExportKontrahenta_Click", "btStanCena_Click", "cmiLink_Click", "btModyfikacjaCenDet_Click" })
                     teksty.AddRange(PrzyOknach(() => Kliknij(okno, akcja)));
                 Assert.Equal(new[] { "Usunąć artykuł T12 A1", "Nie można usunąć artykułu, który ma dokumenty", "T12 A1 - DOSTAWCA1, nr DF4263:\nstan 8, cena netto 79.50 PLN",
                     "Artykuł nie ma zdjęcia w katalogu zdjęć swojego prefiksu", "Moduł otwarto bez kontrahenta - nie ma dla kogo eksportować cennika",
-                    "Artykuł nie ma dostawcy online", "Artykuł nie ma linku" }, teksty);
+                    "Artykuł nie ma dostawcy online", "Artykuł nie ma linku", "Artykuł nie pozwala na modyfikację ceny detalicznej" }, teksty);
             }
         }
     }
