@@ -15,7 +15,7 @@ using static Artykuly.Tests.Pomocnik;
 
 namespace Artykuly.Tests
 {
-    public class Issue12Tests
+    public class Issue12Tests : IDisposable
     {
         // Artykuły T12 A1 (stan 6 w magazynie 1, 4 w 3; dokument PZ i FV w styczniu, FV w lutym) i A2 (bez dokumentów);
         // zdjęcie A1.png w katalogu zdjęć prefiksu T12.
@@ -41,6 +41,9 @@ namespace Artykuly.Tests
             using (var obraz = new Bitmap(4, 3))
                 obraz.Save(Path.Combine(Zdjecia, "A1.png"));
         }
+
+        // Katalog zdjęć T12 nie zostaje w bazie: menedżer zdjęć innych testów pokazałby go.
+        public void Dispose() => Sql("DELETE FROM zdjecia_prefiksy WHERE prefiks = 'T12'");
 
         static FmArtykuly Okno(string filtr = "T12")
         {
