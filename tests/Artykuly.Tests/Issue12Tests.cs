@@ -130,7 +130,7 @@ namespace Artykuly.Tests
             }
             FmArtykuly.KontrId = 0;
             Assert.Equal(new[] { "Dane magazynowe T12 A1", "T12 A1", "A1", "cennik_NOWAK.csv", "Menadżer zdjęć", "{Width=4, Height=3}",
-                "pageDaneKatalogowe A1", "Centrala|1 Magazyn główny|6.000|0.000|6.000;Centrala|2 Magazyn terminalowy|0|0|0;Filia Kraków|3 Magazyn Kraków|4.000|0.000|4.000" }, dane);
+                "pageDaneKatalogowe A1", "Centrala|1 Magazyn główny|6.000|0.000|6.000;Centrala|2 Magazyn terminalowy|0.000|0.000|0.000;Filia Kraków|3 Magazyn Kraków|4.000|0.000|4.000" }, dane);
         }
 
         [Fact]
