@@ -22,11 +22,12 @@ namespace SelroTro.Zastepniki
 
         public string Adres { get; private set; }
 
-        public SerwerKatalogu(string katalogDanych, string obrazZastepczy)
+        /// <summary>Port 0: wolny port, jaki da system.</summary>
+        public SerwerKatalogu(string katalogDanych, string obrazZastepczy, int port = 0)
         {
             this.katalogDanych = katalogDanych;
             this.obrazZastepczy = obrazZastepczy;
-            var wolny = new TcpListener(IPAddress.Loopback, 0);
+            var wolny = new TcpListener(IPAddress.Loopback, port);
             wolny.Start();
             Adres = "http://127.0.0.1:" + ((IPEndPoint)wolny.LocalEndpoint).Port;
             wolny.Stop();
