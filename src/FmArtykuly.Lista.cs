@@ -393,14 +393,8 @@ namespace SelroTro.Artykuly
         /// <summary>Okno otwarte do wyboru (Wybor_Enter): wybrany artykuł w Artykul, okno zamyka się z OK.</summary>
         private void btWybierz_Click(object sender, EventArgs e)
         {
-            var lista = wybranaLista ?? clvArtykuly;
-            if (lista.SelectedItems.Count == 0)
-            {
-                DialogResult = DialogResult.None;
-                return;
-            }
-            Artykul = CLArtykul.ZwrocArtykul(lista.SelectedItems[0].Id, KontrId, Waluta, true, AktualnieWybranyMagazyn);
-            DialogResult = DialogResult.OK;
+            Artykul = ArtykulAkcji(null);
+            DialogResult = Artykul == null ? DialogResult.None : DialogResult.OK;
         }
 
         private void btZamknij_Click(object sender, EventArgs e)
