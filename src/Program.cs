@@ -1,5 +1,7 @@
 using System;
 using System.Configuration;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using SelroTro.ObiektyDanych;
 using SelroTro.Ogolne;
@@ -17,17 +19,18 @@ namespace SelroTro.Artykuly
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Start();
+            Start(ConfigurationManager.AppSettings["Login"]);
             int kontrId;
             if (args.Length > 0 && int.TryParse(args[0], out kontrId))
                 FmArtykuly.KontrId = kontrId;
             Application.Run(new FmArtykuly(null));
         }
 
-        internal static void Start()
+        internal static void Start(string login)
         {
+            CultureInfo.DefaultThreadCurrentCulture = Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
             CLOgolne.Wczytaj();
-            CLUzytkownik.Zaloguj(ConfigurationManager.AppSettings["Login"]);
+            CLUzytkownik.Zaloguj(login);
         }
     }
 }

@@ -1,7 +1,5 @@
 using System;
-using System.Globalization;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using SelroTro.Artykuly;
 using SelroTro.Komponenty.TreeList;
@@ -18,7 +16,6 @@ namespace Artykuly.Tests
         public Issue11Tests()
         {
             Start();
-            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             FmArtykuly.KontrId = 0;
             Sql(@"DELETE FROM artykuly WHERE prefiks = 'T11';
                 DELETE FROM konfiguracja WHERE klucz LIKE 'Artykuly%' OR klucz LIKE 'Zamienniki%' OR klucz = 'lejek_artykuly';
@@ -147,14 +144,14 @@ namespace Artykuly.Tests
             {
                 Szukaj(okno, "T11 I02");
                 string Kolumna(KolumnyArtykuly k) => Lista(okno).Items[0].SubItems[(int)k].Text;
-                Assert.Equal(("5", "123.00"), (Kolumna(KolumnyArtykuly.Stan), Kolumna(KolumnyArtykuly.CenaDetaliczna)));
+                Assert.Equal(("5", "123,00"), (Kolumna(KolumnyArtykuly.Stan), Kolumna(KolumnyArtykuly.CenaDetaliczna)));
                 Pole<ComboBox>(okno, "cBWyborMag").SelectedValue = 2;
                 Kliknij(okno, "cBWyborMag_SelectionChangeCommitted");
                 Pole<ComboBox>(okno, "cBWaluta").SelectedValue = 2;
                 Kliknij(okno, "cBWaluta_SelectionChangeCommitted");
-                Assert.Equal(("7", "28.61"), (Kolumna(KolumnyArtykuly.Stan), Kolumna(KolumnyArtykuly.CenaDetaliczna)));
+                Assert.Equal(("7", "28,61"), (Kolumna(KolumnyArtykuly.Stan), Kolumna(KolumnyArtykuly.CenaDetaliczna)));
                 Wywolaj(okno, "FmArtykuly_KeyDown", okno, new KeyEventArgs(Keys.Control | Keys.B));
-                Assert.Equal("23.26", Kolumna(KolumnyArtykuly.CenaDetaliczna));
+                Assert.Equal("23,26", Kolumna(KolumnyArtykuly.CenaDetaliczna));
             }
         }
 

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using SelroTro.Artykuly;
 using SelroTro.Artykuly.KartaKontowa;
@@ -24,7 +22,6 @@ namespace Artykuly.Tests
         public Issue12Tests()
         {
             Start();
-            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             FmArtykuly.KontrId = 0;
             Sql(@"DELETE FROM dokumenty WHERE numer LIKE 'I12/%';
                 DELETE FROM artykuly WHERE prefiks = 'T12';
@@ -143,9 +140,9 @@ namespace Artykuly.Tests
                 Sql("DELETE FROM zamowienie_otwarte");
                 PrzyOknach(() => Kliknij(okno, "btZamow_Click"), Liczba(3));
                 PrzyOknach(() => Wywolaj(okno, "FmArtykuly_KeyDown", okno, new KeyEventArgs(Keys.Control | Keys.H)), Liczba(2));
-                Assert.Equal("123.45|5.000", string.Join("|", Wartosc("SELECT cena_detaliczna::numeric(8,2) FROM artykuly WHERE prefiks = 'T12' AND indeks = 'A1'"),
+                Assert.Equal("123,45|5,000", string.Join("|", Wartosc("SELECT cena_detaliczna::numeric(8,2) FROM artykuly WHERE prefiks = 'T12' AND indeks = 'A1'"),
                     Wartosc("SELECT ilosc FROM zamowienie_otwarte JOIN artykuly USING (art_id) WHERE prefiks = 'T12'")));
-                Assert.Equal("151.84", Lista(okno).SelectedItems[0].SubItems[(int)KolumnyArtykuly.CenaDetaliczna].Text);
+                Assert.Equal("151,84", Lista(okno).SelectedItems[0].SubItems[(int)KolumnyArtykuly.CenaDetaliczna].Text);
                 var tabele = new List<string[]>();
                 foreach (string akcja in new[] { "btDokumenty_Click", "btAnalizy_Click" })
                     PrzyOknach(() => Kliknij(okno, akcja), fm => { tabele.Add(Tabela(fm)); fm.Close(); });

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using SelroTro.Artykuly;
 using SelroTro.FormatkiOgolne;
@@ -24,7 +22,6 @@ namespace Artykuly.Tests
         public Issue4Tests()
         {
             Start();
-            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             Sql("DELETE FROM artykuly WHERE indeks = 'I4-MAG'");
             Sql("DELETE FROM lokalizacje_magazynowe WHERE nazwa LIKE 'I4-%'");
             artId = Convert.ToInt32(Wartosc("INSERT INTO artykuly (prefiks, indeks, nazwa) VALUES ('BOS', 'I4-MAG', 'Magazynowy') RETURNING art_id"));
@@ -52,7 +49,7 @@ namespace Artykuly.Tests
                 var cena = Pole<TextBox>(okno, "edCenaZakupuOst");
                 var min = Pole<NumericUpDown>(okno, "edStanCalkowityMin");
                 var lokalizacja = Pole<TextBox>(okno, "edLokalizacja");
-                Assert.Equal(("11.00", '#', false), (cena.Text.Trim(), cena.PasswordChar, cena.Enabled));
+                Assert.Equal(("11,00", '#', false), (cena.Text.Trim(), cena.PasswordChar, cena.Enabled));
                 Assert.Equal((5m, 1m, 9m, "A-1"), (Pole<NumericUpDown>(okno, "edStanCalkowity").Value, min.Value, Pole<NumericUpDown>(okno, "edStanCalkowityMax").Value, lokalizacja.Text));
                 min.Value = 2;
                 lokalizacja.Text = "B'2|x";
@@ -66,7 +63,7 @@ namespace Artykuly.Tests
                         wiersze.Add(string.Join(";", w.Cells[1].Value, w.Cells[2].Value, w.Cells[3].Value, w.Cells[4].Value, w.Cells[5].Value));
                     o.DialogResult = DialogResult.Cancel;
                 });
-                Assert.Equal(new[] { "Magazynier;lokalizacja;A-1;B'2|x;B'2|x", "Magazynier;stan_minimalny;1.000;2;2" }, wiersze);
+                Assert.Equal(new[] { "Magazynier;lokalizacja;A-1;B'2|x;B'2|x", "Magazynier;stan_minimalny;1,000;2;2" }, wiersze);
             }
             Assert.Equal("2.000 9.000 B'2|x", Wartosc("SELECT concat_ws(' ', stan_minimalny, stan_maksymalny, lokalizacja) FROM artykuly_magazyny WHERE mag_id = @p0", magId));
 
@@ -76,6 +73,22 @@ namespace Artykuly.Tests
                 Assert.Equal(DialogResult.Cancel, okno.DialogResult);
             }
             Assert.Equal(2L, Wartosc("SELECT count(*) FROM dziennik_zmian WHERE tabela = 'MAGAZYN' AND rekord_id = @p0", magId));
+        }
+
+        [Fact]
+        public void DaneMagazynowe_CenaOdTysiacaIUlamekStanu_ZapisanePoPolsku()
+        {
+            using (var okno = Okno(1))
+            {
+                var cena = Pole<TextBox>(okno, "edCenaZakupuOst");
+                cena.Text = "1500";
+                Wywolaj(okno, "edCena_Leave", cena, EventArgs.Empty);
+                Assert.Equal("1 500,00", cena.Text.Trim());
+                Pole<NumericUpDown>(okno, "edStanCalkowityMin").Value = 12.5m;
+                Kliknij(okno, "btZapisz_Click");
+                Assert.Equal(DialogResult.OK, okno.DialogResult);
+            }
+            Assert.Equal("1500.0000 12.500", Wartosc("SELECT concat_ws(' ', cena_zakupu_ostatnia, stan_minimalny) FROM artykuly_magazyny WHERE art_id = @p0 AND nr_magazynu = 1", artId));
         }
 
         static ContainerListView Lista(FmDaneMagazynowe okno) => Pole<ContainerListView>(okno, "clvLokalizacje");
@@ -138,7 +151,7 @@ namespace Artykuly.Tests
                     o.DialogResult = DialogResult.Cancel;
                 });
                 Assert.Equal(new[] { "BOS I4-MAG;Administrator;;R1-02", "BOS I4-MAG;Administrator;;R1-02", "BOS I4-MAG;Administrator;;I4-KOM" }, przeniesienia);
-                Assert.Equal(new[] { "I4-KOM;3.000;0.000", "I4-KOM;0.000;3.000" }, stany);
+                Assert.Equal(new[] { "I4-KOM;3,000;0,000", "I4-KOM;0,000;3,000" }, stany);
             }
         }
 

@@ -1,7 +1,5 @@
 using System;
 using System.Drawing;
-using System.Globalization;
-using System.Threading;
 using System.Windows.Forms;
 using SelroTro.Artykuly;
 using SelroTro.ObiektyDanych;
@@ -19,7 +17,6 @@ namespace Artykuly.Tests
         public Issue5Tests()
         {
             Start();
-            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             Sql("DELETE FROM artykuly WHERE indeks = 'I5-KALK'");
             artId = Convert.ToInt32(Wartosc("INSERT INTO artykuly (prefiks, indeks, nazwa, nr_stawki_vat, cena_detaliczna, grupa_rabatowa, rabat) " +
                 "VALUES ('TRW', 'I5-KALK', 'Kalkulator', 1, 200, 3, 10) RETURNING art_id"));
@@ -36,12 +33,12 @@ namespace Artykuly.Tests
             using (var okno = Okno())
             {
                 Assert.Equal("TRW I5-KALK", Pole<Label>(okno, "lbPrefInd").Text);
-                Assert.Equal("246.00 PLN", Pole<Label>(okno, "lbDetal").Text.Trim());
+                Assert.Equal("246,00 PLN", Pole<Label>(okno, "lbDetal").Text.Trim());
                 Assert.Equal("PLN", Pole<Label>(okno, "lbWaluta1").Text);
                 Assert.Equal("Hamulce", Pole<Label>(okno, "lbGrupaRab").Text);
                 Assert.Equal(10m, Pole<NumericUpDown>(okno, "edRabat").Value);
                 Assert.Equal(221.40m, Pole<NumericUpDown>(okno, "edCenaRabatowa").Value);
-                Assert.Equal(("Marża", "%", "33.33"), (Pole<Label>(okno, "lbMarza").Text, Pole<Label>(okno, "lbMarzaWaluta").Text, Pole<TextBox>(okno, "edMarza").Text));
+                Assert.Equal(("Marża", "%", "33,33"), (Pole<Label>(okno, "lbMarza").Text, Pole<Label>(okno, "lbMarzaWaluta").Text, Pole<TextBox>(okno, "edMarza").Text));
             }
         }
 
@@ -55,15 +52,15 @@ namespace Artykuly.Tests
                 var cena = Pole<NumericUpDown>(okno, "edCenaRabatowa");
                 rabat.Value = 25;
                 Kliknij(okno, "edRabat_Leave");
-                Assert.Equal((184.50m, "20.00"), (cena.Value, Pole<TextBox>(okno, "edMarza").Text));
+                Assert.Equal((184.50m, "20,00"), (cena.Value, Pole<TextBox>(okno, "edMarza").Text));
 
                 cena.Value = 300;
                 Kliknij(okno, "edCenaRabatowa_Leave");
-                Assert.Equal((0m, Color.Red, "50.80"), (rabat.Value, rabat.ForeColor, Pole<TextBox>(okno, "edMarza").Text));
+                Assert.Equal((0m, Color.Red, "50,80"), (rabat.Value, rabat.ForeColor, Pole<TextBox>(okno, "edMarza").Text));
 
                 cena.Value = 110.70m;
                 Kliknij(okno, "edCenaRabatowa_Leave");
-                Assert.Equal((55m, Color.Black, "-33.33"), (rabat.Value, rabat.ForeColor, Pole<TextBox>(okno, "edMarza").Text));
+                Assert.Equal((55m, Color.Black, "-33,33"), (rabat.Value, rabat.ForeColor, Pole<TextBox>(okno, "edMarza").Text));
                 Assert.Equal((Color.Red, true), (cena.ForeColor, Pole<Label>(okno, "edCenaZakupu").Visible));
             }
             Start("sprzedawca");
@@ -80,15 +77,15 @@ namespace Artykuly.Tests
         public void MarzaNarzut_ProcentyIWartoscOdCenyIPoRabacie_WWalucie()
         {
             var art = CLArtykul.ZwrocArtykul(artId, 0, 1, true, 1);
-            Assert.Equal(("40.00", "33.33", "66.67", "50.00"), (art.MarzaTekst, art.MarzaRabatTekst, art.NarzutTekst, art.NarzutRabatTekst));
+            Assert.Equal(("40,00", "33,33", "66,67", "50,00"), (art.MarzaTekst, art.MarzaRabatTekst, art.NarzutTekst, art.NarzutRabatTekst));
             var kopia = art.ZwrocKopie();
             kopia.CenaDetaliczna = 120;
-            Assert.Equal(("0.00", 180m), (kopia.MarzaTekst, art.DetalRabat));
+            Assert.Equal(("0,00", 180m), (kopia.MarzaTekst, art.DetalRabat));
             try
             {
                 Ustaw("TypMarzyNarzutu", TypOblMarzyNarzutu.Wartosc);
-                Assert.Equal(("80.00", "60.00"), (art.NarzutTekst, art.MarzaRabatTekst));
-                Assert.Equal("18.60", CLArtykul.ZwrocArtykul(artId, 0, 2, true, 1).MarzaTekst);
+                Assert.Equal(("80,00", "60,00"), (art.NarzutTekst, art.MarzaRabatTekst));
+                Assert.Equal("18,60", CLArtykul.ZwrocArtykul(artId, 0, 2, true, 1).MarzaTekst);
             }
             finally { Ustaw("TypMarzyNarzutu", TypOblMarzyNarzutu.Procenty); }
         }

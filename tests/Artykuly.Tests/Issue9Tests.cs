@@ -1,7 +1,5 @@
 using System;
-using System.Globalization;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using SelroTro.Artykuly;
 using SelroTro.Komponenty.TreeList;
@@ -19,7 +17,6 @@ namespace Artykuly.Tests
         public Issue9Tests()
         {
             Start();
-            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             Sql("DELETE FROM artykuly WHERE indeks LIKE 'I9-%'");
             artId = Convert.ToInt32(Wartosc("INSERT INTO artykuly (prefiks, indeks, nazwa, opis, nr_stawki_vat, cena_detaliczna, grupa_rabatowa, uwagi, pkwiu, akt_cena) " +
                 "VALUES ('TRW', 'I9-EDYCJA', 'Tarcza I9', 'wentylowana', 1, 200, 3, 'uwaga', '29.32.30', true) RETURNING art_id"));
@@ -54,7 +51,7 @@ namespace Artykuly.Tests
                 var brutto = P<TextBox>(okno, "edPodstCenaZbytuBruttoPLN");
                 brutto.Text = "108";
                 Wywolaj(okno, "edPodstCenaZbytu_Leave", brutto, EventArgs.Empty);
-                Assert.Equal("100.00", P<TextBox>(okno, "edPodstCenaZbytuNetto").Text);
+                Assert.Equal("100,00", P<TextBox>(okno, "edPodstCenaZbytuNetto").Text);
                 PrzyOknach(() => Kliknij(Pole<USGrupaRabatowaArtykul>(okno, "_usGrupaRabatowaArtykul"), "btZmien_Click"), fm =>
                 {
                     Znajdz(Pole<ContainerListView>(fm, "tvRabaty").Items, 5).Selected = true;
@@ -74,9 +71,9 @@ namespace Artykuly.Tests
             {
                 Assert.Equal("Edycja artykułu TRW I9-EDYCJA", okno.Text);
                 Assert.Equal(("Tarcza I9", "wentylowana", "TRW"), (P<TextBox>(okno, "edNazwa").Text, P<TextBox>(okno, "edOpis").Text, (string)P<ComboBox>(okno, "cbPrefiks").SelectedItem));
-                Assert.Equal(("200.00", "246.00", "25.00"), (P<TextBox>(okno, "edPodstCenaZbytuNetto").Text, P<TextBox>(okno, "edPodstCenaZbytuBruttoPLN").Text, P<TextBox>(okno, "edMarzaNarzut").Text));
+                Assert.Equal(("200,00", "246,00", "25,00"), (P<TextBox>(okno, "edPodstCenaZbytuNetto").Text, P<TextBox>(okno, "edPodstCenaZbytuBruttoPLN").Text, P<TextBox>(okno, "edMarzaNarzut").Text));
                 var wiersz = P<ContainerListView>(okno, "clvDaneMagazynowe").Items[0];
-                Assert.Equal(("Magazyn główny", "7", "150.00"), (wiersz.SubItems[0].Text, wiersz.SubItems[1].Text, wiersz.SubItems[5].Text));
+                Assert.Equal(("Magazyn główny", "7", "150,00"), (wiersz.SubItems[0].Text, wiersz.SubItems[1].Text, wiersz.SubItems[5].Text));
                 Assert.Equal(("uwaga", "29.32.30"), (P<TextBox>(okno, "edUwagi").Text, P<TextBox>(okno, "edPkwiu").Text));
                 var flagi = P<CheckedListBox>(okno, "checkedListBox_ElementyDoAktualizacji");
                 Assert.Equal(new[] { "Nazwa", "Opis", "Cena detaliczna", "Waga", "Kody kreskowe" }, flagi.Items.Cast<BibliotekiKlasPomocniczych.checkedBoxListItem>().Select(i => i.displayMember));

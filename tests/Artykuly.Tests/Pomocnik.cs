@@ -26,10 +26,11 @@ namespace Artykuly.Tests
             {
                 ZWBaza.Polaczenie = "Host=127.0.0.1;Username=artykuly;Password=artykuly;Database=" +
                     (Environment.GetEnvironmentVariable("ARTYKULY_TEST_DB") ?? "artykuly_test");
-                CLOgolne.Wczytaj();
+                SelroTro.Artykuly.Program.Start(login);
                 uruchomiony = true;
             }
-            CLUzytkownik.Zaloguj(login);
+            else
+                CLUzytkownik.Zaloguj(login);
         }
 
         public static int Sql(string sql, params object[] parametry) => ZWBaza.Wykonaj(sql, parametry);
