@@ -1,6 +1,6 @@
 // Zastępnik serwera katalogu online Profi, którego tu nie ma: mały serwer HTTP na 127.0.0.1, który
-// podaje pozycje katalogu z plików tym samym protokołem, którym mówi ClProfiKatalog. Uruchamiają go
-// testy i próby; okno artykułu łączy się z nim przez ustawienie AdresKatalogu (ClProfiKatalog.Adres).
+// podaje pozycje katalogu z plików tym samym protokołem, którym mówi ClProfiKatalog. Uruchamia go
+// polecenie startu z README i testy; okno artykułu łączy się z nim przez ustawienie AdresKatalogu (ClProfiKatalog.Adres).
 using System;
 using System.IO;
 using System.Net;

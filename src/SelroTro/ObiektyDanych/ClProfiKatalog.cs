@@ -17,7 +17,7 @@ namespace SelroTro.ObiektyDanych
     public class ClProfiKatalog
     {
         /// <summary>Adres katalogu: ustawienie AdresKatalogu z App.config.</summary>
-        public static string Adres = ConfigurationManager.AppSettings["AdresKatalogu"] ?? "https://katalog.example";
+        public static string Adres = ConfigurationManager.AppSettings["AdresKatalogu"];
 
         readonly string adres;
         readonly string skrotFiks;
