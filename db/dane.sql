@@ -203,3 +203,7 @@ INSERT INTO dostawcy_online (kod, filia_id, lp, fiks, motonet) VALUES ('DOSTAWCA
 INSERT INTO artykuly_numery_dostawcow (art_id, kontr_id, numer)
 SELECT a.art_id, k.kontr_id, a.indeks FROM artykuly a, kontrahenci k
 WHERE k.skrot = 'DOSTAWCA1' AND a.indeks IN ('OP520', 'AP134', '0986494', 'DF4263', 'EDGE5W30');
+
+-- Każdy artykuł ma wiersz w każdym magazynie (issue 16): zerowy stan i ceny tam, gdzie go nie ma.
+INSERT INTO artykuly_magazyny (art_id, nr_magazynu)
+SELECT art_id, nr_magazynu FROM artykuly, magazyny ON CONFLICT DO NOTHING;

@@ -14,12 +14,13 @@ namespace SelroTro.Zwrotnica
             return ZWBaza.Wiersze("SELECT " + string.Join(", ", kolumny) + " FROM artykuly WHERE art_id = @p0", artId)[0];
         }
 
-        /// <summary>Nowy wiersz artykułu z kolumn pola; zwraca jego art_id.</summary>
+        /// <summary>Nowy wiersz artykułu z kolumn pola, razem z jego wierszami w każdym magazynie; zwraca jego art_id.</summary>
         public int DodajArtykul(Dictionary<string, object> pola)
         {
             string parametry = string.Join(", ", pola.Keys.Select((k, i) => "@p" + i));
-            return (int)ZWBaza.Wartosc("INSERT INTO artykuly (" + string.Join(", ", pola.Keys) + ") VALUES (" + parametry +
-                ") RETURNING art_id", pola.Values.ToArray());
+            return (int)ZWBaza.Wartosc("WITH a AS (INSERT INTO artykuly (" + string.Join(", ", pola.Keys) + ") VALUES (" + parametry +
+                ") RETURNING art_id), m AS (INSERT INTO artykuly_magazyny (art_id, nr_magazynu) SELECT art_id, nr_magazynu FROM a, magazyny) " +
+                "SELECT art_id FROM a", pola.Values.ToArray());
         }
 
         public void AktualizujArtykul(int artId, Dictionary<string, object> pola)
