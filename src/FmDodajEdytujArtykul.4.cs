@@ -207,6 +207,7 @@ namespace SelroTro.Artykuly
         {
             lista.BeginUpdate();
             lista.Items.Clear();
+            decimal zamowione = new Zwrotnica.ZWModulyPakietu().ZwrocIloscZamowiona(artykul.Art_id);
             foreach (var mag in artykul.Magazyny.Values)
             {
                 var wiersz = lista.Items.Add(new CLMagazyn(mag.NrMagazynu).Nazwa);
@@ -214,7 +215,7 @@ namespace SelroTro.Artykuly
                 wiersz.SubItems[(int)KolumnyDaneMagazynowe.Stan_calkowity].Text = mag.StanCalkowity.ToString("0.###");
                 wiersz.SubItems[(int)KolumnyDaneMagazynowe.Stan_rezerwacji].Text = mag.StanRezerwacji.ToString("0.###");
                 wiersz.SubItems[(int)KolumnyDaneMagazynowe.Stan_WZ].Text = mag.StanWZ.ToString("0.###");
-                wiersz.SubItems[(int)KolumnyDaneMagazynowe.Zamowienia].Text = "0";
+                wiersz.SubItems[(int)KolumnyDaneMagazynowe.Zamowienia].Text = zamowione.ToString("0.###");
                 wiersz.SubItems[(int)KolumnyDaneMagazynowe.Cena_zakupu].Text = anpCenaZakMarza.Enabled ? mag.CenaZakupuSrednia.ToString("0.00") : "#####";
                 if (lista.Columns.Count > 6)
                     wiersz.SubItems[6].Text = mag.Lokalizacja;

@@ -33,5 +33,11 @@ namespace SelroTro.Zwrotnica
             ZWBaza.Wykonaj("INSERT INTO zamowienie_otwarte (uzyt_id, art_id, ilosc) VALUES (@p0, @p1, @p2) " +
                 "ON CONFLICT (uzyt_id, art_id) DO UPDATE SET ilosc = zamowienie_otwarte.ilosc + EXCLUDED.ilosc", uzytId, artId, ilosc);
         }
+
+        /// <summary>Ilość artykułu na otwartych zamówieniach (wszystkich użytkowników).</summary>
+        public decimal ZwrocIloscZamowiona(int artId)
+        {
+            return (decimal)ZWBaza.Wartosc("SELECT coalesce(sum(ilosc), 0) FROM zamowienie_otwarte WHERE art_id = @p0", artId);
+        }
     }
 }
