@@ -153,6 +153,24 @@ namespace Artykuly.Tests
         }
 
         [Fact]
+        public void ZamowienieCtrlH_WOknieArtykuluWKolumnieZamowienia()
+        {
+            Sql("DELETE FROM zamowienie_otwarte");
+            using (var okno = Okno())
+            {
+                Zaznacz(okno, "A1");
+                PrzyOknach(() => Wywolaj(okno, "FmArtykuly_KeyDown", okno, new KeyEventArgs(Keys.Control | Keys.H)), Liczba(3));
+                string zamowienia = null;
+                PrzyOknach(() => Kliknij(okno, "btEdytuj_Click"), fm =>
+                {
+                    zamowienia = Pole<ContainerListView>(fm, "clvDaneMagazynowe").Items[0].SubItems[4].Text;
+                    fm.DialogResult = DialogResult.Cancel;
+                });
+                Assert.Equal("3", zamowienia);
+            }
+        }
+
+        [Fact]
         public void BezZaznaczeniaAlboBezPrawa_AkcjaWylaczonaINicNieRobi()
         {
             var akcje = new[] { "btEdytuj_Click", "btKopiuj_Click", "btUsun_Click", "btStanMinMax_Click", "btKalkulatorRab_Click", "tbKartaKontowa_Click",

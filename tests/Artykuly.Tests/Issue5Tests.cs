@@ -74,6 +74,13 @@ namespace Artykuly.Tests
         }
 
         [Fact]
+        public void Przelicznik_ArtykulBezStanuWMagazynie2_MarzaOdZerowegoZakupu()
+        {
+            using (var okno = new FmPrzelicznikCen(CLArtykul.ZwrocArtykul("SKF P002", 0, 1, true, 2), 1, false))
+                Assert.Equal("100,00", Pole<TextBox>(okno, "edMarza").Text);
+        }
+
+        [Fact]
         public void MarzaNarzut_ProcentyIWartoscOdCenyIPoRabacie_WWalucie()
         {
             var art = CLArtykul.ZwrocArtykul(artId, 0, 1, true, 1);

@@ -65,6 +65,27 @@ namespace Artykuly.Tests
         }
 
         [Fact]
+        public void Nowy_MaDaneWMagazynie2_KalkulatorIStanMaksymalny()
+        {
+            using (var okno = Okno(null, CLArtykul.Tryb.Nowy))
+            {
+                P<ComboBox>(okno, "cbPrefiks").SelectedItem = "BOS";
+                P<TextBox>(okno, "edIndeks").Text = "I9-MAG2";
+                P<TextBox>(okno, "edNazwa").Text = "Nowy w magazynie 2";
+                Kliknij(okno, "btZapisz_Click");
+            }
+            var art = CLArtykul.ZwrocArtykul("BOS I9-MAG2", 0, 1, true, 2);
+            using (var okno = new FmPrzelicznikCen(art, 1, false))
+                Assert.Equal("", P<TextBox>(okno, "edMarza").Text);
+            using (var okno = new FmDaneMagazynowe(art, art.Magazyny[2], 1, CLArtykul.Tryb.Edycji))
+            {
+                P<NumericUpDown>(okno, "edStanCalkowityMax").Value = 15;
+                Assert.Empty(PrzyOknach(() => Kliknij(okno, "btZapisz_Click")));
+            }
+            Assert.Equal(15m, Wartosc("SELECT stan_maksymalny FROM artykuly_magazyny WHERE art_id = @p0 AND nr_magazynu = 2", art.Art_id));
+        }
+
+        [Fact]
         public void Edycja_PokazujeZapisujeAnulujNicNieZmienia()
         {
             using (var okno = Okno(Artykul(artId), CLArtykul.Tryb.Edycji))
@@ -110,7 +131,8 @@ namespace Artykuly.Tests
                 var kopia = CLArtykul.ZwrocArtykul("TRW " + indeks, 0, 1, false, 1);
                 Assert.NotEqual(artId, kopia.Art_id);
                 Assert.Equal(("Tarcza I9", "uwaga", 200m, 3), (kopia.Nazwa, kopia.Uwagi, kopia.CenaDetaliczna, kopia.GrupaRabatowa));
-                Assert.Equal(zamienniki, Wartosc("SELECT count(*) FROM zamienniki WHERE art_id = @p0", kopia.Art_id));
+                Assert.Equal((zamienniki, 3L), (Wartosc("SELECT count(*) FROM zamienniki WHERE art_id = @p0", kopia.Art_id),
+                    Wartosc("SELECT count(*) FROM artykuly_magazyny WHERE art_id = @p0", kopia.Art_id)));
             }
         }
 
