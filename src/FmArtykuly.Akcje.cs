@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -10,6 +9,7 @@ using SelroTro.Dokumenty;
 using SelroTro.FormatkiOgolne;
 using SelroTro.ModulBazowy;
 using SelroTro.ObiektyDanych;
+using SelroTro.Ogolne;
 using SelroTro.Zamowienia;
 using SelroTro.Zwrotnica;
 
@@ -31,15 +31,6 @@ namespace SelroTro.Artykuly
             if (akcja != null && !CLAkcja.SprawdzPrawo(akcja.Kod) || lista.SelectedItems.Count == 0)
                 return null;
             return CLArtykul.ZwrocArtykul(lista.SelectedItems[0].Id, KontrId, Waluta, true, AktualnieWybranyMagazyn);
-        }
-
-        /// <summary>Otwiera plik albo adres programem systemu (pod Mono przez xdg-open).</summary>
-        internal static void OtworzWSystemie(string sciezka)
-        {
-            if (Environment.OSVersion.Platform == PlatformID.Unix)
-                Process.Start("xdg-open", "\"" + sciezka + "\"");
-            else
-                Process.Start(sciezka);
         }
 
         /// <summary>Okno artykułu w kontekście listy (kontrahent, magazyn, filia, waluta); po OK lista od nowa.</summary>
@@ -195,7 +186,7 @@ namespace SelroTro.Artykuly
                 Teksty.Uwaga(12008);
                 return;
             }
-            OtworzWSystemie(adres.ToString());
+            CLOgolne.OtworzWSystemie(adres.ToString());
         }
 
         /// <summary>Nowa cena detaliczna netto w walucie listy, gdy artykuł pozwala ją modyfikować.</summary>

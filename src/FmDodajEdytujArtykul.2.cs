@@ -186,12 +186,8 @@ namespace SelroTro.Artykuly
 			fs.Close();
 			try
 			{
-				Process proc = new Process();
-
-				// With no program given, the file is opened by its associated viewer through the
-				// shell.
-				proc.StartInfo.FileName = tempfile;
-				proc.Start();
+				// The file is opened by its associated viewer.
+				CLOgolne.OtworzWSystemie(tempfile);
 			}
 			catch (Exception e2)
 			{
@@ -206,7 +202,7 @@ namespace SelroTro.Artykuly
 				// UriBuilder adds the http scheme when the text has none, and malformed text
 				// throws into the catch below.
 				UriBuilder fa = new UriBuilder(edLinkZewnetrzny.Text);
-				Process.Start(fa.Uri.ToString());
+				CLOgolne.OtworzWSystemie(fa.Uri.ToString());
 			}
 			catch
 			{

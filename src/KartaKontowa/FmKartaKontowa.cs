@@ -53,12 +53,8 @@ namespace SelroTro.Artykuly.KartaKontowa
             // previous file, because WriteAllText overwrites.
             var path = Path.Combine(CLOgolne.SciezkaRaportow, $"KartaKontowa_ {_article.PrefiksIndeks}{".txt"}".CleanFileName());
             File.WriteAllText(path, summary);
-            // Opens the saved file with the program the system associates with .txt; Mono's
-            // Process.Start(path) does not hand a plain file on to xdg-open, so it is called directly.
-            if (Environment.OSVersion.Platform == PlatformID.Unix)
-                Process.Start("xdg-open", "\"" + path + "\"");
-            else
-                Process.Start(path);
+            // Opens the saved file with the program the system associates with .txt.
+            CLOgolne.OtworzWSystemie(path);
         }
 
         //wszystkie formatki powinny mieć poniższy kod

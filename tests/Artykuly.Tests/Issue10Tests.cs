@@ -116,6 +116,10 @@ namespace Artykuly.Tests
                 Assert.Equal(new[] { "5001", "5002", "7001" }, Teksty(Lista(okno, "lvKatalogGrafikaLista")).Concat(Teksty(Lista(okno, "lvPDF"))));
                 Assert.NotNull(Pole<PictureBox>(okno, "pbKatalogGrafika").Image);
                 Assert.Equal(new[] { "Grafika" }, PrzyOknach(() => Kliknij(okno, "pbKatalogGrafika_Click")));
+                // PDF i link idą do xdg-open bez komunikatu o błędzie.
+                Zaznacz(Lista(okno, "lvPDF"), "7001");
+                Pole<TextBox>(okno, "edLinkZewnetrzny").Text = "127.0.0.1/i10";
+                Assert.Empty(PrzyOknach(() => { Kliknij(okno, "lvPDF_DoubleClick"); Kliknij(okno, "lbLink_Click"); }));
             }
             Sql("UPDATE artykuly SET art_katalog_id = 9999 WHERE art_id = @p0", artId);
             using (var okno = Okno(DetailsPage.pageDaneKatalogowe))

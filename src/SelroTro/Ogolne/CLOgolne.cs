@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Globalization;
 using SelroTro.Zwrotnica;
 
@@ -42,6 +44,16 @@ namespace SelroTro.Ogolne
             KsztaltowanieCenyRabat = u["KsztaltowanieCenyRabat"] == "T";
             SciezkaRaportow = u["SciezkaRaportow"];
             ObslugaTerminaliMagazyn = zw.ZwrocObslugeTerminali();
+        }
+
+        /// <summary>Otwiera plik albo adres programem systemu (pod Mono przez xdg-open: Process.Start
+        /// pliku czy adresu go nie woła).</summary>
+        public static void OtworzWSystemie(string sciezka)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", "\"" + sciezka + "\"");
+            else
+                Process.Start(sciezka);
         }
     }
 }

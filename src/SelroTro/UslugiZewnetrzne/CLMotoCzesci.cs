@@ -1,6 +1,5 @@
 using System;
 using System.Configuration;
-using System.Diagnostics;
 using SelroTro.Ogolne;
 
 namespace SelroTro.UslugiZewnetrzne
@@ -27,11 +26,7 @@ namespace SelroTro.UslugiZewnetrzne
                 return;
             }
             adres = string.Format(adres, Uri.EscapeDataString(numer));
-            // Mono's Process.Start(adres) does not hand an address on to xdg-open, so it is called directly.
-            if (Environment.OSVersion.Platform == PlatformID.Unix)
-                Process.Start("xdg-open", "\"" + adres + "\"");
-            else
-                Process.Start(adres);
+            CLOgolne.OtworzWSystemie(adres);
         }
     }
 }
