@@ -417,7 +417,7 @@ namespace SelroTro.Artykuly
                 case Keys.H: DodajDoZamowieniaBtnClick(sender, e); break;
                 case Keys.L: btStanMinMax_Click(sender, e); break;
                 case Keys.F: btUstawFiltr_Click(sender, e); break;
-                case Keys.Q: cBStanRezerwy.Checked = !cBStanRezerwy.Checked; break;
+                case Keys.Q: cBStanRezerwy.CheckState = cBStanRezerwy.Checked ? CheckState.Unchecked : CheckState.Checked; break;
                 case Keys.B:
                     UstawWidok(uc => uc.Brutto = !uc.Brutto);
                     edNettoBrutto.Text = ucArtykuly.Brutto ? "Ceny brutto" : "Ceny netto";

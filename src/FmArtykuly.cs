@@ -338,7 +338,7 @@ namespace SelroTro.Artykuly
             clvZamienniki.DoubleClick += new EventHandler(clvZamienniki_DoubleClick);
             clvZamienniki.KeyDown += new KeyEventHandler(clvZamienniki_KeyDown);
             clvZamienniki.SelectedItemsChanged += new System.EventHandler(clvZamienniki_SelectedItemsChanged);
-            // Both lists share one Enter handler. It decides from focus which list the description
+            // Both lists share one Enter handler. It decides from the sender which list the description
             // and buttons refer to.
             clvZamienniki.Enter += new EventHandler(clvArtykuly_Enter);
             clvZamienniki.ColumnClick += new Komponenty.TreeList.ContainerListViewEventHandler(clvZamienniki_ColumnClick);
@@ -422,12 +422,12 @@ namespace SelroTro.Artykuly
 
         private void clvArtykuly_Enter(object sender, EventArgs e)
         {
-            // Whichever list has focus becomes the current list. If neither has focus and none was
+            // The list being entered becomes the current list. If neither is entered and none was
             // chosen before, the article list is used.
-            if (clvArtykuly.Focused)
+            if (sender == clvArtykuly)
                 wybranaLista = clvArtykuly;
 
-            if (clvZamienniki.Focused)
+            if (sender == clvZamienniki)
                 wybranaLista = clvZamienniki;
 
             if (wybranaLista == null)
@@ -501,6 +501,14 @@ namespace SelroTro.Artykuly
                     sort = sortKey.ToInt();
 
                 UstawPoleSort((KolumnyArtykuly)sort, "");
+            }
+
+            // The substitutes' stored sort has the form "column|order" that UstawPoleSortZamienniki saves.
+            if (clvZamienniki.SortColumns.Length == 0)
+            {
+                String sortKey = CLConfig.OdczytajWartosc("ZamiennikiSort");
+                if (sortKey.IsNotEmpty())
+                    UstawPoleSortZamienniki((KolumnyArtykuly)sortKey.Split('|')[0].ToInt(), (SortOrder)Enum.Parse(typeof(SortOrder), sortKey.Split('|')[1]));
             }
 
             // The list is refreshed for the new warehouse before the saved column order is

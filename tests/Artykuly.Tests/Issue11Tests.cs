@@ -123,6 +123,7 @@ namespace Artykuly.Tests
                 Wywolaj(Lista(okno), "KliknietoKolumne", nazwa);
                 Wywolaj(Lista(okno), "KliknietoKolumne", nazwa);
                 Assert.Equal("I09", Indeksy(okno)[0]);
+                Wywolaj(Lista(okno, "clvZamienniki"), "KliknietoKolumne", Lista(okno, "clvZamienniki").Columns[(int)KolumnyArtykuly.Indeks]);
                 nazwa.DisplayIndex = 0;
                 nazwa.Width = 333;
                 okno.Close();
@@ -131,6 +132,7 @@ namespace Artykuly.Tests
             {
                 var nazwa = Lista(okno).Columns[(int)KolumnyArtykuly.Nazwa];
                 Assert.Equal(new[] { nazwa }, Lista(okno).SortColumns);
+                Assert.Equal((int)KolumnyArtykuly.Indeks, Lista(okno, "clvZamienniki").SortColumns[0].Index);
                 Assert.Equal((0, 333), (nazwa.DisplayIndex, nazwa.Width));
                 Szukaj(okno, "T11");
                 Assert.Equal(new[] { "I07", "I01", "I10" }, Indeksy(okno).Take(3));
@@ -138,7 +140,7 @@ namespace Artykuly.Tests
         }
 
         [Fact]
-        public void MagazynWalutaNettoBrutto()
+        public void MagazynWalutaNettoBruttoWidokStanow()
         {
             using (var okno = Okno())
             {
@@ -152,6 +154,8 @@ namespace Artykuly.Tests
                 Assert.Equal(("7", "28,61"), (Kolumna(KolumnyArtykuly.Stan), Kolumna(KolumnyArtykuly.CenaDetaliczna)));
                 Wywolaj(okno, "FmArtykuly_KeyDown", okno, new KeyEventArgs(Keys.Control | Keys.B));
                 Assert.Equal("23,26", Kolumna(KolumnyArtykuly.CenaDetaliczna));
+                Wywolaj(okno, "FmArtykuly_KeyDown", okno, new KeyEventArgs(Keys.Control | Keys.Q));
+                Assert.Equal("Dostępny", Lista(okno).Columns[(int)KolumnyArtykuly.Stan].Text);
             }
         }
 
@@ -201,7 +205,7 @@ namespace Artykuly.Tests
         }
 
         [Fact]
-        public void ZamiennikAutomatyczny_NieDoUsuniecia()
+        public void ZamiennikAutomatyczny_NieDoUsuniecia_PoKliknieciuAkcjeNaZamienniku()
         {
             Sql(@"INSERT INTO zamienniki (art_id, art_id_zam, typ, rodzaj) SELECT a.art_id, z.art_id, 'D', 'A'
                 FROM artykuly a, artykuly z WHERE a.prefiks = 'T11' AND a.indeks = 'I20' AND z.prefiks = 'T11' AND z.indeks = 'I21'");
@@ -213,6 +217,10 @@ namespace Artykuly.Tests
                 Assert.Equal(new[] { "I20" }, Indeksy(okno, "clvZamienniki"));
                 Zaznacz(okno, "I20", "clvZamienniki");
                 Assert.False(Pole<ToolStripButton>(okno, "btUsunZamiennik").Enabled);
+                // Pod Mono wchodzona lista nie ma jeszcze fokusu w Enter.
+                Wywolaj(okno, "clvArtykuly_Enter", Lista(okno, "clvZamienniki"), EventArgs.Empty);
+                Assert.True(Pole<ToolStripMenuItem>(okno, "cmiDokumentyZamiennik").Enabled);
+                Assert.EndsWith("T11 I20", PrzyOknach(() => Wywolaj(okno, "FmArtykuly_KeyDown", okno, new KeyEventArgs(Keys.Control | Keys.H))).Single());
                 Assert.Empty(PrzyOknach(() => Kliknij(okno, "btUsunZamiennik_Click")));
                 Assert.Equal(new[] { "I20" }, Indeksy(okno, "clvZamienniki"));
             }
