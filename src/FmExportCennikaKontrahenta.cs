@@ -317,6 +317,8 @@ namespace SelroTro.Artykuly
         private void WczytajWaluty(string wybrana)
         {
             var waluty = Waluty.ZwrocNazwyWalut();
+            cBWaluty.DisplayMember = "Value";
+            cBWaluty.ValueMember = "Key";
             foreach (KeyValuePair<int,string> oWal in waluty)
             {
                 cBWaluty.Items.Add(oWal);
@@ -325,8 +327,6 @@ namespace SelroTro.Artykuly
                 if (oWal.Value == wybrana)
                     cBWaluty.SelectedItem = oWal;
             }
-            cBWaluty.DisplayMember = "Value";
-            cBWaluty.ValueMember = "Key";
         }
     }
 }

@@ -98,6 +98,17 @@ namespace Artykuly.Tests
         }
 
         [Fact]
+        public void Zamknij_WalutaWybranaZnowuPrzyNastepnymOtwarciu()
+        {
+            Kliknij(Okno(), "btZamknij_Click");
+            using (var okno = new FmExportCennikaKontrahenta(null, 1))
+            {
+                okno.Show();
+                Assert.Equal("EUR", Pole<ComboBox>(okno, "cBWaluty").Text);
+            }
+        }
+
+        [Fact]
         public void Prefiksy_NowaGrupaWLiscieOknaIEksportowanaZJejPrefiksami()
         {
             using (var okno = Okno())
