@@ -402,7 +402,7 @@ namespace SelroTro.Artykuly
             {new ListViewItem.ListViewSubItem(item, prefiksy),
              new ListViewItem.ListViewSubItem(item, typ),
              new ListViewItem.ListViewSubItem(item,
-             subDir.LastAccessTime.ToShortDateString())};
+             subDir.LastWriteTime.ToShortDateString())};
 
                 item.SubItems.AddRange(subItems);
                 // Tag holds the full path that mueDodajPrefiks_Click reads.
@@ -423,7 +423,7 @@ namespace SelroTro.Artykuly
                 { new ListViewItem.ListViewSubItem(item, string.Empty),
                   new ListViewItem.ListViewSubItem(item, typPliku),
                 new ListViewItem.ListViewSubItem(item,
-                file.LastAccessTime.ToShortDateString())};
+                file.LastWriteTime.ToShortDateString())};
 
                 item.SubItems.AddRange(subItems);
                 item.Tag = file.FullName;

@@ -16,15 +16,19 @@ namespace Artykuly.Tests
     public class Issue8Tests : IDisposable
     {
         readonly string nazwa = "ISSUE8" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
-        readonly string katalog, foto, data = DateTime.Now.ToShortDateString();
+        readonly string katalog, foto, data, zmiana;
 
         public Issue8Tests()
         {
             Start();
+            data = DateTime.Now.ToShortDateString();
+            zmiana = new DateTime(2020, 1, 2).ToShortDateString();
             katalog = "/tmp/" + nazwa;
             foto = katalog + "/FOTO";
             Directory.CreateDirectory(foto + "/STARE");
             File.WriteAllText(katalog + "/A.JPG", "");
+            File.SetLastWriteTime(katalog + "/A.JPG", new DateTime(2020, 1, 2));
+            Directory.SetLastWriteTime(foto, new DateTime(2020, 1, 2));
             Sql("INSERT INTO zdjecia_prefiksy (prefiks, sciezka) VALUES ('Z8', @p0)", foto.ToUpper());
         }
 
@@ -62,7 +66,7 @@ namespace Artykuly.Tests
             {
                 var drzewo = Pole<TreeView>(okno, "tvLewaStrona");
                 Assert.Equal("/", drzewo.Nodes[0].Text);
-                Assert.Equal(new[] { "FOTO|Z8|Folder plików|" + data, "A.JPG||Obraz JPEG|" + data }, Wiersze(okno));
+                Assert.Equal(new[] { "FOTO|Z8|Folder plików|" + zmiana, "A.JPG||Obraz JPEG|" + zmiana }, Wiersze(okno));
                 Wejdz(okno, "A.JPG");
                 Assert.Equal(nazwa, drzewo.SelectedNode.Text);
                 Wejdz(okno, "FOTO");
@@ -91,7 +95,7 @@ namespace Artykuly.Tests
                     Pole<Button>(f, "btOk").PerformClick();
                 });
                 Assert.Equal(new[] { "Prefiksy zdjęć katalogu" }, okna);
-                Assert.Equal("FOTO|P8A,P8B|Folder plików|" + data, Wiersze(okno)[0]);
+                Assert.Equal("FOTO|P8A,P8B|Folder plików|" + zmiana, Wiersze(okno)[0]);
                 Assert.Equal(new[] { "P8A|" + foto.ToUpper(), "P8B|" + foto.ToUpper() },
                     new ZWArtykul().ZwrocSciezkiZdjecDoPrefiksow().Where(r => r.EndsWith("|" + foto.ToUpper())));
             }
