@@ -514,6 +514,7 @@ namespace SelroTro.Artykuly
 				return;
 			IDiscountGroup selectedDiscountGroup = fmChooseDiscountGroup.GetSelectedDiscountGroup();
 			_discountGroup = selectedDiscountGroup.NrGrupy;
+			_usGrupaRabatowaArtykul.UstawGrupe(_discountGroup);
 		}
 
 		private void chbGtu_CheckedChanged(object sender, EventArgs e)

@@ -116,7 +116,7 @@ namespace SelroTro.Artykuly
 
             cbWalutaCZb.SelectedValue = a.WalutaZbytu;
             cbVat.SelectedValue = a.NrStawkiVat;
-            edPodstCenaZbytuNetto.Text = (a.CenaDetaliczna * a.KursWaluty / zwArtykul.ZwrocKursWaluty(a.WalutaZbytu)).ToString("0.00");
+            edPodstCenaZbytuNetto.Text = (a.CenaDetalicznaPLN / zwArtykul.ZwrocKursWaluty(a.WalutaZbytu)).ToString("0.00");
             edCenaBazowa.Text = a.CenaBazowa.ToString("0.00");
             chbCenaBazowa.Checked = a.CenaBazowaAuto;
             edKaucja.Text = a.Kaucja.ToString("0.00");
@@ -373,9 +373,13 @@ namespace SelroTro.Artykuly
             return waluta.Key == 0 ? 1 : zwArtykul.ZwrocKursWaluty(waluta.Key);
         }
 
+        /// <summary>Netto PLN z pola ceny netto; pole niezmienione daje cenę zapisaną, bez zaokrąglenia w walucie zbytu.</summary>
         private decimal NettoPLN()
         {
-            return decimal.Round(edPodstCenaZbytuNetto.Text.ToDecimal() * zwArtykul.ZwrocKursWaluty((int)cbWalutaCZb.SelectedValue), 2, MidpointRounding.AwayFromZero);
+            decimal kurs = zwArtykul.ZwrocKursWaluty((int)cbWalutaCZb.SelectedValue);
+            if (edPodstCenaZbytuNetto.Text == (Artykul.CenaDetalicznaPLN / kurs).ToString("0.00"))
+                return Artykul.CenaDetalicznaPLN;
+            return decimal.Round(edPodstCenaZbytuNetto.Text.ToDecimal() * kurs, 2, MidpointRounding.AwayFromZero);
         }
 
         /// <summary>Marża albo narzut ceny netto PLN wobec średniej ceny zakupu w bieżącym magazynie.</summary>
@@ -482,7 +486,7 @@ namespace SelroTro.Artykuly
             a.Kaucja = edKaucja.Text.ToDecimal();
             a.Przelicznik = edPrzelicznikPrefiks.Text.ToDecimal();
             a.ModyfikacjaCenDet = cbModyfCenDet.Checked;
-            a.GrupaRabatowa = _usGrupaRabatowaArtykul.GrupaRabatowa;
+            a.GrupaRabatowa = CLOgolne.KsztaltowanieCenyRabat ? _discountGroup : _usGrupaRabatowaArtykul.GrupaRabatowa;
             a.IloscSprzedazna = edIloscSprzedazna.Value;
             a.IloscOpakowanie = edIloscOpakA.Value;
             a.IloscPaletowa = edIloscPaletowa.Value;

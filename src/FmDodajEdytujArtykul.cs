@@ -349,6 +349,7 @@ namespace SelroTro.Artykuly
         private System.Windows.Forms.Label label31;
         private System.Windows.Forms.CheckBox chbBaselinkerInt;
         private System.Windows.Forms.Button btnHelp;
+        private System.Windows.Forms.Button btnChangeDiscountGroup;
         private System.Windows.Forms.GroupBox groupBox9;
         private System.Windows.Forms.Label label32;
         private System.Windows.Forms.Label label34;
@@ -488,7 +489,8 @@ namespace SelroTro.Artykuly
 
         /// <summary>
         /// Builds the discount-group control and places it in the sales-price group. The global
-        /// pricing switch picks the version: in Rabat mode the control is created disabled. For a
+        /// pricing switch picks the version: in Rabat mode the control is created disabled and the
+        /// button btnChangeDiscountGroup beside it chooses the group (_discountGroup). For a
         /// new product the default group is 1 in Standard mode and 0 in Rabat mode, with id, source
         /// id and base discount set to 0.
         /// </summary>
@@ -528,6 +530,9 @@ namespace SelroTro.Artykuly
             _usGrupaRabatowaArtykul.Visible = true;
             _usGrupaRabatowaArtykul.Enabled = versja == GrupaRabatowaVersja.Standard;
             _usGrupaRabatowaArtykul.TabIndex = 4;
+            _discountGroup = discountGroup;
+            btnChangeDiscountGroup = D(gbCenyZbytu, new System.Windows.Forms.Button { Visible = versja != GrupaRabatowaVersja.Standard }, 425, 131, 30, 24, "...");
+            btnChangeDiscountGroup.Click += btnChangeDiscountGroup_Click;
         }
 
         /// <summary>

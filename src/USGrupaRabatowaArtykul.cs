@@ -27,7 +27,7 @@ namespace SelroTro.Artykuly
             UstawGrupe(grupaRabatowa);
         }
 
-        void UstawGrupe(int nrGrupy)
+        public void UstawGrupe(int nrGrupy)
         {
             GrupaRabatowa = nrGrupy;
             string nazwa;

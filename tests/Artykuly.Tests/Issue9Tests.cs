@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using SelroTro.Artykuly;
 using SelroTro.Komponenty.TreeList;
 using SelroTro.ObiektyDanych;
+using SelroTro.Ogolne;
 using Xunit;
 using static Artykuly.Tests.Pomocnik;
 
@@ -96,9 +97,53 @@ namespace Artykuly.Tests
         }
 
         [Fact]
+        public void Edycja_BezZmianListaWEurAlboWalutaZbytuEur_WierszBezZmian()
+        {
+            foreach (var (waluta, zmiana) in new[] { (2, "cena_bazowa_auto = true, cena_bazowa = 200"), (1, "waluta_zbytu = 2, cena_detaliczna = 48.77, cena_bazowa = 48.77") })
+            {
+                Sql("UPDATE artykuly SET " + zmiana + " WHERE art_id = @p0", artId);
+                var przed = Wartosc("SELECT a::text FROM artykuly a WHERE art_id = @p0", artId);
+                using (var okno = Okno(CLArtykul.ZwrocArtykul(artId, 0, waluta, true, 1), CLArtykul.Tryb.Edycji))
+                {
+                    Kliknij(okno, "btZapisz_Click");
+                    Assert.Equal(DialogResult.OK, okno.DialogResult);
+                }
+                Assert.Equal(przed, Wartosc("SELECT a::text FROM artykuly a WHERE art_id = @p0", artId));
+            }
+        }
+
+        [Fact]
+        public void KsztaltowanieCenyRabat_GrupaWybranaPrzyciskiemZapisanaIPokazana()
+        {
+            Sql("UPDATE ustawienia SET wartosc = 'T' WHERE klucz = 'KsztaltowanieCenyRabat'");
+            CLOgolne.Wczytaj();
+            try
+            {
+                using (var okno = Okno(Artykul(artId), CLArtykul.Tryb.Edycji))
+                {
+                    P<TabControl>(okno, "tcArtykulyInfo").SelectedTab = P<TabPage>(okno, "pageStanCeny");
+                    PrzyOknach(() => P<Button>(okno, "btnChangeDiscountGroup").PerformClick(), fm =>
+                    {
+                        Znajdz(Pole<ContainerListView>(fm, "tvRabaty").Items, 5).Selected = true;
+                        Kliknij(fm, "btnSave_Click");
+                    });
+                    Kliknij(okno, "btZapisz_Click");
+                }
+                using (var okno = Okno(Artykul(artId), CLArtykul.Tryb.Edycji))
+                    Assert.StartsWith("5 - ", Pole<Label>(P<USGrupaRabatowaArtykul>(okno, "_usGrupaRabatowaArtykul"), "lbGrupa").Text);
+            }
+            finally
+            {
+                Sql("UPDATE ustawienia SET wartosc = 'N' WHERE klucz = 'KsztaltowanieCenyRabat'");
+                CLOgolne.Wczytaj();
+            }
+            Assert.Equal(5, Artykul(artId).GrupaRabatowa);
+        }
+
+        [Fact]
         public void Kopia_ZZamiennikamiTylkoNaZyczenie()
         {
-            Sql("INSERT INTO zamienniki (art_id, art_id_zam) SELECT @p0, art_id FROM artykuly WHERE indeks = 'OP520'", artId);
+            Sql("INSERT INTO zamienniki (art_id, art_id_zam, priorytet) SELECT @p0, art_id, true FROM artykuly WHERE indeks = 'OP520'", artId);
             foreach (var (tryb, indeks, zamienniki) in new[] { (CLArtykul.TrybKopiowania.KopiujBezZamiennikow, "I9-KOPIA1", 0L), (CLArtykul.TrybKopiowania.KopiujZamiennikami, "I9-KOPIA2", 1L) })
             {
                 using (var okno = Okno(Artykul(artId), CLArtykul.Tryb.Nowy, tryb, artId))
@@ -110,7 +155,7 @@ namespace Artykuly.Tests
                 var kopia = CLArtykul.ZwrocArtykul("TRW " + indeks, 0, 1, false, 1);
                 Assert.NotEqual(artId, kopia.Art_id);
                 Assert.Equal(("Tarcza I9", "uwaga", 200m, 3), (kopia.Nazwa, kopia.Uwagi, kopia.CenaDetaliczna, kopia.GrupaRabatowa));
-                Assert.Equal(zamienniki, Wartosc("SELECT count(*) FROM zamienniki WHERE art_id = @p0", kopia.Art_id));
+                Assert.Equal(zamienniki, Wartosc("SELECT count(*) FROM zamienniki WHERE art_id = @p0 AND priorytet", kopia.Art_id));
             }
         }
 

@@ -33,6 +33,8 @@ namespace SelroTro.ObiektyDanych
         public int NrStawkiVat { get; set; }
         /// <summary>Cena detaliczna netto w walucie Waluta.</summary>
         public decimal CenaDetaliczna { get; set; }
+        /// <summary>Cena detaliczna netto PLN, jak zapisana w bazie.</summary>
+        public decimal CenaDetalicznaPLN { get; set; }
         public decimal CenaBazowa { get; set; }
         public int GrupaRabatowa { get; set; }
         public decimal Rabat { get; set; }
@@ -70,6 +72,7 @@ namespace SelroTro.ObiektyDanych
                 Rodzaj = p[4][0],
                 Jm = p[5],
                 NrStawkiVat = int.Parse(p[6]),
+                CenaDetalicznaPLN = Liczba(p[7]),
                 CenaBazowa = Liczba(p[8]),
                 GrupaRabatowa = p[9] == "" ? 0 : int.Parse(p[9]),
                 Rabat = Liczba(p[10]),

@@ -41,8 +41,8 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public void KopiujZamienniki(int zrodloArtId, int celArtId)
         {
-            ZWBaza.Wykonaj("INSERT INTO zamienniki (art_id, art_id_zam, typ, rodzaj) SELECT @p1, art_id_zam, typ, rodzaj FROM zamienniki " +
-                "WHERE art_id = @p0 AND art_id_zam <> @p1 UNION SELECT art_id, @p1, typ, rodzaj FROM zamienniki " +
+            ZWBaza.Wykonaj("INSERT INTO zamienniki (art_id, art_id_zam, typ, rodzaj, priorytet) SELECT @p1, art_id_zam, typ, rodzaj, priorytet FROM zamienniki " +
+                "WHERE art_id = @p0 AND art_id_zam <> @p1 UNION SELECT art_id, @p1, typ, rodzaj, priorytet FROM zamienniki " +
                 "WHERE art_id_zam = @p0 AND typ = 'D' AND art_id <> @p1 ON CONFLICT DO NOTHING", zrodloArtId, celArtId);
         }
 
