@@ -531,7 +531,9 @@ namespace SelroTro.Artykuly
             _usGrupaRabatowaArtykul.Enabled = versja == GrupaRabatowaVersja.Standard;
             _usGrupaRabatowaArtykul.TabIndex = 4;
             _discountGroup = discountGroup;
-            btnChangeDiscountGroup = D(gbCenyZbytu, new System.Windows.Forms.Button { Visible = versja != GrupaRabatowaVersja.Standard }, 425, 131, 30, 24, "...");
+            btnChangeDiscountGroup = new System.Windows.Forms.Button { Location = new System.Drawing.Point(425, 131), Size = new System.Drawing.Size(30, 24), Text = "..." };
+            btnChangeDiscountGroup.Visible = versja != GrupaRabatowaVersja.Standard;
+            gbCenyZbytu.Controls.Add(btnChangeDiscountGroup);
             btnChangeDiscountGroup.Click += btnChangeDiscountGroup_Click;
         }
 
