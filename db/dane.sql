@@ -109,7 +109,7 @@ INSERT INTO kontrahenci (nazwa, skrot, moto_profit) VALUES
 ('Hurtownia Motoryzacyjna Nowak', 'NOWAK', 'T'),
 ('Intercars dostawca', 'DOSTAWCA1', 'N');
 
--- Eksport cennika kontrahenta (issue 7).
+-- Eksport cennika kontrahenta.
 UPDATE artykuly SET oferowany = true WHERE indeks IN ('OP520', '0986494', 'EDGE5W30');
 
 INSERT INTO rabaty_kontrahentow (kontr_id, nr_grupy, rabat)
@@ -119,7 +119,7 @@ WHERE skrot = 'KOWALSKI';
 INSERT INTO ceny_specjalne (kontr_id, art_id, cena)
 SELECT k.kontr_id, a.art_id, 20 FROM kontrahenci k, artykuly a WHERE k.skrot = 'KOWALSKI' AND a.indeks = 'OP520';
 
--- Dane magazynowe (issue 4): magazyn 1 bez obsługi terminali, magazyn 2 z obsługą (magazyny.obsluga_terminali);
+-- Dane magazynowe: magazyn 1 bez obsługi terminali, magazyn 2 z obsługą (magazyny.obsluga_terminali);
 -- lokalizacje magazynu 2, powiązania artykułów i prawo zmiany stanu lokalizacji.
 INSERT INTO lokalizacje_magazynowe (nr_magazynu, nazwa, opis, kolejnosc, komis, komis_temp) VALUES
 (2, 'R1-01', 'Regał 1, półka 1', 1, false, false),
@@ -134,7 +134,7 @@ WHERE m.nr_magazynu = 2 AND l.nazwa = 'R1-01';
 INSERT INTO uprawnienia_magazynow (uzyt_id, nr_magazynu, kod)
 SELECT uzyt_id, 2, 'ZSL' FROM uzytkownicy WHERE login = 'sprzedawca';
 
--- Okno artykułu (issue 9).
+-- Okno artykułu.
 INSERT INTO teksty (nr, tekst) VALUES
 (9001, 'Podaj nazwę artykułu'),
 (9002, 'Wybierz prefiks artykułu'),
@@ -149,10 +149,10 @@ INSERT INTO kody_gtu (kod, opis) VALUES
 ('GTU_07', 'Pojazdy i części samochodowe'),
 ('GTU_12', 'Usługi niematerialne');
 
--- Numery, katalog i integracje okna artykułu (issue 10).
+-- Numery, katalog i integracje okna artykułu.
 INSERT INTO dostawcy_online (kod, filia_id, lp, fiks, motonet) VALUES ('MPF', -1, 0, '99987', '9987');
 
--- Okno artykułów (issue 11): opisy, numery, kody kreskowe, zamienniki, lokalizacje paletowe i 60 artykułów
+-- Okno artykułów: opisy, numery, kody kreskowe, zamienniki, lokalizacje paletowe i 60 artykułów
 -- przykładowych (prefiksy SKF, VAL), by lista miała więcej niż jedną stronę (40 wierszy).
 UPDATE artykuly SET opis = 'Filtr oleju do silników benzynowych' WHERE indeks = 'OP520';
 UPDATE artykuly SET opis = 'Komplet 4 klocków z czujnikiem zużycia' WHERE indeks = '0986494';
@@ -182,7 +182,7 @@ SELECT a.art_id, z.art_id, 'D', 'A', true FROM artykuly a, artykuly z WHERE a.in
 INSERT INTO lokalizacje_paletowe (art_id, nr_magazynu, rzad, regal, poziom, przegroda, stan)
 SELECT art_id, 1, 'A', '01', '2', '3', 6 FROM artykuly WHERE indeks = 'OP520';
 
--- Akcje okna artykułów (issue 12): komunikaty; dostawca online DOSTAWCA1 (oferta: stubs/DostawcaOnLine/DOSTAWCA1.csv)
+-- Akcje okna artykułów: komunikaty; dostawca online DOSTAWCA1 (oferta: stubs/DostawcaOnLine/DOSTAWCA1.csv)
 -- z numerami artykułów u niego.
 INSERT INTO teksty (nr, tekst) VALUES
 (12001, 'Usunąć artykuł'),
@@ -204,6 +204,6 @@ INSERT INTO artykuly_numery_dostawcow (art_id, kontr_id, numer)
 SELECT a.art_id, k.kontr_id, a.indeks FROM artykuly a, kontrahenci k
 WHERE k.skrot = 'DOSTAWCA1' AND a.indeks IN ('OP520', 'AP134', '0986494', 'DF4263', 'EDGE5W30');
 
--- Każdy artykuł ma wiersz w każdym magazynie (issue 16): zerowy stan i ceny tam, gdzie go nie ma.
+-- Każdy artykuł ma wiersz w każdym magazynie: zerowy stan i ceny tam, gdzie go nie ma.
 INSERT INTO artykuly_magazyny (art_id, nr_magazynu)
 SELECT art_id, nr_magazynu FROM artykuly, magazyny ON CONFLICT DO NOTHING;

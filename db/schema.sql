@@ -149,7 +149,7 @@ CREATE TABLE dokumenty_pozycje (
 );
 
 CREATE INDEX ON dokumenty_pozycje (art_id);
--- Eksport cennika kontrahenta (issue 7): artykuły oferowane, rabaty kontrahentów według grup
+-- Eksport cennika kontrahenta: artykuły oferowane, rabaty kontrahentów według grup
 -- rabatowych (procent od ceny detalicznej) i ich ceny specjalne (PLN netto).
 ALTER TABLE artykuly ADD COLUMN IF NOT EXISTS oferowany boolean NOT NULL DEFAULT false;
 
@@ -167,7 +167,7 @@ CREATE TABLE ceny_specjalne (
     PRIMARY KEY (kontr_id, art_id)
 );
 
--- Dane magazynowe artykułu (issue 4): dziennik zmian rekordów, lokalizacje magazynów terminalowych,
+-- Dane magazynowe artykułu: dziennik zmian rekordów, lokalizacje magazynów terminalowych,
 -- ich powiązania z artykułem (stan, domyślna), historia lokalizacji i uprawnienia do magazynów.
 CREATE TABLE dziennik_zmian (
     id serial PRIMARY KEY,
@@ -234,7 +234,7 @@ CREATE TABLE zdjecia_prefiksy (
     sciezka text NOT NULL
 );
 
--- Okno artykułu (issue 9): pola artykułu, które okno pokazuje i zapisuje.
+-- Okno artykułu: pola artykułu, które okno pokazuje i zapisuje.
 ALTER TABLE artykuly
     ADD COLUMN indeks2 text NOT NULL DEFAULT '',
     ADD COLUMN opis text NOT NULL DEFAULT '',
@@ -320,7 +320,7 @@ CREATE TABLE zamienniki (
     PRIMARY KEY (art_id, art_id_zam)
 );
 
--- Numery artykułu (issue 10): kody kreskowe, numery dodatkowe według rodzaju, numery u dostawców.
+-- Numery artykułu: kody kreskowe, numery dodatkowe według rodzaju, numery u dostawców.
 CREATE TABLE kody_kreskowe (
     art_id integer NOT NULL REFERENCES artykuly ON DELETE CASCADE,
     kod text NOT NULL,
@@ -359,7 +359,7 @@ CREATE TABLE dostawcy_online (
     PRIMARY KEY (kod, filia_id, lp)
 );
 
--- Okno artykułów (issue 11): zamienniki priorytetowe (filtr panelu zamienników), lokalizacje magazynu paletowego.
+-- Okno artykułów: zamienniki priorytetowe (filtr panelu zamienników), lokalizacje magazynu paletowego.
 ALTER TABLE zamienniki ADD COLUMN priorytet boolean NOT NULL DEFAULT false;
 
 CREATE TABLE lokalizacje_paletowe (
@@ -372,7 +372,7 @@ CREATE TABLE lokalizacje_paletowe (
     stan numeric(14,3) NOT NULL DEFAULT 0
 );
 
--- Otwarte zamówienie użytkownika (issue 12; moduł zamówień pakietu to zastępnik w stubs/): artykuł z ilością.
+-- Otwarte zamówienie użytkownika (moduł zamówień pakietu to zastępnik w stubs/): artykuł z ilością.
 CREATE TABLE zamowienie_otwarte (
     uzyt_id integer NOT NULL REFERENCES uzytkownicy,
     art_id integer NOT NULL REFERENCES artykuly ON DELETE CASCADE,

@@ -14,7 +14,7 @@ namespace SelroTro.Zastepniki
     /// 403 bez numerów klienta); /plik/{id} i /miniatura/{id} - obraz zastępczy (każda grafika);
     /// /pdf/{id} - plik pdf/{id}.pdf.
     /// </summary>
-    public class SerwerKatalogu : IDisposable
+    public class SerwerKatalogu
     {
         readonly HttpListener sluchacz = new HttpListener();
         readonly string katalogDanych;
@@ -62,11 +62,6 @@ namespace SelroTro.Zastepniki
                 }
                 odpowiedz.Close();
             }
-        }
-
-        public void Dispose()
-        {
-            sluchacz.Close();
         }
     }
 }

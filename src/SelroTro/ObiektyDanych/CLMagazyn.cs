@@ -9,7 +9,6 @@ namespace SelroTro.ObiektyDanych
     {
         public int NrMagazynu { get; private set; }
         public string Nazwa { get; private set; }
-        public int FiliaId { get; private set; }
 
         public CLMagazyn(int nrMagazynu)
             : this(new ZWMagazyny().ZwrocMagazyn(nrMagazynu).Split('|'))
@@ -21,7 +20,6 @@ namespace SelroTro.ObiektyDanych
         {
             NrMagazynu = int.Parse(pola[0]);
             Nazwa = pola[1];
-            FiliaId = int.Parse(pola[2]);
         }
     }
 }

@@ -13,7 +13,6 @@ namespace SelroTro.ObiektyDanych
         public static CLUzytkownik Uzytkownik { get; private set; }
 
         public int Uzyt_id { get; private set; }
-        public string Login { get; private set; }
         public string Nazwa { get; private set; }
         public bool Admin { get; private set; }
         public bool SuperAdmin { get; private set; }
@@ -30,7 +29,6 @@ namespace SelroTro.ObiektyDanych
             var uzytkownik = new CLUzytkownik
             {
                 Uzyt_id = int.Parse(pola[0]),
-                Login = pola[1],
                 Nazwa = pola[2],
                 Admin = bool.Parse(pola[3]),
                 SuperAdmin = bool.Parse(pola[4])

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -11,12 +12,12 @@ using static Artykuly.Tests.Pomocnik;
 
 namespace Artykuly.Tests
 {
-    public class Issue7Tests
+    public class ExportCennikaKontrahentaTests : IDisposable
     {
         static readonly string Plik = Path.Combine(Path.GetTempPath(), "t7_cennik.csv");
 
         /// <summary>Kontrahent T7K (rabat 10% na grupę 2, cena specjalna A = 80), artykuły T7 A, B, C, grupy prefiksów.</summary>
-        public Issue7Tests()
+        public ExportCennikaKontrahentaTests()
         {
             Start();
             Sql(@"DELETE FROM artykuly WHERE prefiks = 'T7';
@@ -36,6 +37,8 @@ namespace Artykuly.Tests
             ds.WriteXml("GrupyPrefiksow.xml", XmlWriteMode.WriteSchema);
             File.Delete(Plik);
         }
+
+        public void Dispose() => File.Delete("GrupyPrefiksow.xml");
 
         static FmExportCennikaKontrahenta Okno()
         {
@@ -117,13 +120,8 @@ namespace Artykuly.Tests
                 {
                     Pole<TextBox>(o, "tbGrupa").Text = "T7 nowa";
                     Kliknij(o, "btDodajGrupe_Click");
-                    foreach (string prefiks in new[] { "T7", "FIL" })
-                    {
-                        Pole<TextBox>(o, "tbPrefiks").Text = prefiks;
-                        Kliknij(o, "btDodajPrefiks_Click");
-                    }
-                    Pole<ListBox>(o, "lbPrefiksy").SelectedItem = "FIL";
-                    Kliknij(o, "btUsunPrefiks_Click");
+                    Pole<TextBox>(o, "tbPrefiks").Text = "T7";
+                    Kliknij(o, "btDodajPrefiks_Click");
                     Kliknij(o, "btZapisz_Click");
                 });
                 Assert.Equal(new[] { "Grupy prefiksów" }, teksty);

@@ -10,12 +10,12 @@ using static Artykuly.Tests.Pomocnik;
 
 namespace Artykuly.Tests
 {
-    public class Issue9Tests
+    public class OknoArtykuluTests
     {
         // Artykuł TRW I9-EDYCJA: 200.00 netto, VAT 23%, grupa 3, w magazynie 1 średnia cena zakupu 150, stan 7.
         readonly int artId;
 
-        public Issue9Tests()
+        public OknoArtykuluTests()
         {
             Start();
             Sql("DELETE FROM artykuly WHERE indeks LIKE 'I9-%'");

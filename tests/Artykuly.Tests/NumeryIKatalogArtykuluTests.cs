@@ -11,14 +11,14 @@ using static Artykuly.Tests.Pomocnik;
 
 namespace Artykuly.Tests
 {
-    public class Issue10Tests
+    public class NumeryIKatalogArtykuluTests
     {
         static readonly string Repo = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
         static readonly SerwerKatalogu Katalog = new SerwerKatalogu(Path.Combine(Repo, "stubs/KatalogProfi/dane"), Path.Combine(Repo, "src/Properties/Blank.png"));
         // FIL I10-ART (pozycja katalogu 1001) z odpowiednikiem regenerowanym FIL I10-REG; numer u NOWAK "STARY".
         readonly int artId, regId;
 
-        public Issue10Tests()
+        public NumeryIKatalogArtykuluTests()
         {
             Start();
             ClProfiKatalog.Adres = Katalog.Adres;

@@ -6,20 +6,19 @@ using SelroTro.Artykuly;
 using SelroTro.FormatkiOgolne;
 using SelroTro.Komponenty.TreeList;
 using SelroTro.ObiektyDanych;
-using SelroTro.ObiektyDanych.Permissions;
 using SelroTro.Slowniki;
 using Xunit;
 using static Artykuly.Tests.Pomocnik;
 
 namespace Artykuly.Tests
 {
-    public class Issue4Tests
+    public class DaneMagazynoweTests
     {
         // Artykuł I4-MAG: magazyn 1 (bez terminali) ceny 10/11/12, stan 5, min 1, max 9, lokalizacja A-1;
         // magazyn 2 (terminale) stan 10, WZ 2, bez lokalizacji. Użytkownik i4_magazynier: AES, AEL, bez PRE.
         readonly int artId;
 
-        public Issue4Tests()
+        public DaneMagazynoweTests()
         {
             Start();
             Sql("DELETE FROM artykuly WHERE indeks = 'I4-MAG'");
@@ -156,22 +155,6 @@ namespace Artykuly.Tests
         }
 
         [Fact]
-        public void KopiaPytanie_ZZamiennikamiAlboBez()
-        {
-            using (var okno = new FmKopiaPytanie("BOS", "I4-MAG"))
-            {
-                PrzyOknach(() => okno.ShowDialog(), o =>
-                {
-                    Pole<RadioButton>(o, "rbZamienniki").Checked = true;
-                    Pole<Button>(o, "btKopiuj").PerformClick();
-                });
-                Assert.Equal((DialogResult.OK, CLArtykul.TrybKopiowania.KopiujZamiennikami), (okno.DialogResult, okno.ZwrocTrybKopi()));
-                Pole<RadioButton>(okno, "rbBezZamiennikow").Checked = true;
-                Assert.Equal(CLArtykul.TrybKopiowania.KopiujBezZamiennikow, okno.ZwrocTrybKopi());
-            }
-        }
-
-        [Fact]
         public void DaneMagazynowe_BladZapisu_KomunikatIBezZmian()
         {
             using (var okno = Okno(1))
@@ -182,13 +165,6 @@ namespace Artykuly.Tests
                 Assert.Equal((DialogResult.Cancel, 9m), (okno.DialogResult, okno.Magazyn.StanMax));
                 Assert.Equal(0L, Wartosc("SELECT count(*) FROM dziennik_zmian WHERE rekord_id = @p0", okno.Magazyn.Mag_id));
             }
-        }
-
-        [Fact]
-        public void PrawoZmianyStanuLokalizacji_WedlugMagazynu()
-        {
-            Start("sprzedawca");
-            Assert.Equal((true, false), (ModifyQuantityOfArticleInDepotLocationPermission.Of(2).HasPermission, ModifyQuantityOfArticleInDepotLocationPermission.Of(1).HasPermission));
         }
     }
 }

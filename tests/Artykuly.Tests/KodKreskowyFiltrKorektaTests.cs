@@ -11,9 +11,9 @@ using static Artykuly.Tests.Pomocnik;
 
 namespace Artykuly.Tests
 {
-    public class Issue2Tests
+    public class KodKreskowyFiltrKorektaTests
     {
-        public Issue2Tests() { Start(); }
+        public KodKreskowyFiltrKorektaTests() { Start(); }
 
         [Fact]
         public void KodKreskowy_PoprawnyZamykaZOk_BlednyZostaje()

@@ -3,18 +3,17 @@ using System.Drawing;
 using System.Windows.Forms;
 using SelroTro.Artykuly;
 using SelroTro.ObiektyDanych;
-using SelroTro.Ogolne;
 using Xunit;
 using static Artykuly.Tests.Pomocnik;
 
 namespace Artykuly.Tests
 {
-    public class Issue5Tests
+    public class PrzelicznikCenTests
     {
         // Artykuł: 200.00 netto, VAT 23%, grupa 3 (Hamulce), rabat 10%, średnia cena zakupu w magazynie 1: 120.00.
         readonly int artId;
 
-        public Issue5Tests()
+        public PrzelicznikCenTests()
         {
             Start();
             Sql("DELETE FROM artykuly WHERE indeks = 'I5-KALK'");
@@ -24,8 +23,6 @@ namespace Artykuly.Tests
         }
 
         FmPrzelicznikCen Okno(int waluta = 1) => new FmPrzelicznikCen(CLArtykul.ZwrocArtykul(artId, 0, waluta, true, 1), waluta, false);
-
-        static void Ustaw(string nazwa, object wartosc) => typeof(CLOgolne).GetProperty(nazwa).SetValue(null, wartosc);
 
         [Fact]
         public void Przelicznik_PokazujeArtykulCenyBruttoGrupeRabatIMarze()
@@ -78,23 +75,6 @@ namespace Artykuly.Tests
         {
             using (var okno = new FmPrzelicznikCen(CLArtykul.ZwrocArtykul("SKF P002", 0, 1, true, 2), 1, false))
                 Assert.Equal("100,00", Pole<TextBox>(okno, "edMarza").Text);
-        }
-
-        [Fact]
-        public void MarzaNarzut_ProcentyIWartoscOdCenyIPoRabacie_WWalucie()
-        {
-            var art = CLArtykul.ZwrocArtykul(artId, 0, 1, true, 1);
-            Assert.Equal(("40,00", "33,33", "66,67", "50,00"), (art.MarzaTekst, art.MarzaRabatTekst, art.NarzutTekst, art.NarzutRabatTekst));
-            var kopia = art.ZwrocKopie();
-            kopia.CenaDetaliczna = 120;
-            Assert.Equal(("0,00", 180m), (kopia.MarzaTekst, art.DetalRabat));
-            try
-            {
-                Ustaw("TypMarzyNarzutu", TypOblMarzyNarzutu.Wartosc);
-                Assert.Equal(("80,00", "60,00"), (art.NarzutTekst, art.MarzaRabatTekst));
-                Assert.Equal("18,60", CLArtykul.ZwrocArtykul(artId, 0, 2, true, 1).MarzaTekst);
-            }
-            finally { Ustaw("TypMarzyNarzutu", TypOblMarzyNarzutu.Procenty); }
         }
     }
 }

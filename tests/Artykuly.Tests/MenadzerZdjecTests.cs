@@ -13,12 +13,12 @@ namespace Artykuly.Tests
     /// Menadżer zdjęć na katalogach w /tmp o nazwach wielkimi literami: okno zapisuje i szuka
     /// ścieżek wielkimi literami, a Linux rozróżnia wielkość liter.
     /// </summary>
-    public class Issue8Tests : IDisposable
+    public class MenadzerZdjecTests : IDisposable
     {
-        readonly string nazwa = "ISSUE8" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+        readonly string nazwa = "ZDJECIA" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
         readonly string katalog, foto, data, zmiana;
 
-        public Issue8Tests()
+        public MenadzerZdjecTests()
         {
             Start();
             data = DateTime.Now.ToShortDateString();

@@ -9,11 +9,11 @@ using static Artykuly.Tests.Pomocnik;
 
 namespace Artykuly.Tests
 {
-    public class Issue11Tests
+    public class ListaArtykulowTests
     {
         // Artykuły T11 I01..I45 ("Test jedenascie n", cena 100 PLN netto, VAT 23%): I45 nieaktywny, I44 nowość,
         // I01 bez stanu, I02 stan 7 w magazynie 2; numery I03 OEM, I04 inny, I05 TecDoc, I06 kod kreskowy; I07 "Pompa wody".
-        public Issue11Tests()
+        public ListaArtykulowTests()
         {
             Start();
             FmArtykuly.KontrId = 0;

@@ -11,11 +11,11 @@ using static Artykuly.Tests.Pomocnik;
 
 namespace Artykuly.Tests
 {
-    public class Issue6Tests
+    public class KartaKontowaTests
     {
         readonly int artId;
 
-        public Issue6Tests()
+        public KartaKontowaTests()
         {
             Start();
             Sql("DELETE FROM dokumenty WHERE numer LIKE 'I6/%'");
