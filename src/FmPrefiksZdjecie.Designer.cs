@@ -2,14 +2,15 @@ namespace SelroTro.Artykuly
 {
     partial class FmPrefiksZdjecie
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.Label lbSciezka;
-        private System.Windows.Forms.TextBox edSciezka;
-        private System.Windows.Forms.Label lbPrefiksy;
-        private System.Windows.Forms.TextBox edPrefiksy;
-        private System.Windows.Forms.Button btOk;
-        private System.Windows.Forms.Button btAnuluj;
 
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -19,6 +20,12 @@ namespace SelroTro.Artykuly
             base.Dispose(disposing);
         }
 
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
             this.lbSciezka = new System.Windows.Forms.Label();
@@ -34,6 +41,8 @@ namespace SelroTro.Artykuly
             this.lbSciezka.AutoSize = true;
             this.lbSciezka.Location = new System.Drawing.Point(12, 15);
             this.lbSciezka.Name = "lbSciezka";
+            this.lbSciezka.Size = new System.Drawing.Size(45, 17);
+            this.lbSciezka.TabIndex = 0;
             this.lbSciezka.Text = "Katalog";
             // 
             // edSciezka
@@ -42,6 +51,7 @@ namespace SelroTro.Artykuly
             this.edSciezka.Name = "edSciezka";
             this.edSciezka.ReadOnly = true;
             this.edSciezka.Size = new System.Drawing.Size(340, 20);
+            this.edSciezka.TabIndex = 1;
             this.edSciezka.TabStop = false;
             // 
             // lbPrefiksy
@@ -49,6 +59,8 @@ namespace SelroTro.Artykuly
             this.lbPrefiksy.AutoSize = true;
             this.lbPrefiksy.Location = new System.Drawing.Point(12, 41);
             this.lbPrefiksy.Name = "lbPrefiksy";
+            this.lbPrefiksy.Size = new System.Drawing.Size(46, 17);
+            this.lbPrefiksy.TabIndex = 2;
             this.lbPrefiksy.Text = "Prefiksy";
             // 
             // edPrefiksy
@@ -65,7 +77,6 @@ namespace SelroTro.Artykuly
             this.btOk.Size = new System.Drawing.Size(75, 23);
             this.btOk.TabIndex = 1;
             this.btOk.Text = "OK";
-            this.btOk.UseVisualStyleBackColor = true;
             this.btOk.Click += new System.EventHandler(this.btOk_Click);
             // 
             // btAnuluj
@@ -76,7 +87,6 @@ namespace SelroTro.Artykuly
             this.btAnuluj.Size = new System.Drawing.Size(75, 23);
             this.btAnuluj.TabIndex = 2;
             this.btAnuluj.Text = "Anuluj";
-            this.btAnuluj.UseVisualStyleBackColor = true;
             // 
             // FmPrefiksZdjecie
             // 
@@ -98,5 +108,14 @@ namespace SelroTro.Artykuly
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        #endregion
+
+        private System.Windows.Forms.Label lbSciezka;
+        private System.Windows.Forms.TextBox edSciezka;
+        private System.Windows.Forms.Label lbPrefiksy;
+        private System.Windows.Forms.TextBox edPrefiksy;
+        private System.Windows.Forms.Button btOk;
+        private System.Windows.Forms.Button btAnuluj;
     }
 }
