@@ -13,5 +13,11 @@ namespace SelroTro.FormatkiOgolne
             InitializeComponent();
             pbObraz.Image = obraz;
         }
+
+        private void FmGrafika_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+                Close();
+        }
     }
 }

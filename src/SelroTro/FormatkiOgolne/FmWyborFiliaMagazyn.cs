@@ -52,5 +52,10 @@ namespace SelroTro.FormatkiOgolne
                 lbMagazyny.SelectedIndex = 0;
             }
         }
+
+        private void lbMagazyny_DoubleClick(object sender, EventArgs e)
+        {
+            btOk.PerformClick();
+        }
     }
 }
