@@ -2,9 +2,15 @@ namespace SelroTro.Ogolne
 {
     partial class FmProgressMaly
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.Label lbCzekaj;
 
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -14,6 +20,12 @@ namespace SelroTro.Ogolne
             base.Dispose(disposing);
         }
 
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
         private void InitializeComponent()
         {
             this.lbCzekaj = new System.Windows.Forms.Label();
@@ -22,7 +34,10 @@ namespace SelroTro.Ogolne
             // lbCzekaj
             // 
             this.lbCzekaj.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbCzekaj.Location = new System.Drawing.Point(0, 0);
             this.lbCzekaj.Name = "lbCzekaj";
+            this.lbCzekaj.Size = new System.Drawing.Size(200, 50);
+            this.lbCzekaj.TabIndex = 0;
             this.lbCzekaj.Text = "Proszę czekać...";
             this.lbCzekaj.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -41,5 +56,9 @@ namespace SelroTro.Ogolne
             this.TopMost = true;
             this.ResumeLayout(false);
         }
+
+        #endregion
+
+        private System.Windows.Forms.Label lbCzekaj;
     }
 }

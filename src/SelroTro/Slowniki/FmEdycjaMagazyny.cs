@@ -61,5 +61,10 @@ namespace SelroTro.Slowniki
             edNazwa.Text = edOpis.Text = "";
             chbKomis.Checked = chbKomisTemp.Checked = false;
         }
+
+        private void lvLokalizacje_DoubleClick(object sender, EventArgs e)
+        {
+            btWybierz.PerformClick();
+        }
     }
 }
