@@ -95,6 +95,7 @@ namespace SelroTro.Artykuly
             this.lbPrzelicznikWal = new System.Windows.Forms.Label();
             this.edPrzelicznikPrefiks = new System.Windows.Forms.TextBox();
             this.pCenaSpecjalna = new System.Windows.Forms.Panel();
+            this.btnChangeDiscountGroup = new System.Windows.Forms.Button();
             this.lbCenaSpecjalna = new System.Windows.Forms.Label();
             this.edCenaSpecjalna = new System.Windows.Forms.TextBox();
             this.lbWalutaSpec = new System.Windows.Forms.Label();
@@ -907,11 +908,21 @@ namespace SelroTro.Artykuly
             this.gbCenyZbytu.Controls.Add(this.lbPrzelicznikWal);
             this.gbCenyZbytu.Controls.Add(this.edPrzelicznikPrefiks);
             this.gbCenyZbytu.Controls.Add(this.pCenaSpecjalna);
+            this.gbCenyZbytu.Controls.Add(this.btnChangeDiscountGroup);
             this.gbCenyZbytu.Location = new System.Drawing.Point(5, 5);
             this.gbCenyZbytu.Name = "gbCenyZbytu";
             this.gbCenyZbytu.Size = new System.Drawing.Size(480, 250);
             this.gbCenyZbytu.TabIndex = 0;
             this.gbCenyZbytu.Text = "Ceny zbytu";
+            // 
+            // btnChangeDiscountGroup
+            // 
+            this.btnChangeDiscountGroup.Location = new System.Drawing.Point(425, 131);
+            this.btnChangeDiscountGroup.Name = "btnChangeDiscountGroup";
+            this.btnChangeDiscountGroup.Size = new System.Drawing.Size(30, 24);
+            this.btnChangeDiscountGroup.TabIndex = 25;
+            this.btnChangeDiscountGroup.Text = "...";
+            this.btnChangeDiscountGroup.Click += new System.EventHandler(this.btnChangeDiscountGroup_Click);
             // 
             // lbPodsCenaZbytuNetto
             // 

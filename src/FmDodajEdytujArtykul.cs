@@ -531,10 +531,7 @@ namespace SelroTro.Artykuly
             _usGrupaRabatowaArtykul.Enabled = versja == GrupaRabatowaVersja.Standard;
             _usGrupaRabatowaArtykul.TabIndex = 4;
             _discountGroup = discountGroup;
-            btnChangeDiscountGroup = new System.Windows.Forms.Button { Location = new System.Drawing.Point(425, 131), Size = new System.Drawing.Size(30, 24), Text = "..." };
             btnChangeDiscountGroup.Visible = versja != GrupaRabatowaVersja.Standard;
-            gbCenyZbytu.Controls.Add(btnChangeDiscountGroup);
-            btnChangeDiscountGroup.Click += btnChangeDiscountGroup_Click;
         }
 
         /// <summary>
