@@ -487,7 +487,7 @@ namespace SelroTro.Artykuly
             a.Kaucja = edKaucja.Text.ToDecimal();
             a.Przelicznik = edPrzelicznikPrefiks.Text.ToDecimal();
             a.ModyfikacjaCenDet = cbModyfCenDet.Checked;
-            a.GrupaRabatowa = CLOgolne.KsztaltowanieCenyRabat ? _discountGroup : _usGrupaRabatowaArtykul.GrupaRabatowa;
+            a.GrupaRabatowa = _usGrupaRabatowaArtykul.GrupaRabatowa;
             a.IloscSprzedazna = edIloscSprzedazna.Value;
             a.IloscOpakowanie = edIloscOpakA.Value;
             a.IloscPaletowa = edIloscPaletowa.Value;
