@@ -89,9 +89,10 @@ namespace SelroTro.Artykuly
             CLDaneMagazynowe magazyn;
             if (!artykul.Magazyny.TryGetValue(AktualnieWybranyMagazyn, out magazyn))
                 magazyn = new CLDaneMagazynowe(AktualnieWybranyMagazyn);
+            // Lokalizacje magazynowe okno zapisuje od razu, także bez OK: lista zawsze od nowa.
             using (var okno = new FmDaneMagazynowe(artykul, magazyn, AktualnieWybranaFilia, CLArtykul.Tryb.Edycji))
-                if (okno.ShowDialog() == DialogResult.OK)
-                    OdswiezListy(false);
+                okno.ShowDialog();
+            OdswiezListy(false);
         }
 
         private void btKalkulatorRab_Click(object sender, EventArgs e)

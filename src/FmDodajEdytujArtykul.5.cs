@@ -74,14 +74,16 @@ namespace SelroTro.Artykuly
             WypelnijKodyKreskowe();
         }
 
-        /// <summary>Dane wiersza magazynu wybranego w lista; po OK wiersze artykułu wczytują się na nowo.</summary>
+        /// <summary>
+        /// Dane wiersza magazynu wybranego w lista; po zamknięciu okna wiersze artykułu wczytują się na nowo
+        /// (lokalizacje magazynowe okno zapisuje od razu, także bez OK).
+        /// </summary>
         private void EdytujDaneMagazynowe(ContainerListView lista, CLArtykul artykul)
         {
             if (lista.SelectedItems.Count == 0)
                 return;
             var fmMagazyn = new FmDaneMagazynowe(artykul, (CLDaneMagazynowe)lista.SelectedItems[0].Tag, AktualnieWybranaFilia, trybEdycji);
-            if (fmMagazyn.ShowDialog() != DialogResult.OK)
-                return;
+            fmMagazyn.ShowDialog();
             artykul.Magazyny.Clear();
             foreach (string rekord in zwArtykul.ZaladujDaneMagazynowe(artykul.Art_id))
             {

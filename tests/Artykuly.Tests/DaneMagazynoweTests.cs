@@ -155,6 +155,48 @@ namespace Artykuly.Tests
         }
 
         [Fact]
+        public void DomyslnaLokalizacjaTerminali_NaLiscieIWOknieArtykulu()
+        {
+            Sql("INSERT INTO artykuly_lokalizacje (mag_id, lokalizacja_id, domyslna) SELECT m.mag_id, l.lokalizacja_id, l.nazwa = 'R1-01' " +
+                "FROM artykuly_magazyny m, lokalizacje_magazynowe l WHERE m.art_id = @p0 AND m.nr_magazynu = 2 AND l.nazwa IN ('R1-01', 'R1-02')", artId);
+            using (var lista = new FmArtykuly(null))
+            {
+                lista.Show();
+                Pole<ComboBox>(lista, "cBWyborMag").SelectedValue = 2;
+                Kliknij(lista, "cBWyborMag_SelectionChangeCommitted");
+                Pole<TextBox>(lista, "edFiltr").Text = "I4-MAG";
+                Kliknij(lista, "timer2_Tick");
+                var wiersz = Pole<ContainerListView>(lista, "clvArtykuly").Items.Single();
+                Assert.Equal("R1-01", wiersz.SubItems[(int)KolumnyArtykuly.Lokalizacja].Text);
+                // Lokalizacja domyślna zapisana od razu; okno zamknięte bez zmian danych (Cancel).
+                PrzyOknach(() => Wywolaj(lista, "FmArtykuly_KeyDown", lista, new KeyEventArgs(Keys.Control | Keys.L)), o =>
+                {
+                    if (!(o is FmDaneMagazynowe okno)) return;
+                    NaLokalizacji(okno, "R1-02", "tsbUstawDomyślna_Click");
+                    Kliknij(okno, "btZapisz_Click");
+                });
+                wiersz = Pole<ContainerListView>(lista, "clvArtykuly").Items.Single();
+                Assert.Equal("R1-02", wiersz.SubItems[(int)KolumnyArtykuly.Lokalizacja].Text);
+                var magazyny = new List<string>();
+                PrzyOknach(() => Kliknij(lista, "btEdytuj_Click"), o =>
+                {
+                    if (!(o is FmDodajEdytujArtykul)) return;
+                    var wiersze = Pole<ContainerListView>(o, "clvDaneMagazynowe").Items;
+                    magazyny.AddRange(wiersze.Select(i => i.SubItems[6].Text));
+                    PrzyOknach(() => Kliknij(o, "btDaneMagazynowe_Click"), f =>
+                    {
+                        if (!(f is FmDaneMagazynowe okno)) return;
+                        NaLokalizacji(okno, "R1-01", "tsbUstawDomyślna_Click");
+                        Kliknij(okno, "btZapisz_Click");
+                    });
+                    magazyny.Add(wiersze[1].SubItems[6].Text);
+                    o.DialogResult = DialogResult.Cancel;
+                });
+                Assert.Equal(new[] { "A-1", "R1-02", "R1-01" }, magazyny);
+            }
+        }
+
+        [Fact]
         public void DaneMagazynowe_BladZapisu_KomunikatIBezZmian()
         {
             using (var okno = Okno(1))

@@ -36,7 +36,7 @@ namespace SelroTro.Zwrotnica
         const string Lista = "SELECT a.art_id, a.prefiks, a.indeks, a.nazwa, COALESCE(a.jm, ''), COALESCE(m.stan_calkowity, 0) AS stan, " +
             "COALESCE(m.stan_rezerwacji, 0) AS rezerwacja, round(a.cena_detaliczna / w.kurs, 2), v.wartosc, a.rabat, " +
             "round(COALESCE(m.cena_zakupu_fifo, 0) / w.kurs, 2), round(COALESCE(m.cena_zakupu_ostatnia, 0) / w.kurs, 2), " +
-            "round(COALESCE(m.cena_zakupu_srednia, 0) / w.kurs, 2) AS zakup_sr, COALESCE(m.lokalizacja, '') AS lokalizacja, a.aktywny, a.nowosc, " +
+            "round(COALESCE(m.cena_zakupu_srednia, 0) / w.kurs, 2) AS zakup_sr, " + Lokalizacja + " AS lokalizacja, a.aktywny, a.nowosc, " +
             "COALESCE(m.stan_minimalny, 0), a.opis, round(COALESCE(c.cena, a.cena_detaliczna * (1 - COALESCE(r.rabat, 0) / 100)) / w.kurs, 2) AS cena_kontr, " +
             "COALESCE(r.rabat, 0) AS rabat_kontr, a.cena_detaliczna - COALESCE(m.cena_zakupu_srednia, 0) AS marza{0} " +
             "FROM artykuly a JOIN waluty w ON w.nr_waluty = @p0 JOIN stawki_vat v ON v.nr_stawki = a.nr_stawki_vat " +

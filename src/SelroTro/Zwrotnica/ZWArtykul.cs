@@ -26,13 +26,21 @@ namespace SelroTro.Zwrotnica
         }
 
         /// <summary>
+        /// Lokalizacja artykułu w magazynie m (artykuly_magazyny): w magazynie z obsługą terminali nazwa jego domyślnej
+        /// lokalizacji magazynowej, w innym lokalizacja wpisana w danych magazynowych.
+        /// </summary>
+        internal const string Lokalizacja = "COALESCE(CASE WHEN (SELECT g.obsluga_terminali FROM magazyny g WHERE g.nr_magazynu = m.nr_magazynu) " +
+            "THEN (SELECT l.nazwa FROM artykuly_lokalizacje al JOIN lokalizacje_magazynowe l USING (lokalizacja_id) WHERE al.mag_id = m.mag_id AND al.domyslna) " +
+            "ELSE m.lokalizacja END, '')";
+
+        /// <summary>
         /// Rekordy mag_id|nr_magazynu|cena FIFO|cena ostatnia|cena średnia|stan całkowity|stan rezerwacji|
-        /// stan WZ|stan min|stan max|lokalizacja danych artykułu w każdym magazynie.
+        /// stan WZ|stan min|stan max|lokalizacja (jak Lokalizacja) danych artykułu w każdym magazynie.
         /// </summary>
         public string[] ZaladujDaneMagazynowe(int artId)
         {
             return ZWBaza.Rekordy("SELECT mag_id, nr_magazynu, cena_zakupu_fifo, cena_zakupu_ostatnia, cena_zakupu_srednia, " +
-                "stan_calkowity, stan_rezerwacji, stan_wz, stan_minimalny, stan_maksymalny, lokalizacja FROM artykuly_magazyny " +
+                "stan_calkowity, stan_rezerwacji, stan_wz, stan_minimalny, stan_maksymalny, " + Lokalizacja + " FROM artykuly_magazyny m " +
                 "WHERE art_id = @p0 ORDER BY nr_magazynu", artId);
         }
 
