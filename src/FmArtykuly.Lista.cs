@@ -213,7 +213,6 @@ namespace SelroTro.Artykuly
         private void tvArtykuly_SelectedItemsChanged(object sender, EventArgs e)
         {
             ucArtykuly.UstawOpisArtykuluKolory();
-            wybranaLista = clvArtykuly;
             UstawOpis();
             UstawPrzyciski();
             timZamienniki.Stop();

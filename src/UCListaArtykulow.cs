@@ -105,6 +105,9 @@ namespace SelroTro.Artykuly
         {
             if (kontrahent != null)
                 Parametry.KontrId = kontrahent.Kontr_id;
+            Parametry.Marza = Marza;
+            Parametry.MarzaProcent = MarzaProcent;
+            Parametry.RodzajCenyZakupu = RodzajCenyZakupu;
             UstawKolumny();
             var zw = new ZWArtykul();
             var wynik = !zamienniki ? zw.ZwrocListeArtykulow(Parametry, RozmiarStrony)

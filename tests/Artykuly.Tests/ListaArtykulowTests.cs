@@ -124,7 +124,11 @@ namespace Artykuly.Tests
                 Wywolaj(Lista(okno), "KliknietoKolumne", nazwa);
                 Assert.Equal("I09", Indeksy(okno)[0]);
                 Wywolaj(Lista(okno, "clvZamienniki"), "KliknietoKolumne", Lista(okno, "clvZamienniki").Columns[(int)KolumnyArtykuly.Indeks]);
-                nazwa.DisplayIndex = 0;
+                // Nagłówek "Nazwa" przeciągnięty na miejsce "Prefiks".
+                int x = Lista(okno).Columns.Where(k => k.Visible && k.DisplayIndex < nazwa.DisplayIndex).Sum(k => k.Width) + 5;
+                Wywolaj(Lista(okno), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, 3, 0));
+                Wywolaj(Lista(okno), "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 3, 0));
+                Assert.Equal("I09", Indeksy(okno)[0]);
                 nazwa.Width = 333;
                 okno.Close();
             }
@@ -133,9 +137,51 @@ namespace Artykuly.Tests
                 var nazwa = Lista(okno).Columns[(int)KolumnyArtykuly.Nazwa];
                 Assert.Equal(new[] { nazwa }, Lista(okno).SortColumns);
                 Assert.Equal((int)KolumnyArtykuly.Indeks, Lista(okno, "clvZamienniki").SortColumns[0].Index);
-                Assert.Equal((0, 333), (nazwa.DisplayIndex, nazwa.Width));
+                Assert.Equal((0, 333, 1), (nazwa.DisplayIndex, nazwa.Width, Lista(okno).Columns[(int)KolumnyArtykuly.NrPrefiks].DisplayIndex));
                 Szukaj(okno, "T11");
                 Assert.Equal(new[] { "I07", "I01", "I10" }, Indeksy(okno).Take(3));
+            }
+        }
+
+        [Fact]
+        public void Sortowanie_PoLiczbachPokazanych_MarzaNarzutCenaZakupuFIFO_ObaKierunkiPrzezStrony()
+        {
+            Sql(@"UPDATE artykuly SET cena_detaliczna = 50 + 5 * substr(indeks, 2)::int WHERE prefiks = 'T11';
+                UPDATE artykuly_magazyny m SET cena_zakupu_srednia = a.cena_detaliczna * (30 + substr(a.indeks, 2)::int * 7 % 45) / 100,
+                    cena_zakupu_fifo = a.cena_detaliczna * (30 + substr(a.indeks, 2)::int * 11 % 45) / 100
+                FROM artykuly a WHERE a.art_id = m.art_id AND a.prefiks = 'T11' AND m.nr_magazynu = 1");
+            using (var okno = Okno())
+            {
+                Szukaj(okno, "T11");
+                void Sprawdz(KolumnyArtykuly k, string naglowek)
+                {
+                    var kolumna = Lista(okno).Columns[(int)k];
+                    Assert.Equal(naglowek, kolumna.Text);
+                    foreach (int kierunek in new[] { 1, -1 })
+                    {
+                        Wywolaj(Lista(okno), "KliknietoKolumne", kolumna);
+                        Assert.Equal(kierunek == 1 ? SortOrder.Ascending : SortOrder.Descending, kolumna.SortOrder);
+                        var liczby = Lista(okno).Items.Select(i => decimal.Parse(i.SubItems[(int)k].Text)).ToList();
+                        Wywolaj(okno, "tvArtykuly_ZmianaStrony", null, new StronaEventArgs(true));
+                        liczby.AddRange(Lista(okno).Items.Select(i => decimal.Parse(i.SubItems[(int)k].Text)));
+                        Assert.Equal(44, liczby.Count);
+                        Assert.Equal(liczby.OrderBy(l => kierunek * l), liczby);
+                    }
+                }
+                void Klawisz(Keys klawisz, string naglowek)
+                {
+                    while (Lista(okno).Columns[(int)KolumnyArtykuly.Marza].Text != naglowek)
+                        Wywolaj(okno, "FmArtykuly_KeyDown", okno, new KeyEventArgs(Keys.Control | klawisz));
+                }
+                Klawisz(Keys.M, "Marża %");
+                Sprawdz(KolumnyArtykuly.Marza, "Marża %");
+                Klawisz(Keys.A, "Narzut %");
+                Sprawdz(KolumnyArtykuly.Marza, "Narzut %");
+                var cenaZakupu = Pole<ComboBox>(okno, "cBCenaZakupu");
+                cenaZakupu.SelectedIndex = 0;
+                Wywolaj(cenaZakupu, "OnSelectionChangeCommitted", EventArgs.Empty);
+                Sprawdz(KolumnyArtykuly.CenaZakupu, "Zakup FIFO");
+                Sprawdz(KolumnyArtykuly.Marza, "Narzut %");
             }
         }
 
@@ -220,6 +266,9 @@ namespace Artykuly.Tests
                 // Pod Mono wchodzona lista nie ma jeszcze fokusu w Enter.
                 Wywolaj(okno, "clvArtykuly_Enter", Lista(okno, "clvZamienniki"), EventArgs.Empty);
                 Assert.True(Pole<ToolStripMenuItem>(okno, "cmiDokumentyZamiennik").Enabled);
+                // Odświeżenie (Ctrl+R) zaznacza artykuł na nowo; lista, na której się pracuje, zostaje.
+                Wywolaj(okno, "FmArtykuly_KeyDown", okno, new KeyEventArgs(Keys.Control | Keys.R));
+                Zaznacz(okno, "I20", "clvZamienniki");
                 Assert.EndsWith("T11 I20", PrzyOknach(() => Wywolaj(okno, "FmArtykuly_KeyDown", okno, new KeyEventArgs(Keys.Control | Keys.H))).Single());
                 Assert.Empty(PrzyOknach(() => Kliknij(okno, "btUsunZamiennik_Click")));
                 Assert.Equal(new[] { "I20" }, Indeksy(okno, "clvZamienniki"));

@@ -21,6 +21,10 @@ namespace SelroTro.Zwrotnica
         /// <summary>Kolumna (KolumnyArtykuly) i kierunek sortowania.</summary>
         public int Sortowanie;
         public bool Malejaco;
+        /// <summary>Widok kolumn, po których wartościach lista się sortuje: marża czy narzut, w procentach czy wartość,
+        /// rodzaj ceny zakupu (0 FIFO, 1 ostatnia, 2 średnia).</summary>
+        public bool Marza = true, MarzaProcent;
+        public int RodzajCenyZakupu = 2;
         /// <summary>Zamienniki: artykuł, tylko priorytetowe, bez filtrów okna.</summary>
         public int ArtId;
         public bool TylkoPriorytetowe, Wszystkie;
@@ -28,15 +32,16 @@ namespace SelroTro.Zwrotnica
 
     public partial class ZWArtykul
     {
-        // Wyrażenia sortowania według numeru kolumny listy (KolumnyArtykuly).
+        // Wyrażenia sortowania według numeru kolumny listy (KolumnyArtykuly); {0} cena zakupu, {1} marża albo narzut, jak je pokazuje lista.
         static readonly string[] Sortowania = { "a.prefiks, a.indeks", "a.indeks", "a.nazwa", "a.jm", "stan", "rezerwacja",
-            "a.cena_detaliczna", "a.rabat", "a.cena_detaliczna * (1 - a.rabat / 100)", "zakup_sr", "priorytet", "marza", "lokalizacja",
+            "a.cena_detaliczna", "a.rabat", "a.cena_detaliczna * (1 - a.rabat / 100)", "{0}", "priorytet", "{1}", "lokalizacja",
             "cena_kontr", "rabat_kontr", "a.nowosc" };
+        static readonly string[] CenyZakupu = { "m.cena_zakupu_fifo", "m.cena_zakupu_ostatnia", "m.cena_zakupu_srednia" };
 
         const string Lista = "SELECT a.art_id, a.prefiks, a.indeks, a.nazwa, COALESCE(a.jm, ''), COALESCE(m.stan_calkowity, 0) AS stan, " +
             "COALESCE(m.stan_rezerwacji, 0) AS rezerwacja, round(a.cena_detaliczna / w.kurs, 2), v.wartosc, a.rabat, " +
             "round(COALESCE(m.cena_zakupu_fifo, 0) / w.kurs, 2), round(COALESCE(m.cena_zakupu_ostatnia, 0) / w.kurs, 2), " +
-            "round(COALESCE(m.cena_zakupu_srednia, 0) / w.kurs, 2) AS zakup_sr, " + Lokalizacja + " AS lokalizacja, a.aktywny, a.nowosc, " +
+            "round(COALESCE(m.cena_zakupu_srednia, 0) / w.kurs, 2), " + Lokalizacja + " AS lokalizacja, a.aktywny, a.nowosc, " +
             "COALESCE(m.stan_minimalny, 0), a.opis, round(COALESCE(c.cena, a.cena_detaliczna * (1 - COALESCE(r.rabat, 0) / 100)) / w.kurs, 2) AS cena_kontr, " +
             "COALESCE(r.rabat, 0) AS rabat_kontr, a.cena_detaliczna - COALESCE(m.cena_zakupu_srednia, 0) AS marza{0} " +
             "FROM artykuly a JOIN waluty w ON w.nr_waluty = @p0 JOIN stawki_vat v ON v.nr_stawki = a.nr_stawki_vat " +
@@ -83,7 +88,9 @@ namespace SelroTro.Zwrotnica
                 filtr = p.Filtr;
             if (filtr != "")
                 warunki += "AND " + WarunekNumeru(p.TrybFiltru) + " ";
-            string sql = string.Format(Lista, "", "") + warunki + "ORDER BY " + Sortowania[p.Sortowanie] + (p.Malejaco ? " DESC" : "") +
+            string cena = "round(a.cena_detaliczna / w.kurs, 2)", zakup = "round(COALESCE(" + CenyZakupu[p.RodzajCenyZakupu] + ", 0) / w.kurs, 2)";
+            string marza = p.MarzaProcent ? "(" + cena + " - " + zakup + ") / NULLIF(" + (p.Marza ? cena : zakup) + ", 0)" : cena + " - " + zakup;
+            string sql = string.Format(Lista, "", "") + warunki + "ORDER BY " + string.Format(Sortowania[p.Sortowanie], zakup, marza) + (p.Malejaco ? " DESC" : "") +
                 ", a.prefiks, a.indeks" + (rozmiarStrony > 0 ? " LIMIT @p10 OFFSET @p11" : "");
             return ZWBaza.Wiersze(sql, p.Waluta, p.NrMagazynu, p.KontrId, p.TylkoAktywne, p.TylkoNiezerowe, p.TylkoNowosci,
                 Slowa(p.FiltrSzybki), p.Prefiks, filtr, Slowa(p.Filtr), rozmiarStrony, p.Offset);

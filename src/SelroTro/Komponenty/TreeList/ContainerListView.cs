@@ -698,13 +698,30 @@ namespace SelroTro.Komponenty.TreeList
             if (wcisnietaKolumna != null)
             {
                 var kolumna = wcisnietaKolumna;
+                var cel = e.Y < WysokoscNaglowka ? KolumnaW(e.X, false) : null;
                 wcisnietaKolumna = null;
-                if (e.Y < WysokoscNaglowka && KolumnaW(e.X, false) == kolumna)
+                if (cel == kolumna)
                     KliknietoKolumne(kolumna);
+                else if (cel != null)
+                    PrzeniesKolumne(kolumna, cel);
                 return;
             }
             if (e.Button == MouseButtons.Right && ItemContextMenu != null && ElementW(e.Y) != null)
                 ItemContextMenu.Show(this, e.Location);
+        }
+
+        /// <summary>
+        /// Nagłówek przeciągnięty na miejsce innej kolumny: kolumna zajmuje jej miejsce (DisplayIndex),
+        /// kolumny pomiędzy przesuwają się o jedno.
+        /// </summary>
+        private void PrzeniesKolumne(ContainerListViewColumnHeader kolumna, ContainerListViewColumnHeader cel)
+        {
+            var kolejnosc = kolumny.OrderBy(k => k.DisplayIndex).ThenBy(k => k.Index).ToList();
+            int miejsce = kolejnosc.IndexOf(cel);
+            kolejnosc.Remove(kolumna);
+            kolejnosc.Insert(miejsce, kolumna);
+            for (int i = 0; i < kolejnosc.Count; i++)
+                kolejnosc[i].DisplayIndex = i;
         }
 
         protected override void OnDoubleClick(EventArgs e)
