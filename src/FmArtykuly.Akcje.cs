@@ -187,7 +187,7 @@ namespace SelroTro.Artykuly
                 Teksty.Uwaga(12008);
                 return;
             }
-            CLOgolne.OtworzWSystemie(adres.ToString());
+            CLOgolne.OtworzWSystemie(adres.AbsoluteUri);
         }
 
         /// <summary>Nowa cena detaliczna netto w walucie listy, gdy artykuł pozwala ją modyfikować.</summary>
@@ -205,7 +205,7 @@ namespace SelroTro.Artykuly
                 " (netto " + Waluty.ZwrocNazwyWalut()[Waluta] + ")", false, 0);
             if (cena == artykul.CenaDetaliczna)
                 return;
-            new ZWArtykul().ZapiszCeneDetaliczna(artykul.Art_id, decimal.Round(cena * artykul.KursWaluty, 2));
+            new ZWArtykul().ZapiszCeneDetaliczna(artykul.Art_id, decimal.Round(cena * artykul.KursWaluty, 2, MidpointRounding.AwayFromZero));
             OdswiezListy(false);
         }
 

@@ -137,9 +137,9 @@ namespace Artykuly.Tests
             using (var okno = Okno())
             {
                 Zaznacz(okno, "A1");
-                PrzyOknach(() => Kliknij(okno, "btModyfikacjaCenDet_Click"), Liczba(123.45m));
-                Assert.Equal(123.45m, Wartosc("SELECT cena_detaliczna FROM artykuly WHERE prefiks = 'T12' AND indeks = 'A1'"));
-                Assert.Equal("151,84", Lista(okno).SelectedItems[0].SubItems[(int)KolumnyArtykuly.CenaDetaliczna].Text);
+                PrzyOknach(() => Kliknij(okno, "btModyfikacjaCenDet_Click"), Liczba(30.125m));
+                Assert.Equal(30.13m, Wartosc("SELECT cena_detaliczna FROM artykuly WHERE prefiks = 'T12' AND indeks = 'A1'"));
+                Assert.Equal("37,06", Lista(okno).SelectedItems[0].SubItems[(int)KolumnyArtykuly.CenaDetaliczna].Text);
             }
         }
 
