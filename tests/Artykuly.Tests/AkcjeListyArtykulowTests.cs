@@ -127,8 +127,21 @@ namespace Artykuly.Tests
             }
             FmArtykuly.KontrId = 0;
             Assert.Equal(new[] { "Dane magazynowe T12 A1", "T12 A1", "A1", "cennik_NOWAK.csv", "Menadżer zdjęć", "{Width=4, Height=3}",
-                "pageDaneKatalogowe A1", "Centrala|1 Magazyn główny|6.000|0.000|6.000;Centrala|2 Magazyn terminalowy|0.000|0.000|0.000;Filia Kraków|3 Magazyn Kraków|4.000|0.000|4.000",
+                "pageDaneKatalogowe A1", "Centrala|1 Magazyn główny|6,000|0,000|6,000;Centrala|2 Magazyn terminalowy|0,000|0,000|0,000;Filia Kraków|3 Magazyn Kraków|4,000|0,000|4,000",
                 "Dokumenty artykułu T12 A1", "Sprzedaż artykułu T12 A1" }, dane);
+        }
+
+        [Fact]
+        public void DokumentyISprzedaz_LiczbyWKulturzePolskiej()
+        {
+            var wiersze = new List<string>();
+            using (var okno = Okno())
+            {
+                Zaznacz(okno, "A1");
+                foreach (string akcja in new[] { "btDokumenty_Click", "btAnalizy_Click" })
+                    PrzyOknach(() => Kliknij(okno, akcja), fm => { wiersze.Add(Tabela(fm)[0]); fm.DialogResult = DialogResult.Cancel; });
+            }
+            Assert.Equal(new[] { "2026-02-03|I12/FV/2|FV|1||0,000|1,000|100,00", "2026-01|2,000|200,00|80,00" }, wiersze);
         }
 
         [Fact]

@@ -63,10 +63,10 @@ namespace Artykuly.Tests
             Assert.Equal(new[]
             {
                 "Data       Numer            Rodzaj Kontrahent         Przychód    Rozchód       Stan  Wartość zakupu Wartość sprzed.",
-                "2026-01-05 I6/PZ/1          PZ     DOSTAWCA1            10.000      0.000     10.000          150.00            0.00",
-                "2026-01-10 I6/FV/1          FV     KOWALSKI              0.000      3.000      7.000           45.00           90.00",
+                "2026-01-05 I6/PZ/1          PZ     DOSTAWCA1            10,000      0,000     10,000          150,00            0,00",
+                "2026-01-10 I6/FV/1          FV     KOWALSKI              0,000      3,000      7,000           45,00           90,00",
                 "",
-                "Razem przychód: 10.000, rozchód: 3.000"
+                "Razem przychód: 10,000, rozchód: 3,000"
             }, linie.Skip(3));
         }
 
@@ -76,15 +76,15 @@ namespace Artykuly.Tests
             Start("sprzedawca");
             var linie = Generuj(new DateTime(2026, 1, 1), new DateTime(2026, 1, 31));
             Assert.EndsWith("Stan Wartość sprzed.", linie[3]);
-            Assert.EndsWith("10.000            0.00", linie[4]);
+            Assert.EndsWith("10,000            0,00", linie[4]);
             Start("i6_bez_praw");
             linie = Generuj(new DateTime(2026, 1, 1), new DateTime(2026, 1, 31));
             Assert.EndsWith("Stan", linie[3]);
-            Assert.EndsWith("7.000", linie[5]);
+            Assert.EndsWith("7,000", linie[5]);
             Start();
             Assert.False(new ExportPermissions(new[] { "PRS" }).Check("PRC"));
             linie = Generuj(new DateTime(2025, 6, 1), new DateTime(2025, 6, 30));
-            Assert.Equal(new[] { "", "Razem przychód: 0.000, rozchód: 0.000" }, linie.Skip(4));
+            Assert.Equal(new[] { "", "Razem przychód: 0,000, rozchód: 0,000" }, linie.Skip(4));
         }
     }
 }

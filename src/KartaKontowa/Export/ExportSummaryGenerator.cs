@@ -26,7 +26,7 @@ namespace SelroTro.Artykuly.KartaKontowa.Export
 
         public string Generate(DatePeriod period, int depotId, ArticleInfo article)
         {
-            var c = CultureInfo.InvariantCulture;
+            var c = CultureInfo.CurrentCulture;
             bool zakup = _permissions.Check("PRC");
             bool sprzedaz = _permissions.Check("PRS");
             var tekst = new StringBuilder();

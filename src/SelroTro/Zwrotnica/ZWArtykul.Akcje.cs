@@ -29,14 +29,14 @@ namespace SelroTro.Zwrotnica
 
         /// <summary>
         /// Rekordy filia|magazyn|stan całkowity|stan rezerwacji|stan dostępny artykułu w każdym magazynie
-        /// każdej filii (zero, gdy artykułu tam nie ma).
+        /// każdej filii (zero, gdy artykułu tam nie ma), liczby w bieżącej kulturze (do pokazania).
         /// </summary>
         public string[] ZwrocStanyWFiliach(int artId)
         {
-            return ZWBaza.Rekordy("SELECT f.nazwa, m.nr_magazynu || ' ' || m.nazwa, coalesce(am.stan_calkowity, 0.000), " +
+            return ZWBaza.Wiersze("SELECT f.nazwa, m.nr_magazynu || ' ' || m.nazwa, coalesce(am.stan_calkowity, 0.000), " +
                 "coalesce(am.stan_rezerwacji, 0.000), coalesce(am.stan_calkowity - am.stan_rezerwacji, 0.000) FROM magazyny m " +
                 "JOIN filie f ON f.filia_id = m.filia_id LEFT JOIN artykuly_magazyny am ON am.nr_magazynu = m.nr_magazynu AND am.art_id = @p0 " +
-                "ORDER BY f.filia_id, m.nr_magazynu", artId);
+                "ORDER BY f.filia_id, m.nr_magazynu", artId).ConvertAll(w => string.Join("|", w)).ToArray();
         }
     }
 }
