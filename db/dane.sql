@@ -149,8 +149,9 @@ INSERT INTO kody_gtu (kod, opis) VALUES
 ('GTU_07', 'Pojazdy i części samochodowe'),
 ('GTU_12', 'Usługi niematerialne');
 
--- Numery, katalog i integracje okna artykułu.
+-- Numery, katalog i integracje okna artykułu; FIL OP520 to pozycja 1001 katalogu Profi (stubs/KatalogProfi/dane).
 INSERT INTO dostawcy_online (kod, filia_id, lp, fiks, motonet) VALUES ('MPF', -1, 0, '99987', '9987');
+UPDATE artykuly SET art_katalog_id = 1001 WHERE indeks = 'OP520';
 
 -- Okno artykułów: opisy, numery, kody kreskowe, zamienniki, lokalizacje paletowe i 60 artykułów
 -- przykładowych (prefiksy SKF, VAL), by lista miała więcej niż jedną stronę (40 wierszy).
