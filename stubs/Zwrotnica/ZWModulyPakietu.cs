@@ -2,8 +2,9 @@ namespace SelroTro.Zwrotnica
 {
     /// <summary>
     /// Zastępnik: zapytania modułów pakietu, których tu nie ma (dokumenty, analiza sprzedaży,
-    /// zamówienia), dla zastępników w stubs/ - dokumenty artykułu, jego sprzedaż w miesiącach,
-    /// pozycje otwartego zamówienia użytkownika.
+    /// zamówienia): dla zastępników w stubs/ dokumenty artykułu, jego sprzedaż w miesiącach i
+    /// dodanie go do otwartego zamówienia użytkownika; dla kolumny Zamówienia okna artykułu ilość
+    /// artykułu na otwartych zamówieniach wszystkich użytkowników.
     /// </summary>
     public class ZWModulyPakietu
     {
