@@ -2351,7 +2351,7 @@ namespace SelroTro.Artykuly
             // 
             this.kLinia1.Location = new System.Drawing.Point(5, 400);
             this.kLinia1.Name = "kLinia1";
-            this.kLinia1.Size = new System.Drawing.Size(760, 1);
+            this.kLinia1.Size = new System.Drawing.Size(370, 1);
             this.kLinia1.TabIndex = 3;
             // 
             // pCenyZestawu
