@@ -49,8 +49,6 @@ namespace Artykuly.Tests
 
         public static T Pole<T>(object obiekt, string nazwa) => (T)ZnajdzPole(obiekt.GetType(), nazwa).GetValue(obiekt);
 
-        public static void UstawPole(object obiekt, string nazwa, object wartosc) => ZnajdzPole(obiekt.GetType(), nazwa).SetValue(obiekt, wartosc);
-
         public static object Wywolaj(object obiekt, string metoda, params object[] argumenty)
         {
             var m = obiekt.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
