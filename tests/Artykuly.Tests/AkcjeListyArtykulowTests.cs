@@ -157,6 +157,17 @@ namespace Artykuly.Tests
         }
 
         [Fact]
+        public void Link_DoPrzegladarkiZakodowany()
+        {
+            Sql("UPDATE artykuly SET link = 'example.com/szukaj?q=filtr \"oleju\"' WHERE prefiks = 'T12' AND indeks = 'A1'");
+            using (var okno = Okno())
+            {
+                Zaznacz(okno, "A1");
+                Assert.Equal(new[] { "http://example.com/szukaj?q=filtr%20%22oleju%22" }, PrzezXdgOpen(() => Kliknij(okno, "cmiLink_Click")));
+            }
+        }
+
+        [Fact]
         public void ZamowienieCtrlH_WOknieArtykuluWKolumnieZamowienia()
         {
             Sql("DELETE FROM zamowienie_otwarte");

@@ -95,9 +95,6 @@ namespace Artykuly.Tests
 
         static string[] ZWNumery(string sql, int id) => SelroTro.Zwrotnica.ZWBaza.Rekordy(sql, id);
 
-        [System.Runtime.InteropServices.DllImport("libc")]
-        static extern int chmod(string sciezka, int tryb);
-
         static void CzekajNaKatalog(Form okno)
         {
             for (int i = 0; i < 250 && Pole<System.ComponentModel.BackgroundWorker>(okno, "bwDaneKatalogowe").IsBusy; i++)
@@ -119,31 +116,12 @@ namespace Artykuly.Tests
                 Assert.Equal(new[] { "5001", "5002", "7001" }, Teksty(Lista(okno, "lvKatalogGrafikaLista")).Concat(Teksty(Lista(okno, "lvPDF"))));
                 Assert.NotNull(Pole<PictureBox>(okno, "pbKatalogGrafika").Image);
                 Assert.Equal(new[] { "Grafika" }, PrzyOknach(() => Kliknij(okno, "pbKatalogGrafika_Click")));
-                // PDF i link idą bez komunikatu o błędzie do xdg-open: tu do podstawionego pierwszego na PATH,
-                // który dopisuje swój argument do pliku log (proces rusza asynchronicznie: czekanie na wiersz).
+                // PDF i link idą bez komunikatu o błędzie do xdg-open.
                 Zaznacz(Lista(okno, "lvPDF"), "7001");
                 Pole<TextBox>(okno, "edLinkZewnetrzny").Text = "127.0.0.1/i10";
-                string katalog = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString()), log = Path.Combine(katalog, "log"), path = Environment.GetEnvironmentVariable("PATH");
-                Directory.CreateDirectory(katalog);
-                File.WriteAllText(Path.Combine(katalog, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + log + "'\n");
-                chmod(Path.Combine(katalog, "xdg-open"), 493); // 0755
-                Environment.SetEnvironmentVariable("PATH", katalog + ":" + path);
-                void Czekaj(int wierszy)
-                {
-                    for (int i = 0; i < 250 && (!File.Exists(log) || File.ReadAllLines(log).Length < wierszy); i++)
-                        System.Threading.Thread.Sleep(20);
-                }
-                try
-                {
-                    Assert.Empty(PrzyOknach(() => { Kliknij(okno, "lvPDF_DoubleClick"); Czekaj(1); Kliknij(okno, "lbLink_Click"); Czekaj(2); }));
-                    Assert.Equal(new[] { Path.GetTempPath() + "7001.pdf", "http://127.0.0.1/i10" }, File.ReadAllLines(log));
-                    Assert.True(File.Exists(Path.GetTempPath() + "7001.pdf"));
-                }
-                finally
-                {
-                    Environment.SetEnvironmentVariable("PATH", path);
-                    Directory.Delete(katalog, true);
-                }
+                Assert.Equal(new[] { Path.GetTempPath() + "7001.pdf", "http://127.0.0.1/i10" },
+                    PrzezXdgOpen(() => Kliknij(okno, "lvPDF_DoubleClick"), () => Kliknij(okno, "lbLink_Click")));
+                Assert.True(File.Exists(Path.GetTempPath() + "7001.pdf"));
             }
             Sql("UPDATE artykuly SET art_katalog_id = 9999 WHERE art_id = @p0", artId);
             using (var okno = Okno(DetailsPage.pageDaneKatalogowe))

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -59,6 +60,38 @@ namespace Artykuly.Tests
 
         /// <summary>Wywołuje zdarzenie Click handlera formatki tak, jak kliknięcie (sender, EventArgs.Empty).</summary>
         public static void Kliknij(object formatka, string handler) => Wywolaj(formatka, handler, null, EventArgs.Empty);
+
+        [System.Runtime.InteropServices.DllImport("libc")]
+        static extern int chmod(string sciezka, int tryb);
+
+        /// <summary>
+        /// Wykonuje akcje po kolei z podstawionym xdg-open pierwszym na PATH, który dopisuje swój argument
+        /// do pliku; po każdej czeka na jej wiersz (proces rusza asynchronicznie). Zwraca argumenty; żadna
+        /// akcja nie może pokazać komunikatu.
+        /// </summary>
+        public static string[] PrzezXdgOpen(params Action[] akcje)
+        {
+            string katalog = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString()), log = Path.Combine(katalog, "log"), path = Environment.GetEnvironmentVariable("PATH");
+            Directory.CreateDirectory(katalog);
+            File.WriteAllText(Path.Combine(katalog, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + log + "'\n");
+            chmod(Path.Combine(katalog, "xdg-open"), 493); // 0755
+            Environment.SetEnvironmentVariable("PATH", katalog + ":" + path);
+            try
+            {
+                for (int n = 1; n <= akcje.Length; n++)
+                {
+                    Assert.Empty(PrzyOknach(akcje[n - 1]));
+                    for (int i = 0; i < 250 && (!File.Exists(log) || File.ReadAllLines(log).Length < n); i++)
+                        System.Threading.Thread.Sleep(20);
+                }
+                return File.ReadAllLines(log);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                Directory.Delete(katalog, true);
+            }
+        }
 
         /// <summary>
         /// Tekst okna komunikatu (MessageBox) pod Mono: sam komunikat, nie tytuł.
