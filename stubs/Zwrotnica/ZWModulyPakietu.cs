@@ -14,10 +14,10 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] ZwrocDokumentyArtykulu(int artId)
         {
-            return ZWBaza.Wiersze("SELECT to_char(d.data, 'YYYY-MM-DD'), d.numer, d.rodzaj, d.nr_magazynu, coalesce(k.skrot, ''), " +
+            return ZWBaza.RekordyWBiezacejKulturze("SELECT to_char(d.data, 'YYYY-MM-DD'), d.numer, d.rodzaj, d.nr_magazynu, coalesce(k.skrot, ''), " +
                 "sum(p.ilosc_przychod), sum(p.ilosc_rozchod), sum(p.wartosc_sprzedazy) FROM dokumenty d " +
                 "JOIN dokumenty_pozycje p ON p.dok_id = d.dok_id LEFT JOIN kontrahenci k ON k.kontr_id = d.kontr_id " +
-                "WHERE p.art_id = @p0 GROUP BY d.dok_id, k.skrot ORDER BY d.data DESC, d.dok_id DESC", artId).ConvertAll(w => string.Join("|", w)).ToArray();
+                "WHERE p.art_id = @p0 GROUP BY d.dok_id, k.skrot ORDER BY d.data DESC, d.dok_id DESC", artId);
         }
 
         /// <summary>
@@ -26,9 +26,9 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] ZwrocSprzedazMiesieczna(int artId)
         {
-            return ZWBaza.Wiersze("SELECT to_char(d.data, 'YYYY-MM') AS miesiac, sum(p.ilosc_rozchod), sum(p.wartosc_sprzedazy), " +
+            return ZWBaza.RekordyWBiezacejKulturze("SELECT to_char(d.data, 'YYYY-MM') AS miesiac, sum(p.ilosc_rozchod), sum(p.wartosc_sprzedazy), " +
                 "sum(p.wartosc_sprzedazy - p.wartosc_zakupu) FROM dokumenty d JOIN dokumenty_pozycje p ON p.dok_id = d.dok_id " +
-                "WHERE p.art_id = @p0 AND p.wartosc_sprzedazy <> 0 GROUP BY miesiac ORDER BY miesiac", artId).ConvertAll(w => string.Join("|", w)).ToArray();
+                "WHERE p.art_id = @p0 AND p.wartosc_sprzedazy <> 0 GROUP BY miesiac ORDER BY miesiac", artId);
         }
 
         /// <summary>Dodaje ilość artykułu do otwartego zamówienia użytkownika (do pozycji, gdy już jest).</summary>

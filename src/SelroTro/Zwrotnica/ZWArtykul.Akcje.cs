@@ -33,10 +33,10 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] ZwrocStanyWFiliach(int artId)
         {
-            return ZWBaza.Wiersze("SELECT f.nazwa, m.nr_magazynu || ' ' || m.nazwa, coalesce(am.stan_calkowity, 0.000), " +
+            return ZWBaza.RekordyWBiezacejKulturze("SELECT f.nazwa, m.nr_magazynu || ' ' || m.nazwa, coalesce(am.stan_calkowity, 0.000), " +
                 "coalesce(am.stan_rezerwacji, 0.000), coalesce(am.stan_calkowity - am.stan_rezerwacji, 0.000) FROM magazyny m " +
                 "JOIN filie f ON f.filia_id = m.filia_id LEFT JOIN artykuly_magazyny am ON am.nr_magazynu = m.nr_magazynu AND am.art_id = @p0 " +
-                "ORDER BY f.filia_id, m.nr_magazynu", artId).ConvertAll(w => string.Join("|", w)).ToArray();
+                "ORDER BY f.filia_id, m.nr_magazynu", artId);
         }
     }
 }

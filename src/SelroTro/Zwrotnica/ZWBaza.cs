@@ -44,7 +44,18 @@ namespace SelroTro.Zwrotnica
         /// <summary>Wiersze wyniku jako rekordy z polami złączonymi znakiem '|' (liczby z kropką).</summary>
         public static string[] Rekordy(string sql, params object[] parametry)
         {
-            return Wiersze(sql, parametry).ConvertAll(w => string.Join("|", Array.ConvertAll(w, v => Convert.ToString(v, CultureInfo.InvariantCulture)))).ToArray();
+            return Zlacz(Wiersze(sql, parametry), CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>Jak Rekordy, ale liczby w bieżącej kulturze (do pokazania albo dla kodu, który czyta je w tej kulturze).</summary>
+        public static string[] RekordyWBiezacejKulturze(string sql, params object[] parametry)
+        {
+            return Zlacz(Wiersze(sql, parametry), CultureInfo.CurrentCulture);
+        }
+
+        static string[] Zlacz(List<object[]> wiersze, CultureInfo kultura)
+        {
+            return wiersze.ConvertAll(w => string.Join("|", Array.ConvertAll(w, v => Convert.ToString(v, kultura)))).ToArray();
         }
 
         public static object Wartosc(string sql, params object[] parametry)

@@ -66,10 +66,10 @@ namespace SelroTro.Zwrotnica
         /// </summary>
         public string[] ZwrocLokalizacjeArtykulu(int magId)
         {
-            return ZWBaza.Wiersze("SELECT l.lokalizacja_id, l.nazwa, l.opis, l.kolejnosc, al.stan, " +
+            return ZWBaza.RekordyWBiezacejKulturze("SELECT l.lokalizacja_id, l.nazwa, l.opis, l.kolejnosc, al.stan, " +
                 "CASE WHEN l.komis THEN 'T' ELSE 'N' END, CASE WHEN al.domyslna THEN 'T' ELSE 'N' END " +
                 "FROM artykuly_lokalizacje al JOIN lokalizacje_magazynowe l USING (lokalizacja_id) " +
-                "WHERE al.mag_id = @p0 ORDER BY l.kolejnosc, l.nazwa", magId).ConvertAll(w => string.Join("|", w)).ToArray();
+                "WHERE al.mag_id = @p0 ORDER BY l.kolejnosc, l.nazwa", magId);
         }
 
         /// <summary>Czy artykuł ma już lokalizację komisową (nie tymczasową).</summary>
