@@ -30,7 +30,12 @@ namespace SelroTro.Artykuly
             cBWaluta.SelectedValue = Waluta;
             cBCenaZakupu.Items.AddRange(new object[] { Teksty.ZwrocTekst(211), Teksty.ZwrocTekst(210), Teksty.ZwrocTekst(712) });
             cBCenaZakupu.SelectedIndex = 2;
-            cBCenaZakupu.SelectionChangeCommitted += (s, e) => UstawWidok(uc => uc.RodzajCenyZakupu = cBCenaZakupu.SelectedIndex);
+            cBCenaZakupu.SelectionChangeCommitted += cBCenaZakupu_SelectionChangeCommitted;
+            // Mono zgłasza SelectionChangeCommitted tylko po kliknięciu myszą: wybór klawiaturą w rozwiniętej
+            // liście stosuje ten sam handler przy jej zamknięciu, gdy wartość się zmieniła.
+            cBWaluta.DropDownClosed += (s, e) => { if (cBWaluta.SelectedValue is int waluta && waluta != Waluta) cBWaluta_SelectionChangeCommitted(s, e); };
+            cBCenaZakupu.DropDownClosed += (s, e) => { if (cBCenaZakupu.SelectedIndex != ucArtykuly.RodzajCenyZakupu) cBCenaZakupu_SelectionChangeCommitted(s, e); };
+            cBWyborMag.DropDownClosed += (s, e) => { if (cBWyborMag.SelectedValue is int magazyn && magazyn != AktualnieWybranyMagazyn) cBWyborMag_SelectionChangeCommitted(s, e); };
             cbPrefiks.Items.Add("");
             cbPrefiks.Items.AddRange(Prefiksy.ZwrocPrefiksy().Keys.ToArray());
             cbPrefiks.SelectedIndex = 0;
@@ -314,6 +319,11 @@ namespace SelroTro.Artykuly
         private void cBStanRezerwy_CheckStateChanged(object sender, EventArgs e)
         {
             UstawWidok(uc => uc.WidokStanow = cBStanRezerwy.Checked);
+        }
+
+        private void cBCenaZakupu_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            UstawWidok(uc => uc.RodzajCenyZakupu = cBCenaZakupu.SelectedIndex);
         }
 
         private void cBWaluta_SelectionChangeCommitted(object sender, EventArgs e)

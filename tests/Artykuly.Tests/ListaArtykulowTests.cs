@@ -206,6 +206,19 @@ namespace Artykuly.Tests
         }
 
         [Fact]
+        public void MagazynWybranyKlawiaturaWRozwinietejLiscie()
+        {
+            using (var okno = Okno())
+            {
+                Szukaj(okno, "T11 I02");
+                Wywolaj(okno, "FmArtykuly_KeyDown", okno, new KeyEventArgs(Keys.Control | Keys.T));
+                foreach (var klawisz in new[] { Keys.Down, Keys.Return })
+                    Wywolaj(Pole<ComboBox>(okno, "cBWyborMag"), "OnKeyDown", new KeyEventArgs(klawisz));
+                Assert.Equal("7", Lista(okno).Items[0].SubItems[(int)KolumnyArtykuly.Stan].Text);
+            }
+        }
+
+        [Fact]
         public void Zamienniki_DodanyPrzezWybor_JednokierunkowyNaDwukierunkowy_PrzejdzDoArtykulu_Usuniety()
         {
             using (var okno = Okno())
