@@ -23,7 +23,6 @@ namespace SelroTro.FormatkiOgolne
             this.edLiczba.Name = "edLiczba";
             this.edLiczba.Size = new System.Drawing.Size(150, 20);
             this.edLiczba.TabIndex = 0;
-            this.edLiczba.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lbMaksimum
             // 
