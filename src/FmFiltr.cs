@@ -42,6 +42,9 @@ namespace SelroTro.Artykuly
         public FmFiltr(string filtr, TrybFiltrowaniaDanych tryb)
         {
             InitializeComponent();
+            // Mono scales this form without ControlBox to a client area that cuts off the buttons,
+            // so the form grows to hold them.
+            AutoSize = true;
             Teksty = new CLKomunikaty();
 
             // A saved page choice overrides the tryb passed in. "1" opens the name page and any
