@@ -442,6 +442,7 @@ namespace SelroTro.Artykuly
             // Colours and description are refreshed before the empty check, so clearing the
             // selection still updates them.
             ucZamienniki.UstawOpisArtykuluKolory();
+            UstawOpis();
             if (clvZamienniki.SelectedItems.Count == 0)
                 return;
 
@@ -466,7 +467,6 @@ namespace SelroTro.Artykuly
             // selected in the upper list.
             btDodajZamiennik.Enabled = anNowyZamiennik.Enabled && clvArtykuly.SelectedItems.Count > 0;
 
-            UstawOpis();
             UstawPrzyciski();
         }
 

@@ -267,7 +267,8 @@ namespace Artykuly.Tests
         public void ZamiennikAutomatyczny_NieDoUsuniecia_PoKliknieciuAkcjeNaZamienniku()
         {
             Sql(@"INSERT INTO zamienniki (art_id, art_id_zam, typ, rodzaj) SELECT a.art_id, z.art_id, 'D', 'A'
-                FROM artykuly a, artykuly z WHERE a.prefiks = 'T11' AND a.indeks = 'I20' AND z.prefiks = 'T11' AND z.indeks = 'I21'");
+                FROM artykuly a, artykuly z WHERE a.prefiks = 'T11' AND a.indeks = 'I20' AND z.prefiks = 'T11' AND z.indeks = 'I21';
+                UPDATE artykuly SET opis = 'Opis I20' WHERE prefiks = 'T11' AND indeks = 'I20'");
             using (var okno = Okno())
             {
                 Szukaj(okno, "T11 I2");
@@ -285,6 +286,10 @@ namespace Artykuly.Tests
                 Assert.EndsWith("T11 I20", PrzyOknach(() => Wywolaj(okno, "FmArtykuly_KeyDown", okno, new KeyEventArgs(Keys.Control | Keys.H))).Single());
                 Assert.Empty(PrzyOknach(() => Kliknij(okno, "btUsunZamiennik_Click")));
                 Assert.Equal(new[] { "I20" }, Indeksy(okno, "clvZamienniki"));
+                // Opis zamiennika znika, gdy zamienniki wczytują się na nowo bez zaznaczenia.
+                Assert.Equal("Opis I20", Pole<TextBox>(okno, "edOpis").Text);
+                Zaznacz(okno, "I22");
+                Assert.Equal("", Pole<TextBox>(okno, "edOpis").Text);
             }
         }
 
