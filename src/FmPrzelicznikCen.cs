@@ -81,7 +81,9 @@ namespace SelroTro.Artykuly
 			lbDetal.Text = detal.ToString("### ### ##0.00") + " " + Waluty.ZwrocNazwyWalut()[waluta];
 			lbWaluta1.Text = Waluty.ZwrocNazwyWalut()[waluta];
 
-			lbGrupaRab.Text = GrupyRabatowe.ZwrocGrupyRabatowe()[Art.GrupaRabatowa];
+			// An article without a discount group shows an empty group name.
+			string grupa;
+			lbGrupaRab.Text = GrupyRabatowe.ZwrocGrupyRabatowe().TryGetValue(Art.GrupaRabatowa, out grupa) ? grupa : "";
 
 			if (CLOgolne.NettoBrutto)
 			{
@@ -170,8 +172,9 @@ namespace SelroTro.Artykuly
 			if (edCenaRabatowa.Value == cena_old) return;
 
 			// Discount as a share of retail, e.g. retail 200.00 and price 150.00 give 25%. A price
-			// above retail gives a negative share, which is shown as 0 in red.
-			var rabat_n = (1 - (edCenaRabatowa.Value / detal)) * 100;
+			// above retail gives a negative share, which is shown as 0 in red; a zero retail price
+			// gives no discount.
+			var rabat_n = detal == 0 ? 0 : (1 - (edCenaRabatowa.Value / detal)) * 100;
 
 			if (rabat_n < 0)
 			{
@@ -187,10 +190,10 @@ namespace SelroTro.Artykuly
 
 			// The check against the average purchase cost of the article's current warehouse runs
 			// only for users with the "PRC" right; otherwise the colours and warning are left as
-			// they were.
+			// they were. The cost is net, so a gross price has VAT taken off first.
 			if (CLAkcja.SprawdzPrawo("PRC"))
 			{
-				if (Art.Magazyny[Art.NrMagazynu].CenaZakupuSrednia > Math.Round(edCenaRabatowa.Value, 2, MidpointRounding.AwayFromZero))
+				if (Art.Magazyny[Art.NrMagazynu].CenaZakupuSrednia > Math.Round(CLOgolne.NettoBrutto ? edCenaRabatowa.Value : edCenaRabatowa.Value / (1 + (StawkiVat.ZwrocWartoscVat()[Art.NrStawkiVat] / 100)), 2, MidpointRounding.AwayFromZero))
 				{
 					edCenaRabatowa.ForeColor = Color.Red;
 					edCenaZakupu.Visible = true;

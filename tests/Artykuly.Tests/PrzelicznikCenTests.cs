@@ -55,6 +55,11 @@ namespace Artykuly.Tests
                 Kliknij(okno, "edCenaRabatowa_Leave");
                 Assert.Equal((0m, Color.Red, "50,80"), (rabat.Value, rabat.ForeColor, Pole<TextBox>(okno, "edMarza").Text));
 
+                // 140,00 brutto to 113,82 netto: poniżej zakupu 120,00 netto.
+                cena.Value = 140;
+                Kliknij(okno, "edCenaRabatowa_Leave");
+                Assert.Equal((Color.Red, true), (cena.ForeColor, Pole<Label>(okno, "edCenaZakupu").Visible));
+
                 cena.Value = 110.70m;
                 Kliknij(okno, "edCenaRabatowa_Leave");
                 Assert.Equal((55m, Color.Black, "-33,33"), (rabat.Value, rabat.ForeColor, Pole<TextBox>(okno, "edMarza").Text));
@@ -67,6 +72,14 @@ namespace Artykuly.Tests
                 Pole<NumericUpDown>(okno, "edCenaRabatowa").Value = 110.70m;
                 Kliknij(okno, "edCenaRabatowa_Leave");
                 Assert.False(Pole<Label>(okno, "edCenaZakupu").Visible);
+            }
+            Sql("UPDATE artykuly SET cena_detaliczna = 0, grupa_rabatowa = NULL WHERE art_id = @p0", artId);
+            using (var okno = Okno())
+            {
+                Assert.Equal("", Pole<Label>(okno, "lbGrupaRab").Text);
+                Pole<NumericUpDown>(okno, "edCenaRabatowa").Value = 10;
+                Kliknij(okno, "edCenaRabatowa_Leave");
+                Assert.Equal(0m, Pole<NumericUpDown>(okno, "edRabat").Value);
             }
         }
 
