@@ -64,9 +64,10 @@ namespace SelroTro.Artykuly
             /// <returns>true jeżeli zaznaczono daną grupę, w przeciwnym razie false.</returns>
             private bool SetGroupSelected(ContainerListViewItemCollection list, int groupId)
             {
-                // The first item is selected before searching, so btnSave always finds a selection
-                // even when groupId is absent. The list must hold at least one item.
-                list[0].Selected = true;
+                // The first top-level item is selected before searching, so btnSave always finds a
+                // selection even when groupId is absent. The list must hold at least one item.
+                if (list == tvRabaty.Items)
+                    list[0].Selected = true;
                 foreach (ContainerListViewItem item in list)
                 {
                     // Items without a Tag are skipped together with their children. CreateTree

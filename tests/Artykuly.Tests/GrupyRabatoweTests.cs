@@ -28,7 +28,7 @@ namespace Artykuly.Tests
             Assert.Equal((DialogResult.OK, 5), (wynik, okno.GetSelectedDiscountGroup().NrGrupy));
 
             okno = new FmWybierzGrupeRabatowa_KsztaltowanieCeny(999);
-            Assert.Single(Pole<ContainerListView>(okno, "tvRabaty").SelectedItems);
+            Assert.Equal("Chemia", Nazwa(Assert.Single(Pole<ContainerListView>(okno, "tvRabaty").SelectedItems)));
             PrzyOknach(() => wynik = okno.ShowDialog(), o => Pole<Button>(o, "btnCancel").PerformClick());
             Assert.Equal(DialogResult.Cancel, wynik);
             Assert.Null(okno.GetSelectedDiscountGroup());
