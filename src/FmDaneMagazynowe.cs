@@ -238,8 +238,7 @@ namespace SelroTro.Artykuly
       edStanRezeracji.Text = Magazyn.StanRezerwacji.ToString();
       edStanWZ.Text = Magazyn.StanWZ.ToString();
 
-      // NumericUpDown.Value throws if the stored value lies outside the designer range of -100000
-      // to 100000.
+      // The designer range is that of the numeric(14,3) columns, so any stored value fits.
       edStanCalkowityMin.Value = Magazyn.StanMin;
       edStanCalkowityMax.Value = Magazyn.StanMax;
       
@@ -261,7 +260,7 @@ namespace SelroTro.Artykuly
           _teksty.Uwaga(2175);
       }
       else
-        _sLokalizacja = edLokalizacja.Text.Trim();
+        _sLokalizacja = _aneLokalizacja.Enabled ? edLokalizacja.Text.Trim() : Magazyn.Lokalizacja;
 
       var lista = new List<string>();
       // Each entry has the form "column = new|old". The new value has its comma replaced by a dot,
@@ -269,13 +268,13 @@ namespace SelroTro.Artykuly
       // 12,5 that was 10 gives "stan_minimalny = 12.5|10".
       if (CLUzytkownik.Uzytkownik.Admin) // Jesli admin zmiana ceny zakupu i stanow
       {
-        if (decimal.Parse(edCenaZakupuFIFO.Text) != Magazyn.CenaZakupuFIFO)
+        if (decimal.Parse(edCenaZakupuFIFO.Text) != Math.Round(Magazyn.CenaZakupuFIFO, 2, MidpointRounding.AwayFromZero))
           lista.Add("cena_zakupu_fifo = " + decimal.Parse(edCenaZakupuFIFO.Text).ToString().Replace(',', '.') + "|" + Magazyn.CenaZakupuFIFO);
         
-        if (decimal.Parse(edCenaZakupuOst.Text) != Magazyn.CenaZakupuOstatnia)
+        if (decimal.Parse(edCenaZakupuOst.Text) != Math.Round(Magazyn.CenaZakupuOstatnia, 2, MidpointRounding.AwayFromZero))
           lista.Add("cena_zakupu_ostatnia = " + decimal.Parse(edCenaZakupuOst.Text).ToString().Replace(',', '.') + "|" + Magazyn.CenaZakupuOstatnia);
         
-        if (decimal.Parse(edCenaZakupuSr.Text) != Magazyn.CenaZakupuSrednia)
+        if (decimal.Parse(edCenaZakupuSr.Text) != Math.Round(Magazyn.CenaZakupuSrednia, 2, MidpointRounding.AwayFromZero))
           lista.Add("cena_zakupu_srednia = " + decimal.Parse(edCenaZakupuSr.Text).ToString().Replace(',', '.') + "|" + Magazyn.CenaZakupuSrednia);
         
         if (edStanCalkowity.Value != Magazyn.StanCalkowity)
@@ -308,17 +307,18 @@ namespace SelroTro.Artykuly
         this.Close();
         return;
       }
-      // The new snapshot is built from the controls, but it replaces Magazyn only after the update
-      // succeeds. On failure, the caller keeps the old data.
+      // The new snapshot is built from the controls that are saved under the user's rights, but it
+      // replaces Magazyn only after the update succeeds. On failure, the caller keeps the old data.
+      var admin = CLUzytkownik.Uzytkownik.Admin;
       var ndm = new CLDaneMagazynowe(
         Magazyn.Mag_id, 
         Magazyn.NrMagazynu,
-        decimal.Parse(edCenaZakupuFIFO.Text), 
-        decimal.Parse(edCenaZakupuOst.Text), 
-        decimal.Parse(edCenaZakupuSr.Text), 
-        edStanCalkowity.Value, 
-        edStanRezeracji.Value, 
-        edStanWZ.Value,
+        admin ? decimal.Parse(edCenaZakupuFIFO.Text) : Magazyn.CenaZakupuFIFO, 
+        admin ? decimal.Parse(edCenaZakupuOst.Text) : Magazyn.CenaZakupuOstatnia, 
+        admin ? decimal.Parse(edCenaZakupuSr.Text) : Magazyn.CenaZakupuSrednia, 
+        admin ? edStanCalkowity.Value : Magazyn.StanCalkowity, 
+        admin ? edStanRezeracji.Value : Magazyn.StanRezerwacji, 
+        admin ? edStanWZ.Value : Magazyn.StanWZ,
         edStanCalkowityMin.Value,
         edStanCalkowityMax.Value,
         _sLokalizacja);
@@ -368,8 +368,8 @@ namespace SelroTro.Artykuly
 
     private void btHistoria_Click(object sender, EventArgs e)
     {
-      var fh = new FmHistoria("MAGAZYN", Magazyn.Mag_id, Magazyn.ZwrocSlownikPoleWartosc());
-      fh.ShowDialog();
+      using (var fh = new FmHistoria("MAGAZYN", Magazyn.Mag_id, Magazyn.ZwrocSlownikPoleWartosc()))
+        fh.ShowDialog();
     }
 
     #region Lokalizacja Magazynowa
@@ -382,12 +382,15 @@ namespace SelroTro.Artykuly
       if (mag == null) 
         return;
 
-      var fmEdycjaMagazyny = new FmEdycjaMagazyny(mag);
-      fmEdycjaMagazyny.UstawZakladkeLokalizacje();
-      if (fmEdycjaMagazyny.ShowDialog() != System.Windows.Forms.DialogResult.OK)
-        return;
+      CLLokalizacjaMagazynowa lokalizacja;
+      using (var fmEdycjaMagazyny = new FmEdycjaMagazyny(mag))
+      {
+        fmEdycjaMagazyny.UstawZakladkeLokalizacje();
+        if (fmEdycjaMagazyny.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+          return;
 
-      CLLokalizacjaMagazynowa lokalizacja = fmEdycjaMagazyny.ZwrocWybranaLokalizacje();
+        lokalizacja = fmEdycjaMagazyny.ZwrocWybranaLokalizacje();
+      }
       if (lokalizacja == null)
         return;
 
@@ -495,8 +498,8 @@ namespace SelroTro.Artykuly
       if (!LocationIsSelected)
         return;
 
-      var fmHistoria = new FmHistoriaLokalizacjiArtykulu(_artykul.Art_id, Magazyn.NrMagazynu);
-      fmHistoria.ShowDialog();
+      using (var fmHistoria = new FmHistoriaLokalizacjiArtykulu(_artykul.Art_id, Magazyn.NrMagazynu))
+        fmHistoria.ShowDialog();
     }
 
 
@@ -684,8 +687,8 @@ namespace SelroTro.Artykuly
       edStanRezeracji.DecimalPlaces = 2;
       edStanRezeracji.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
       edStanRezeracji.Location = new System.Drawing.Point(129, 67);
-      edStanRezeracji.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
-      edStanRezeracji.Minimum = new decimal(new int[] { 100000, 0, 0, -2147483648 });
+      edStanRezeracji.Maximum = new decimal(new int[] { 1215752191, 23, 0, 0 });
+      edStanRezeracji.Minimum = new decimal(new int[] { 1215752191, 23, 0, -2147483648 });
       edStanRezeracji.Name = "edStanRezeracji";
       edStanRezeracji.Size = new System.Drawing.Size(79, 20);
       edStanRezeracji.TabIndex = 2;
@@ -696,8 +699,8 @@ namespace SelroTro.Artykuly
       edStanWZ.DecimalPlaces = 2;
       edStanWZ.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
       edStanWZ.Location = new System.Drawing.Point(129, 39);
-      edStanWZ.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
-      edStanWZ.Minimum = new decimal(new int[] { 100000, 0, 0, -2147483648 });
+      edStanWZ.Maximum = new decimal(new int[] { 1215752191, 23, 0, 0 });
+      edStanWZ.Minimum = new decimal(new int[] { 1215752191, 23, 0, -2147483648 });
       edStanWZ.Name = "edStanWZ";
       edStanWZ.Size = new System.Drawing.Size(79, 20);
       edStanWZ.TabIndex = 1;
@@ -708,8 +711,8 @@ namespace SelroTro.Artykuly
       edStanCalkowity.DecimalPlaces = 2;
       edStanCalkowity.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
       edStanCalkowity.Location = new System.Drawing.Point(129, 11);
-      edStanCalkowity.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
-      edStanCalkowity.Minimum = new decimal(new int[] { 100000, 0, 0, -2147483648 });
+      edStanCalkowity.Maximum = new decimal(new int[] { 1215752191, 23, 0, 0 });
+      edStanCalkowity.Minimum = new decimal(new int[] { 1215752191, 23, 0, -2147483648 });
       edStanCalkowity.Name = "edStanCalkowity";
       edStanCalkowity.Size = new System.Drawing.Size(79, 20);
       edStanCalkowity.TabIndex = 0;
@@ -780,8 +783,8 @@ namespace SelroTro.Artykuly
       edStanCalkowityMax.DecimalPlaces = 2;
       edStanCalkowityMax.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
       edStanCalkowityMax.Location = new System.Drawing.Point(129, 39);
-      edStanCalkowityMax.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
-      edStanCalkowityMax.Minimum = new decimal(new int[] { 100000, 0, 0, -2147483648 });
+      edStanCalkowityMax.Maximum = new decimal(new int[] { 1215752191, 23, 0, 0 });
+      edStanCalkowityMax.Minimum = new decimal(new int[] { 1215752191, 23, 0, -2147483648 });
       edStanCalkowityMax.Name = "edStanCalkowityMax";
       edStanCalkowityMax.Size = new System.Drawing.Size(79, 20);
       edStanCalkowityMax.TabIndex = 1;
@@ -802,8 +805,8 @@ namespace SelroTro.Artykuly
       edStanCalkowityMin.DecimalPlaces = 2;
       edStanCalkowityMin.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
       edStanCalkowityMin.Location = new System.Drawing.Point(129, 9);
-      edStanCalkowityMin.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
-      edStanCalkowityMin.Minimum = new decimal(new int[] { 100000, 0, 0, -2147483648 });
+      edStanCalkowityMin.Maximum = new decimal(new int[] { 1215752191, 23, 0, 0 });
+      edStanCalkowityMin.Minimum = new decimal(new int[] { 1215752191, 23, 0, -2147483648 });
       edStanCalkowityMin.Name = "edStanCalkowityMin";
       edStanCalkowityMin.Size = new System.Drawing.Size(79, 20);
       edStanCalkowityMin.TabIndex = 0;

@@ -72,11 +72,27 @@ namespace Artykuly.Tests
                 Assert.Equal(DialogResult.Cancel, okno.DialogResult);
             }
             Assert.Equal(2L, Wartosc("SELECT count(*) FROM dziennik_zmian WHERE tabela = 'MAGAZYN' AND rekord_id = @p0", magId));
+
+            // Bez AEL i bez administratora: wpisana lokalizacja i cena nie są zapisane ani zwrócone.
+            Sql("INSERT INTO uzytkownicy (login, nazwa) VALUES ('i4_bezlok', 'Bez lokalizacji') ON CONFLICT DO NOTHING");
+            Sql("INSERT INTO uprawnienia (uzyt_id, kod) SELECT uzyt_id, unnest(ARRAY['AES', 'PRE', 'AEZ']) FROM uzytkownicy WHERE login = 'i4_bezlok' ON CONFLICT DO NOTHING");
+            Sql("INSERT INTO uprawnienia_filii (uzyt_id, filia_id, uprawnienie) SELECT uzyt_id, 1, 'F' FROM uzytkownicy WHERE login = 'i4_bezlok' ON CONFLICT DO NOTHING");
+            Start("i4_bezlok");
+            using (var okno = Okno(1))
+            {
+                var lokalizacja = okno.Magazyn.Lokalizacja;
+                Pole<TextBox>(okno, "edCenaZakupuOst").Text = "99,00";
+                Pole<TextBox>(okno, "edLokalizacja").Text = "C-3";
+                Pole<NumericUpDown>(okno, "edStanCalkowityMin").Value = 3;
+                Kliknij(okno, "btZapisz_Click");
+                Assert.Equal((DialogResult.OK, 11m, 3m, lokalizacja, lokalizacja), (okno.DialogResult, okno.Magazyn.CenaZakupuOstatnia, okno.Magazyn.StanMin, okno.Magazyn.Lokalizacja, okno.ZwrocLokalizacje()));
+            }
         }
 
         [Fact]
         public void DaneMagazynowe_CenaOdTysiacaIUlamekStanu_ZapisanePoPolsku()
         {
+            Sql("UPDATE artykuly_magazyny SET stan_calkowity = 150000, stan_maksymalny = 200000 WHERE art_id = @p0 AND nr_magazynu = 1", artId);
             using (var okno = Okno(1))
             {
                 var cena = Pole<TextBox>(okno, "edCenaZakupuOst");
@@ -87,7 +103,7 @@ namespace Artykuly.Tests
                 Kliknij(okno, "btZapisz_Click");
                 Assert.Equal(DialogResult.OK, okno.DialogResult);
             }
-            Assert.Equal("1500.0000 12.500", Wartosc("SELECT concat_ws(' ', cena_zakupu_ostatnia, stan_minimalny) FROM artykuly_magazyny WHERE art_id = @p0 AND nr_magazynu = 1", artId));
+            Assert.Equal("1500.0000 12.500 150000.000 200000.000", Wartosc("SELECT concat_ws(' ', cena_zakupu_ostatnia, stan_minimalny, stan_calkowity, stan_maksymalny) FROM artykuly_magazyny WHERE art_id = @p0 AND nr_magazynu = 1", artId));
         }
 
         static ContainerListView Lista(FmDaneMagazynowe okno) => Pole<ContainerListView>(okno, "clvLokalizacje");
