@@ -116,9 +116,10 @@ namespace SelroTro.Artykuly
 
 		private void bwDaneKatalogowe_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
-			// Result is null when there is no catalogue or no entry for ArtKatalogId. The overlay
-			// stays visible with the info label and the progress bar is hidden.
-			if (e.Result == null)
+			// Result is null when there is no catalogue or no entry for ArtKatalogId; reading it
+			// after a failed load would throw, so Error is checked first. The overlay stays visible
+			// with the info label and the progress bar is hidden.
+			if (e.Error != null || e.Result == null)
 			{
 				btKatalogSzczegoly.Image = btKatalogSzczegoly.ErrorImage;
 				groupBox4.Visible = true;
@@ -178,14 +179,13 @@ namespace SelroTro.Artykuly
 			// The text was written from an int in RunWorkerCompleted, so parsing it back succeeds.
 			int id = int.Parse(lvPDF.SelectedItems[0].Text);
 			// The file is named by id, and File.Create truncates, so opening the same PDF again
-			// overwrites the earlier copy.
+			// overwrites the earlier copy; a copy the viewer still holds gives a message.
 			string tempfile = Path.GetTempPath() + id.ToString() + ".pdf";
-			Stream plikPdf = CLArtykul.KatalogProfi.Pdf(id);
-			FileStream fs = File.Create(tempfile);
-			plikPdf.CopyTo(fs);
-			fs.Close();
 			try
 			{
+				using (Stream plikPdf = CLArtykul.KatalogProfi.Pdf(id))
+				using (FileStream fs = File.Create(tempfile))
+					plikPdf.CopyTo(fs);
 				// The file is opened by its associated viewer.
 				CLOgolne.OtworzWSystemie(tempfile);
 			}

@@ -594,14 +594,12 @@ namespace SelroTro.Artykuly
                 checkedListBox_ElementyDoAktualizacji.SetItemChecked(i, (checkedListBox_ElementyDoAktualizacji.Items[i] as checkedBoxListItem).value);
 
             // ItemCheck fires before the check state changes, which is why e.NewValue is read
-            // rather than the current state. The handler writes to SelectedItem rather than the
-            // item at e.Index. When an item is toggled without being selected, for example from
-            // the keyboard or by code, the value is stored on whichever item is selected. The
-            // handler is attached after the initial SetItemChecked loop, so the initial values are
-            // not written back through it.
+            // rather than the current state. The value is stored on the item at e.Index, which is
+            // the toggled one also from the keyboard or by code. The handler is attached after the
+            // initial SetItemChecked loop, so the initial values are not written back through it.
             checkedListBox_ElementyDoAktualizacji.ItemCheck += (s, e) =>
             {
-                var wartosc = checkedListBox_ElementyDoAktualizacji.SelectedItem as checkedBoxListItem;
+                var wartosc = checkedListBox_ElementyDoAktualizacji.Items[e.Index] as checkedBoxListItem;
                 if (wartosc != null)
                     wartosc.value = e.NewValue == CheckState.Checked;
             };

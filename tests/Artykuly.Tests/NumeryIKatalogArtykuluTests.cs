@@ -123,6 +123,14 @@ namespace Artykuly.Tests
                     PrzezXdgOpen(() => Kliknij(okno, "lvPDF_DoubleClick"), () => Kliknij(okno, "lbLink_Click")));
                 Assert.True(File.Exists(Path.GetTempPath() + "7001.pdf"));
             }
+            // Miniatury nie dochodzą: ładowanie w tle kończy się błędem, okno pokazuje brak danych.
+            ClProfiKatalog.Adres = new SerwerKatalogu(Path.Combine(Repo, "stubs/KatalogProfi/dane"), "/brak.png").Adres;
+            CLArtykul.KatalogProfi = null;
+            using (var okno = Okno(DetailsPage.pageDaneKatalogowe))
+            {
+                CzekajNaKatalog(okno);
+                Assert.True(Pole<Label>(okno, "lbDaneKatalogoweInfoBrak").Visible);
+            }
             Sql("UPDATE artykuly SET art_katalog_id = 9999 WHERE art_id = @p0", artId);
             using (var okno = Okno(DetailsPage.pageDaneKatalogowe))
             {
