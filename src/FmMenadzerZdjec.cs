@@ -107,8 +107,14 @@ namespace SelroTro.Artykuly
 
             var subSubDir = (DirectoryInfo)node.Tag;
             // deeper loads two levels, so each child already has its own children and shows an
-            // expand mark.
-            GetDirectories(subSubDir.GetDirectories(), node, true);
+            // expand mark. A folder that cannot be read is left without children.
+            try
+            {
+                GetDirectories(subSubDir.GetDirectories(), node, true);
+            }
+            catch (Exception)
+            {
+            }
         }
 
         private class Win32
@@ -386,7 +392,21 @@ namespace SelroTro.Artykuly
 
             var typ = OpisyPlikow[DefFolder];
 
-            foreach (var subDir in nodeDirInfo.GetDirectories())
+            // A folder that was removed or cannot be read since the tree was built leaves the list
+            // empty.
+            DirectoryInfo[] subDirs;
+            FileInfo[] files;
+            try
+            {
+                subDirs = nodeDirInfo.GetDirectories();
+                files = nodeDirInfo.GetFiles();
+            }
+            catch (Exception)
+            {
+                return;
+            }
+
+            foreach (var subDir in subDirs)
             {
                 // Upper-cased to match keys in _sciezkiPrefiksy.
                 var nazwaKatalogu = subDir.FullName.ToUpper();
@@ -410,7 +430,6 @@ namespace SelroTro.Artykuly
                 lvPliki.Items.Add(item);
             }
 
-            var files = nodeDirInfo.GetFiles();
             foreach (var file in files)
             {
                 var typPliku = string.Empty;
@@ -447,11 +466,11 @@ namespace SelroTro.Artykuly
 
             var aktPrefixy = _sciezkiPrefiksy.ContainsKey(sciezka) ? _sciezkiPrefiksy[sciezka] : string.Empty;
 
-            var fm = new FmPrefiksZdjecie(sciezka, aktPrefixy);
             // Any result other than Cancel reloads the table and redraws the list, so the Prefiksy
             // column shows what is stored.
-            if (fm.ShowDialog() == DialogResult.Cancel)
-                return;
+            using (var fm = new FmPrefiksZdjecie(sciezka, aktPrefixy))
+                if (fm.ShowDialog() == DialogResult.Cancel)
+                    return;
 
             _sciezkiPrefiksy = ZwrocTabelePrefiksSciezka();
             tvLewaStrona_AfterSelect(sender, null);
@@ -504,8 +523,8 @@ namespace SelroTro.Artykuly
             if (katalogiWszystkiePoLewej.Contains(nazwaKatalogu))
                 return;
 
-            // A missing path opens a folder browser; cancelling it, or a failing dialog, adds
-            // nothing.
+            // A missing path opens a folder browser, and the folder chosen there is added;
+            // cancelling it, or a failing dialog, adds nothing.
             if (!Directory.Exists(nazwaKatalogu))
             {
                 try
@@ -514,6 +533,7 @@ namespace SelroTro.Artykuly
                     { RootFolder = Environment.SpecialFolder.Desktop, SelectedPath = nazwaKatalogu };
                     if (fd.ShowDialog() != DialogResult.OK)
                         return;
+                    nazwaKatalogu = fd.SelectedPath.ToUpper();
                 }
                 catch (Exception)
                 {

@@ -73,6 +73,11 @@ namespace Artykuly.Tests
                 Assert.Equal("FOTO", drzewo.SelectedNode.Text);
                 Assert.Equal("STARE", drzewo.SelectedNode.Nodes.Cast<TreeNode>().Single().Text);
                 Assert.Equal(new[] { "STARE||Folder plików|" + data }, Wiersze(okno));
+                // Katalog usunięty po zbudowaniu drzewa: pusta lista.
+                drzewo.SelectedNode.Expand();
+                Directory.Delete(foto + "/STARE");
+                drzewo.SelectedNode = drzewo.SelectedNode.Nodes[0];
+                Assert.Empty(Wiersze(okno));
             }
         }
 
@@ -121,6 +126,14 @@ namespace Artykuly.Tests
                     Kliknij(okno, "btDodaj_Click");
                     Assert.Equal(new[] { "/", nazwa }, drzewo.Nodes.Cast<TreeNode>().Select(n => n.Text));
                     Assert.Equal("FOTO", drzewo.Nodes[1].Nodes.Cast<TreeNode>().Single().Text);
+                    // Brakująca ścieżka, a w oknie wyboru wskazany katalog: dodany on.
+                    edSciezka.Text = "BRAK";
+                    PrzyOknach(() => Kliknij(okno, "btDodaj_Click"), o =>
+                    {
+                        ((FolderBrowserDialog)Pole<CommonDialog>(o, "owner")).SelectedPath = nazwa + "/FOTO";
+                        o.DialogResult = DialogResult.OK;
+                    });
+                    Assert.Equal(new[] { "/", nazwa, nazwa + "/FOTO" }, drzewo.Nodes.Cast<TreeNode>().Select(n => n.Text));
                 }
                 finally
                 {
