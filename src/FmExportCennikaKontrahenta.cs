@@ -263,8 +263,8 @@ namespace SelroTro.Artykuly
         private void bPrefiksGrupy_Click(object sender, EventArgs e)
         {
             string wybrany = cBPrefiksGrupy.Text;
-            FmPrefiksy fmPrefix = new FmPrefiksy();
-            fmPrefix.ShowDialog();
+            using (FmPrefiksy fmPrefix = new FmPrefiksy())
+                fmPrefix.ShowDialog();
             // Groups are reloaded after the dialog, because it may have changed them. The earlier
             // group is selected again by name.
             WczytajGrupyPrefiksow(wybrany);

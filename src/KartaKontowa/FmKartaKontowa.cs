@@ -29,7 +29,7 @@ namespace SelroTro.Artykuly.KartaKontowa
 
         /// <summary>
         /// Generation runs synchronously on the UI thread, so the progress window stays up until
-        /// Generate returns.
+        /// Generate returns or throws.
         /// </summary>
         private void btGeneruj_Click(object sender, EventArgs e)
         {
@@ -42,8 +42,15 @@ namespace SelroTro.Artykuly.KartaKontowa
 
             var articleInfo = new ArticleInfo(_article.Art_id, _article.Nazwa, _article.Prefiks, _article.Indeks);
 
-            var text = generator.Generate(new DatePeriod(edDataOd.Value, edDataDo.Value), _depotId, articleInfo);
-            wnd.Zamknij();
+            string text;
+            try
+            {
+                text = generator.Generate(new DatePeriod(edDataOd.Value, edDataDo.Value), _depotId, articleInfo);
+            }
+            finally
+            {
+                wnd.Zamknij();
+            }
             ExportSummaryToFile(text);
         }
 

@@ -41,10 +41,9 @@ namespace SelroTro.FormatkiOgolne
                 Artykul.Magazyny[cLDaneMagazynowe.NrMagazynu] = cLDaneMagazynowe;
             }
 
-            var okno = new Artykuly.FmDodajEdytujArtykul(Artykul, 0, Artykul.NrMagazynu, Ogolne.CLOgolne.AktualnieWybranaFilia, 'N', tryb, CLArtykul.TrybKopiowania.Artykul, "PLN", 0, detailsPage);
-            var result = okno.ShowDialog();
             // Any result other than OK, including closing the window, yields null.
-            if (result != DialogResult.OK) return null;
+            using (var okno = new Artykuly.FmDodajEdytujArtykul(Artykul, 0, Artykul.NrMagazynu, Ogolne.CLOgolne.AktualnieWybranaFilia, 'N', tryb, CLArtykul.TrybKopiowania.Artykul, "PLN", 0, detailsPage))
+                if (okno.ShowDialog() != DialogResult.OK) return null;
             // Reloads the item so the caller gets the saved state, not the copy edited in the
             // window.
             return CLArtykul.ZwrocArtykul(Artykul.Art_id, 0, Ogolne.CLOgolne.WalutaDomyslna, false, Artykul.NrMagazynu);
