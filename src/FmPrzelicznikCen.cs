@@ -122,17 +122,24 @@ namespace SelroTro.Artykuly
 			}
 		}
 
+		/// <summary>
+		/// The entered discounted price, net. When prices are shown gross, VAT is taken off and
+		/// rounded to 2 places, e.g. 123.00 at 23% gives 100.00.
+		/// </summary>
+		private decimal CenaRabatowaNetto()
+		{
+			var vat = StawkiVat.ZwrocWartoscVat()[Art.NrStawkiVat];
+
+			return CLOgolne.NettoBrutto ? edCenaRabatowa.Value : Math.Round((edCenaRabatowa.Value / (1 + (vat / 100))), 2, MidpointRounding.AwayFromZero);
+		}
+
 		private void PrzeliczMarze()
 		{
 			// Works on a copy so the article's own prices stay untouched while the entered price
 			// is tried out as both retail and discounted price.
 			var art = Art.ZwrocKopie();
 
-			var vat = StawkiVat.ZwrocWartoscVat()[Art.NrStawkiVat];
-
-			// When prices are shown gross, VAT is taken off and rounded to 2 places before the
-			// margin is worked out, e.g. 123.00 at 23% gives 100.00.
-			var cena = CLOgolne.NettoBrutto ? edCenaRabatowa.Value : Math.Round((edCenaRabatowa.Value / (1 + (vat / 100))), 2, MidpointRounding.AwayFromZero);
+			var cena = CenaRabatowaNetto();
 
 			art.CenaDetaliczna = cena;
 			art.DetalRabat = cena;
@@ -190,10 +197,10 @@ namespace SelroTro.Artykuly
 
 			// The check against the average purchase cost of the article's current warehouse runs
 			// only for users with the "PRC" right; otherwise the colours and warning are left as
-			// they were. The cost is net, so a gross price has VAT taken off first.
+			// they were. The cost is net, so the price is compared net.
 			if (CLAkcja.SprawdzPrawo("PRC"))
 			{
-				if (Art.Magazyny[Art.NrMagazynu].CenaZakupuSrednia > Math.Round(CLOgolne.NettoBrutto ? edCenaRabatowa.Value : edCenaRabatowa.Value / (1 + (StawkiVat.ZwrocWartoscVat()[Art.NrStawkiVat] / 100)), 2, MidpointRounding.AwayFromZero))
+				if (Art.Magazyny[Art.NrMagazynu].CenaZakupuSrednia > Math.Round(CenaRabatowaNetto(), 2, MidpointRounding.AwayFromZero))
 				{
 					edCenaRabatowa.ForeColor = Color.Red;
 					edCenaZakupu.Visible = true;
