@@ -89,12 +89,12 @@ namespace SelroTro.Artykuly
 
       // Order matters: the location list must be loaded before save can read _sLokalizacja. Rights
       // are applied last so they override any Enabled state set while filling the controls.
-      UstawParametryObiektowForamtki();
+      UstawParametryObiektowFormatki();
       ZaladujLokalizacjeArtykulu();
       UstawUprawnienia();
     }
 
-    private void UstawParametryObiektowForamtki()
+    private void UstawParametryObiektowFormatki()
     {
       var iLiczbaMiejsc = 2;
       edStanCalkowity.DecimalPlaces = iLiczbaMiejsc;
@@ -310,7 +310,7 @@ namespace SelroTro.Artykuly
       // The new snapshot is built from the controls that are saved under the user's rights, but it
       // replaces Magazyn only after the update succeeds. On failure, the caller keeps the old data.
       var admin = CLUzytkownik.Uzytkownik.Admin;
-      var ndm = new CLDaneMagazynowe(
+      var noweDane = new CLDaneMagazynowe(
         Magazyn.Mag_id, 
         Magazyn.NrMagazynu,
         admin ? decimal.Parse(edCenaZakupuFIFO.Text) : Magazyn.CenaZakupuFIFO, 
@@ -332,7 +332,7 @@ namespace SelroTro.Artykuly
         DialogResult = System.Windows.Forms.DialogResult.Cancel;
         return;
       }
-      Magazyn = ndm;
+      Magazyn = noweDane;
 
       DialogResult = System.Windows.Forms.DialogResult.OK;
       Close();
@@ -340,13 +340,13 @@ namespace SelroTro.Artykuly
 
     private void edCena_Leave(object sender, EventArgs e)
     {
-      string stWejScias = "";
+      string tekst = "";
       decimal dkwota;
       if (sender is System.Windows.Forms.TextBox)
-        stWejScias = ((System.Windows.Forms.TextBox)(sender)).Text;
+        tekst = ((System.Windows.Forms.TextBox)(sender)).Text;
       // On a failed parse dkwota stays 0, so any non-numeric entry is rewritten as zero.
-      decimal.TryParse(stWejScias, out dkwota); // with decimal.TryParse() it is possible to test if the string is a valid decimal. The string could be created by the user
-      ((System.Windows.Forms.TextBox)(sender)).Text = dkwota.ToString("### ### ##0.00"); ;
+      decimal.TryParse(tekst, out dkwota); // with decimal.TryParse() it is possible to test if the string is a valid decimal. The string could be created by the user
+      ((System.Windows.Forms.TextBox)(sender)).Text = dkwota.ToString("### ### ##0.00");
     }
 
     private void FmDaneMagazynowe_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -476,8 +476,7 @@ namespace SelroTro.Artykuly
         return;
 
       var zwMagazyn = new ZWMagazyn();
-      int magId = Magazyn.Mag_id;
-      if(zwMagazyn.UsunPowiazanieZLokalizacja(magId, lokalizacja.LokalizacjaId))
+      if(zwMagazyn.UsunPowiazanieZLokalizacja(Magazyn.Mag_id, lokalizacja.LokalizacjaId))
         ZaladujLokalizacjeArtykulu();
       else
         _teksty.Blad(2157);

@@ -72,7 +72,7 @@ namespace SelroTro.Artykuly
         private void WypelnijDaneDoEdycji()
         {
             if (Artykul == null)
-                Artykul = CLArtykul.Nowy(CLOgolne.WalutaDomyslna, AktualnienWybranyMagazyn);
+                Artykul = CLArtykul.Nowy(CLOgolne.WalutaDomyslna, AktualnieWybranyMagazyn);
             WczytajNumeryPowiazaneDostawcow();
             if (trybEdycji == CLArtykul.Tryb.Nowy && trybKopi != CLArtykul.TrybKopiowania.Artykul)
             {
@@ -142,7 +142,7 @@ namespace SelroTro.Artykuly
             chbEE.Checked = a.Ee;
             if (a.ZastapionyPrzez != 0)
             {
-                var zastepca = CLArtykul.ZwrocArtykul(a.ZastapionyPrzez, 0, CLOgolne.WalutaDomyslna, false, AktualnienWybranyMagazyn);
+                var zastepca = CLArtykul.ZwrocArtykul(a.ZastapionyPrzez, 0, CLOgolne.WalutaDomyslna, false, AktualnieWybranyMagazyn);
                 edPrefiksZast.Text = zastepca.Prefiks;
                 edIndeksZast.Text = zastepca.Indeks;
                 edNazwaZast.Text = zastepca.Nazwa;
@@ -177,7 +177,7 @@ namespace SelroTro.Artykuly
                 tcArtykulyInfo.TabPages.Insert(tcArtykulyInfo.TabPages.IndexOf(pageNumery) + 1, pageZestaw);
             if (a.ArtIdRegeneracji != 0)
             {
-                Regeneracja = CLArtykul.ZwrocArtykul(a.ArtIdRegeneracji, 0, CLOgolne.WalutaDomyslna, true, AktualnienWybranyMagazyn);
+                Regeneracja = CLArtykul.ZwrocArtykul(a.ArtIdRegeneracji, 0, CLOgolne.WalutaDomyslna, true, AktualnieWybranyMagazyn);
                 WypelnijRegeneracje();
                 tcArtykulyInfo.TabPages.Insert(tcArtykulyInfo.TabPages.IndexOf(pageDaneKatalogowe), pageRegeneracja);
             }
@@ -219,7 +219,7 @@ namespace SelroTro.Artykuly
                 wiersz.SubItems[(int)KolumnyDaneMagazynowe.Cena_zakupu].Text = anpCenaZakMarza.Enabled ? mag.CenaZakupuSrednia.ToString("0.00") : "#####";
                 if (lista.Columns.Count > 6)
                     wiersz.SubItems[6].Text = mag.Lokalizacja;
-                if (mag.NrMagazynu == AktualnienWybranyMagazyn)
+                if (mag.NrMagazynu == AktualnieWybranyMagazyn)
                     wiersz.Selected = true;
             }
             lista.EndUpdate();
@@ -312,7 +312,7 @@ namespace SelroTro.Artykuly
         /// <summary>Artykuł w bieżącym magazynie objęty inwentaryzacją: informacja w tytule, zapis zablokowany.</summary>
         private void SetInformationAboutInventoryBlockIfNeeded()
         {
-            if (Artykul.Art_id == 0 || !zwArtykul.CzyBlokadaInwentaryzacji(Artykul.Art_id, AktualnienWybranyMagazyn))
+            if (Artykul.Art_id == 0 || !zwArtykul.CzyBlokadaInwentaryzacji(Artykul.Art_id, AktualnieWybranyMagazyn))
                 return;
             Text += " - " + Teksty.ZwrocTekst(9006);
             btZapisz.Enabled = false;
@@ -387,7 +387,7 @@ namespace SelroTro.Artykuly
         private string Marza(decimal nettoPLN, CLArtykul artykul)
         {
             CLDaneMagazynowe mag;
-            decimal zakup = artykul.Magazyny.TryGetValue(AktualnienWybranyMagazyn, out mag) ? mag.CenaZakupuSrednia : 0;
+            decimal zakup = artykul.Magazyny.TryGetValue(AktualnieWybranyMagazyn, out mag) ? mag.CenaZakupuSrednia : 0;
             if (CLOgolne.TypMarzyNarzutu == TypOblMarzyNarzutu.Wartosc)
                 return (nettoPLN - zakup).ToString("0.00");
             decimal podstawa = CLOgolne.MarzaNarzut == MarzaNarzut.Marza ? nettoPLN : zakup;

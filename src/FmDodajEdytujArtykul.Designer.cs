@@ -2140,7 +2140,7 @@ namespace SelroTro.Artykuly
             this.btNumerDodaj.Size = new System.Drawing.Size(70, 27);
             this.btNumerDodaj.TabIndex = 1;
             this.btNumerDodaj.Text = "Dodaj";
-            this.btNumerDodaj.Click += new System.EventHandler(this.btNumerPowiazanyDodaj_Click);
+            this.btNumerDodaj.Click += new System.EventHandler(this.btNumerDodaj_Click);
             // 
             // btNumerEdytuj
             // 
@@ -2149,7 +2149,7 @@ namespace SelroTro.Artykuly
             this.btNumerEdytuj.Size = new System.Drawing.Size(70, 27);
             this.btNumerEdytuj.TabIndex = 2;
             this.btNumerEdytuj.Text = "Edytuj";
-            this.btNumerEdytuj.Click += new System.EventHandler(this.btNumerPowiazanayEdytuj_Click);
+            this.btNumerEdytuj.Click += new System.EventHandler(this.btNumerEdytuj_Click);
             // 
             // btNumerUsun
             // 

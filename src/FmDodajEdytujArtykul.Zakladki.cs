@@ -51,12 +51,11 @@ namespace SelroTro.Artykuly
 				string adresProfi = ClProfiKatalog.Adres;
 				string skrotFIKS = "99987";
 				string skrotMotonet = "9987";
-				SelroTro.ObiektyDanych.CLDostawcaOnLine determinant = SelroTro.ObiektyDanych.CLDostawcaOnLine.ZwrocDostawceMPF(-1);
-				if (determinant != null)
+				SelroTro.ObiektyDanych.CLDostawcaOnLine dostawcaMPF = SelroTro.ObiektyDanych.CLDostawcaOnLine.ZwrocDostawceMPF(-1);
+				if (dostawcaMPF != null)
 				{
-					CLProfiDane profiDane = new CLProfiDane();
-					skrotFIKS = determinant.Numery.ZwrocFiks(0);
-					skrotMotonet = determinant.Numery.ZwrocMotonet(0);
+					skrotFIKS = dostawcaMPF.Numery.ZwrocFiks(0);
+					skrotMotonet = dostawcaMPF.Numery.ZwrocMotonet(0);
 				}
 
 				lbDaneKatalogoweInfoBrak.Visible = false;
@@ -191,7 +190,7 @@ namespace SelroTro.Artykuly
 			}
 			catch (Exception e2)
 			{
-				MessageBox.Show(e2.Message.ToString());
+				MessageBox.Show(e2.Message);
 			}
 		}
 
@@ -201,8 +200,8 @@ namespace SelroTro.Artykuly
 			{
 				// UriBuilder adds the http scheme when the text has none, and malformed text
 				// throws into the catch below.
-				UriBuilder fa = new UriBuilder(edLinkZewnetrzny.Text);
-				CLOgolne.OtworzWSystemie(fa.Uri.ToString());
+				UriBuilder adres = new UriBuilder(edLinkZewnetrzny.Text);
+				CLOgolne.OtworzWSystemie(adres.Uri.ToString());
 			}
 			catch
 			{
@@ -283,15 +282,15 @@ namespace SelroTro.Artykuly
 		{
 			// Net to gross: round(net × (1 + VAT/100), 2), with halves rounded away from zero. For
 			// example, 10.01 at 23 gives 12.3123, which becomes 12.31.
-			decimal netto = Math.Round(edCenaNettoWyp.Text.ToDecimal() * (1 + StawkiVat.ZwrocWartoscVat()[(int)cbVat.SelectedValue] / 100), 2, MidpointRounding.AwayFromZero);
-			edCenaBruttoWyp.Text = netto.ToString();
+			decimal brutto = Math.Round(edCenaNettoWyp.Text.ToDecimal() * (1 + StawkiVat.ZwrocWartoscVat()[(int)cbVat.SelectedValue] / 100), 2, MidpointRounding.AwayFromZero);
+			edCenaBruttoWyp.Text = brutto.ToString();
 		}
 
 		private void edCenaBruttoWyp_Leave(object sender, EventArgs e)
 		{
 			// Gross to net, the reverse: 12.31 / 1.23 = 10.00813…, which becomes 10.01.
-			decimal brutto = Math.Round(edCenaBruttoWyp.Text.ToDecimal() / (1 + StawkiVat.ZwrocWartoscVat()[(int)cbVat.SelectedValue] / 100), 2, MidpointRounding.AwayFromZero);
-			edCenaNettoWyp.Text = brutto.ToString();
+			decimal netto = Math.Round(edCenaBruttoWyp.Text.ToDecimal() / (1 + StawkiVat.ZwrocWartoscVat()[(int)cbVat.SelectedValue] / 100), 2, MidpointRounding.AwayFromZero);
+			edCenaNettoWyp.Text = netto.ToString();
 		}
 
 		private void cbAutomatycznaAktualizacja_CheckedChanged(object sender, EventArgs e)
@@ -371,27 +370,27 @@ namespace SelroTro.Artykuly
 			lvNumeryPowReg.EndUpdate();
 		}
 
-		private void btNumerPowiazanyDodaj_Click(object sender, EventArgs e)
+		private void btNumerDodaj_Click(object sender, EventArgs e)
 		{
 			FmNumeryArtykulu fmNumery = new FmNumeryArtykulu("", CLArtykul.RodzajNumeru.PAP);
 			if (fmNumery.ShowDialog() != DialogResult.OK)
 				return;
 
-			DodajNumerPowiazany(fmNumery.ZwrocRodzajNumeru(), fmNumery.ZwrocNumer());
+			DodajDodatkowyNumer(fmNumery.ZwrocRodzajNumeru(), fmNumery.ZwrocNumer());
 		}
 
-		private void btNumerPowiazanayEdytuj_Click(object sender, EventArgs e)
+		private void btNumerEdytuj_Click(object sender, EventArgs e)
 		{
 			if (lvNumery.SelectedItems.Count == 0)
 				return;
 
-			string stryNumer = lvNumery.SelectedItems[0].Text;
+			string staryNumer = lvNumery.SelectedItems[0].Text;
 			var typNumeru = (CLArtykul.RodzajNumeru)lvNumery.SelectedItems[0].Group.Tag;
-			FmNumeryArtykulu fmNumery = new FmNumeryArtykulu(stryNumer, typNumeru);
+			FmNumeryArtykulu fmNumery = new FmNumeryArtykulu(staryNumer, typNumeru);
 			if (fmNumery.ShowDialog() != DialogResult.OK)
 				return;
-			UsunDodatkowyNumer(typNumeru, stryNumer);
-			DodajNumerPowiazany(fmNumery.ZwrocRodzajNumeru(), fmNumery.ZwrocNumer());
+			UsunDodatkowyNumer(typNumeru, staryNumer);
+			DodajDodatkowyNumer(fmNumery.ZwrocRodzajNumeru(), fmNumery.ZwrocNumer());
 			WypelnijDodatkoweNumery();
 		}
 
@@ -406,7 +405,7 @@ namespace SelroTro.Artykuly
 			WypelnijNumeryPowiazane();
 		}
 
-		private void DodajNumerPowiazany(CLArtykul.RodzajNumeru rodzaj, string numer)
+		private void DodajDodatkowyNumer(CLArtykul.RodzajNumeru rodzaj, string numer)
 		{
 			List<string> listaNumerow;
 			if (!Artykul.DodatkoweNumery.TryGetValue(rodzaj, out listaNumerow))

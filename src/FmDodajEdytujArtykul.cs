@@ -21,7 +21,7 @@ namespace SelroTro.Artykuly
         const string znakiZabronione = "| $ ; \"";
         const string znakiZabronioneIndeks = "| $ ; \" < > % & ,";
         private int AktualnieWybranaFilia = 0;
-        private int AktualnienWybranyMagazyn = 0;
+        private int AktualnieWybranyMagazyn = 0;
         private int kontrId;
         private char ujemny_rabat = '0';
         private int Art_id_zr = -1;
@@ -388,10 +388,10 @@ namespace SelroTro.Artykuly
             // converts typed text without any extra validation.
             this.edNrOryginalu.CharacterCasing = CharacterCasing.Upper;
             Artykul = _Artykul;
-            // zwArtykul must exist before SetDiscoutGroupComponent, which passes it to the
+            // zwArtykul must exist before SetDiscountGroupComponent, which passes it to the
             // discount-group control.
             zwArtykul = new SelroTro.Zwrotnica.ZWArtykul();
-            AktualnienWybranyMagazyn = _nrMag;
+            AktualnieWybranyMagazyn = _nrMag;
             AktualnieWybranaFilia = _nrFilii;
             ujemny_rabat = _ujemny_rabat;
             kontrId = _kontrId;
@@ -400,7 +400,7 @@ namespace SelroTro.Artykuly
             Art_id_zr = _art_id_zr;
             // This runs before WypelnijDaneDoEdycji, so the discount-group control is already in
             // gbCenyZbytu when the form fields are filled.
-            SetDiscoutGroupComponent();
+            SetDiscountGroupComponent();
             // Teksty must be created before PrzypiszTekstyDoKontrolek and SetMainBarText, because
             // both read texts from it.
             Teksty = new CLKomunikaty();
@@ -494,7 +494,7 @@ namespace SelroTro.Artykuly
         /// new product the default group is 1 in Standard mode and 0 in Rabat mode, with id, source
         /// id and base discount set to 0.
         /// </summary>
-        private void SetDiscoutGroupComponent()
+        private void SetDiscountGroupComponent()
         {
             var versja = (SelroTro.Ogolne.CLOgolne.KsztaltowanieCenyRabat)
             ? GrupaRabatowaVersja.GrupyRabatoweKsztaltowanieCeny

@@ -162,9 +162,7 @@ namespace SelroTro.Artykuly
 		{
 			if (edRabat.Value == rabat_old) return;
 
-			var cena_n = detal * ((1 - ((decimal)edRabat.Value / 100)));
-
-			edCenaRabatowa.Value = cena_n;
+			edCenaRabatowa.Value = detal * ((1 - (edRabat.Value / 100)));
 
 			PrzeliczMarze();
 

@@ -76,9 +76,9 @@ namespace Artykuly.Tests
         {
             using (var okno = Okno())
             {
-                PrzyOknach(() => Kliknij(okno, "btNumerPowiazanyDodaj_Click"), Wpisz("edNumer", "N-1", fm => Pole<ComboBox>(fm, "cbRodzaj").SelectedItem = CLArtykul.RodzajNumeru.OEM));
+                PrzyOknach(() => Kliknij(okno, "btNumerDodaj_Click"), Wpisz("edNumer", "N-1", fm => Pole<ComboBox>(fm, "cbRodzaj").SelectedItem = CLArtykul.RodzajNumeru.OEM));
                 Zaznacz(Lista(okno, "lvNumery"), "N-1");
-                PrzyOknach(() => Kliknij(okno, "btNumerPowiazanayEdytuj_Click"), Wpisz("edNumer", "N-2", fm => Pole<ComboBox>(fm, "cbRodzaj").SelectedItem = CLArtykul.RodzajNumeru.Inny));
+                PrzyOknach(() => Kliknij(okno, "btNumerEdytuj_Click"), Wpisz("edNumer", "N-2", fm => Pole<ComboBox>(fm, "cbRodzaj").SelectedItem = CLArtykul.RodzajNumeru.Inny));
                 Assert.Equal(("N-2", "Inny"), (Lista(okno, "lvNumery").Items[0].Text, Lista(okno, "lvNumery").Items[0].Group.Header));
                 PrzyOknach(() => Kliknij(okno, "btNowyPowiazany_Click"), Wpisz("edNumer", "D-1", fm => Pole<ComboBox>(fm, "cbDostawca").Text = "DOSTAWCA1"));
                 PrzyOknach(() => Kliknij(okno, "btNowyPowReg_Click"), Wpisz("edNumer", "R-1", fm => Pole<ComboBox>(fm, "cbDostawca").Text = "KOWALSKI"));

@@ -8,37 +8,37 @@ namespace SelroTro.FormatkiOgolne
     public class ArticleDetailsHelper
     {
         private CLArtykul Artykul;
-        public ArticleDetailsHelper(int articleId, int werehouseId)
+        public ArticleDetailsHelper(int articleId, int warehouseId)
         {
-            Artykul = CLArtykul.ZwrocArtykul(articleId, 0, Ogolne.CLOgolne.WalutaDomyslna, true, werehouseId);
+            Artykul = CLArtykul.ZwrocArtykul(articleId, 0, Ogolne.CLOgolne.WalutaDomyslna, true, warehouseId);
         }
 
-        public ArticleDetailsHelper(string prefiksIndeks, int werehouseId)
+        public ArticleDetailsHelper(string prefiksIndeks, int warehouseId)
         {
-            Artykul = CLArtykul.ZwrocArtykul(prefiksIndeks, 0, Ogolne.CLOgolne.WalutaDomyslna, true, werehouseId);
+            Artykul = CLArtykul.ZwrocArtykul(prefiksIndeks, 0, Ogolne.CLOgolne.WalutaDomyslna, true, warehouseId);
         }
         public CLArtykul ShowArticleDetails(DetailsPage detailsPage, CLArtykul.Tryb tryb)
         {
             // Replaces any warehouse data already on the item, so each call starts from freshly
             // loaded records.
             Artykul.Magazyny = new Dictionary<int, CLDaneMagazynowe>();
-            CLDaneMagazynowe cLDaneMagazynowe;
-            string[] rekordyAgregacji = new ZWArtykul().ZaladujDaneMagazynowe(int.Parse(Artykul.Art_id.ToString()));
+            CLDaneMagazynowe daneMagazynowe;
+            string[] rekordyMagazynow = new ZWArtykul().ZaladujDaneMagazynowe(Artykul.Art_id);
             // Index i is one-based so a record that fails to parse can still be keyed by its
             // position via CLDaneMagazynowe(i).
-            for (int i = 1; i <= rekordyAgregacji.Length; i++)
+            for (int i = 1; i <= rekordyMagazynow.Length; i++)
             {
                 try
                 {
-                    cLDaneMagazynowe = new CLDaneMagazynowe(rekordyAgregacji[i - 1].Split('|'));
+                    daneMagazynowe = new CLDaneMagazynowe(rekordyMagazynow[i - 1].Split('|'));
                 }
                 catch
                 {
-                    cLDaneMagazynowe = new CLDaneMagazynowe(i);
+                    daneMagazynowe = new CLDaneMagazynowe(i);
                 }
                 // Assigning by indexer means a later record with the same warehouse number
                 // overwrites an earlier one instead of throwing.
-                Artykul.Magazyny[cLDaneMagazynowe.NrMagazynu] = cLDaneMagazynowe;
+                Artykul.Magazyny[daneMagazynowe.NrMagazynu] = daneMagazynowe;
             }
 
             // Any result other than OK, including closing the window, yields null.
