@@ -26,7 +26,7 @@ namespace SelroTro.Artykuly
         /// <param name="nr_magazynu">Nr magazynu kontrahenta podającego</param>
         /// <param name="bWorker">BackgroundWorker</param>
         /// <param name="e">DoWorkEventArgs zdarzenia</param>
-        public void GenerujArtykulyExportSkr(int idKontrahenta, int nr_magazynu, string[] arrayPrefiksow, bool oferowane, bool niezerowe, string waluta, string kontrahentNazwa, string sciezka, bool czyExportSkrocony, bool czyStanMp, BackgroundWorker bWorker, DoWorkEventArgs e)
+        public void GenerujArtykulyExportSkr(int idKontrahenta, int nr_magazynu, string[] arrayPrefiksow, bool oferowane, bool niezerowe, string waluta, string kontrahentNazwa, string sciezka, bool czyCenySpecjalne, bool czyStanMp, BackgroundWorker bWorker, DoWorkEventArgs e)
         {
             ZWGenerowanieOferty bLZestawienie = new ZWGenerowanieOferty();
             Powiadomienie("Pobieranie listy artykułów");
@@ -36,7 +36,7 @@ namespace SelroTro.Artykuly
             // "Pobrano prefiks" message.
             foreach (string prefix in arrayPrefiksow)
             {
-                if (czyExportSkrocony)
+                if (czyCenySpecjalne)
                 {
                     lArtykuly.AddRange(bLZestawienie.DajOferteCenySpecjalneExportSkr(idKontrahenta, waluta, new string[] { prefix }, oferowane, niezerowe, czyStanMp));
                 }
@@ -66,14 +66,14 @@ namespace SelroTro.Artykuly
             Powiadomienie("Początek generowania pliku csv");
             // DateTime.Now.Date still carries a midnight time when turned into text, formatted by
             // the current culture.
-            string EagerLoading = "Eksport cennika: " + DateTime.Now.Date;
-            string nrKontrahenta = "Kontrahent: " + kontrahentNazwa;
+            string naglowekEksportu = "Eksport cennika: " + DateTime.Now.Date;
+            string wierszKontrahenta = "Kontrahent: " + kontrahentNazwa;
             string naglowki = ";Prefiks;Indeks;Nazwa;Cena netto;Cena detaliczna netto;Kontrahent";
             // The header only gains this column when the rows below also get tab[5], which keeps
             // the column counts equal.
             if (czyStanMp) naglowki += ";Stan MP";
-            sr.WriteLine(EagerLoading);
-            sr.WriteLine(nrKontrahenta);
+            sr.WriteLine(naglowekEksportu);
+            sr.WriteLine(wierszKontrahenta);
             sr.WriteLine(naglowki);
             sr.WriteLine();
             foreach (string dane in lArtykuly)

@@ -103,7 +103,7 @@ namespace SelroTro.Artykuly
                     okno.ShowDialog();
         }
 
-        private void tbKartaKontowa_Click(object sender, EventArgs e)
+        private void btKartaKontowa_Click(object sender, EventArgs e)
         {
             var artykul = ArtykulAkcji(null);
             if (artykul != null)

@@ -622,7 +622,7 @@ namespace SelroTro.Artykuly
             this.btKartaKontowa.Name = "btKartaKontowa";
             this.btKartaKontowa.Size = new System.Drawing.Size(30, 30);
             this.btKartaKontowa.Text = "Karta kontowa";
-            this.btKartaKontowa.Click += new System.EventHandler(this.tbKartaKontowa_Click);
+            this.btKartaKontowa.Click += new System.EventHandler(this.btKartaKontowa_Click);
             // 
             // btExportKontrahenta
             // 
@@ -1012,7 +1012,7 @@ namespace SelroTro.Artykuly
             // timerFiltr
             // 
             this.timerFiltr.Interval = 300;
-            this.timerFiltr.Tick += new System.EventHandler(this.timer2_Tick);
+            this.timerFiltr.Tick += new System.EventHandler(this.timerFiltr_Tick);
             // 
             // btSprzedaz
             // 
@@ -1155,7 +1155,7 @@ namespace SelroTro.Artykuly
             // splitZamienniki.Panel2
             // 
             this.splitZamienniki.Panel2.BackColor = System.Drawing.Color.White;
-            this.splitZamienniki.Panel2.Enter += new System.EventHandler(this.splitContainer2_Panel2_Enter);
+            this.splitZamienniki.Panel2.Enter += new System.EventHandler(this.splitZamienniki_Panel2_Enter);
             this.splitZamienniki.Size = new System.Drawing.Size(1782, 230);
             this.splitZamienniki.SplitterDistance = 33;
             this.splitZamienniki.TabIndex = 3;

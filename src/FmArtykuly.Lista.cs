@@ -236,7 +236,7 @@ namespace SelroTro.Artykuly
             if (e.KeyCode == Keys.Return)
             {
                 filtrEnter = true;
-                timer2_Tick(null, null);
+                timerFiltr_Tick(null, null);
                 e.SuppressKeyPress = true;
             }
             else if (e.KeyCode == Keys.Down)
@@ -261,7 +261,7 @@ namespace SelroTro.Artykuly
             timerFiltr.Start();
         }
 
-        private void timer2_Tick(object sender, EventArgs e)
+        private void timerFiltr_Tick(object sender, EventArgs e)
         {
             timerFiltr.Stop();
             string filtr = edFiltr.Text.Trim();
@@ -387,7 +387,7 @@ namespace SelroTro.Artykuly
             if (e.KeyCode == Keys.Escape && edFiltr.Text != "")
             {
                 edFiltr.Clear();
-                timer2_Tick(null, null);
+                timerFiltr_Tick(null, null);
             }
         }
 
@@ -469,7 +469,7 @@ namespace SelroTro.Artykuly
             if (ArtNaPoczatek != "")
             {
                 edFiltr.Text = ArtNaPoczatek;
-                timer2_Tick(null, null);
+                timerFiltr_Tick(null, null);
             }
             edFiltr.Focus();
         }
@@ -507,7 +507,7 @@ namespace SelroTro.Artykuly
             if (schowek != null && tekst != schowek && tekst != "" && tekst.Length <= 50 && !tekst.Contains("\n") && edFiltr.Visible)
             {
                 edFiltr.Text = tekst.ToUpper();
-                timer2_Tick(null, null);
+                timerFiltr_Tick(null, null);
             }
             schowek = tekst;
         }

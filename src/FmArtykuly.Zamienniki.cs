@@ -65,7 +65,7 @@ namespace SelroTro.Artykuly
             OdswiezZamienniki(false);
         }
 
-        private void splitContainer2_Panel2_Enter(object sender, EventArgs e)
+        private void splitZamienniki_Panel2_Enter(object sender, EventArgs e)
         {
             wybranaLista = clvZamienniki;
             UstawOpis();
@@ -138,7 +138,7 @@ namespace SelroTro.Artykuly
             {
                 var artykul = CLArtykul.ZwrocArtykul(artId, KontrId, Waluta, false, AktualnieWybranyMagazyn);
                 edFiltr.Text = artykul.Prefiks + " " + artykul.Indeks;
-                timer2_Tick(null, null);
+                timerFiltr_Tick(null, null);
                 element = clvArtykuly.Items.FirstOrDefault(i => i.Id == artId);
             }
             if (element == null)

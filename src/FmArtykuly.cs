@@ -16,7 +16,7 @@ using SelroTro.Ogolne.Abstractions.Articles;
 namespace SelroTro.Artykuly
 {
     /// <summary>
-    /// Klasa: FmArtukuly
+    /// Klasa: FmArtykuly
     /// Menu: Artykuly
     /// </summary>
     public partial class FmArtykuly : FmModulBazowy
@@ -394,10 +394,10 @@ namespace SelroTro.Artykuly
         {
             if (Col == KolumnyArtykuly.NrPrefiks)
             {
-                // The prefix column sorts by column 0 and then by column 1. Only the first call
+                // The prefix column sorts by prefix and then by index. Only the first call
                 // passes true as the third argument, and the second call passes false.
-                clvZamienniki.Sort(0, false, true);
-                clvZamienniki.Sort(1, false, false);
+                clvZamienniki.Sort((int)KolumnyArtykuly.NrPrefiks, false, true);
+                clvZamienniki.Sort((int)KolumnyArtykuly.Indeks, false, false);
             }
             else
             {
@@ -409,9 +409,9 @@ namespace SelroTro.Artykuly
                 {
                     clvZamienniki.Sort((int)Col, sort, false);
 
-                    // After the chosen column, column 10 is sorted in the same direction. Within
-                    // equal values of the chosen column, rows then follow column 10.
-                    clvZamienniki.Sort((int)10, sort, false);
+                    // After the chosen column, the priority column is sorted in the same direction. Within
+                    // equal values of the chosen column, rows then follow the priority.
+                    clvZamienniki.Sort((int)KolumnyArtykuly.Priorytet, sort, false);
                     // The saved value has the form "column|order", for example "3|Ascending" for
                     // column 3. It is written only when an explicit order is set, not when the
                     // order is None.

@@ -195,10 +195,10 @@ namespace SelroTro.Artykuly
                                         czas.Seconds);
            
 
-            powiadom tekst = new powiadom(this.DodajTekstLbRaport);
+            powiadom dodajTekst = new powiadom(this.DodajTekstLbRaport);
                 // Invoke is synchronous, so the worker waits until the line is added to the list
                 // box.
-                this.Invoke(tekst, new object[] {
+                this.Invoke(dodajTekst, new object[] {
                     dl + " - " + info});
         }
 
@@ -307,8 +307,7 @@ namespace SelroTro.Artykuly
             {
                 foreach (DataRow row in table.Rows)
                 {
-                    string s = row[0].ToString();
-                    prefs.Add(s);
+                    prefs.Add(row[0].ToString());
                 }
             }
             return prefs.ToArray();

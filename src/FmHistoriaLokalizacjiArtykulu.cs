@@ -37,7 +37,6 @@ namespace SelroTro.Artykuly
 
         private void LoadHistoryOfArticleCountChanges()
         {
-            var source = new BindingSource();
             foreach (var loc in _historyService.ListOfArticleCountHistory(_artId, _magazynId))
             {
                 // Values must follow the designer column order: article, user, location, previous
@@ -51,7 +50,6 @@ namespace SelroTro.Artykuly
 
         private void LoadHistoryOfArticleLocation()
         {
-            var source = new BindingSource();
             foreach (var loc in _historyService.ListOfArticleHistory(_artId))
             {
                 // Values must follow the designer column order: article, user, previous location,

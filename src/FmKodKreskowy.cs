@@ -11,7 +11,7 @@ namespace SelroTro.Artykuly
     public partial class FmKodKreskowy : Form
     {
         /// <summary>
-        /// WeryfikujArtykul overwrites this from edKod.Text, so the keystrokes collected in
+        /// WeryfikujKod overwrites this from edKod.Text, so the keystrokes collected in
         /// edKod_KeyPress never reach ZwrocKod.
         /// </summary>
         string kod_kreskowy = "";
@@ -44,7 +44,7 @@ namespace SelroTro.Artykuly
             // A trailing Enter ('\r') from the scanner starts the check.
             if (e.KeyChar == '\r')
             {
-                 WeryfikujArtykul();
+                 WeryfikujKod();
             }
             else
             {
@@ -56,7 +56,7 @@ namespace SelroTro.Artykuly
 
         }
 
-        private void WeryfikujArtykul()
+        private void WeryfikujKod()
         {
             kod_kreskowy = edKod.Text;
             // ToUpper leaves digits unchanged, and any non-digit makes the check fail.
@@ -93,7 +93,7 @@ namespace SelroTro.Artykuly
                     else kod_bez_sumy = kod.Substring(0, kod.Length - 1);
 
                     int suma = 0;
-                    int rr = 0;
+                    int cyfra = 0;
                     //
                     // kody 13 cyfrowe
                     //
@@ -104,11 +104,11 @@ namespace SelroTro.Artykuly
                         // 92, so the check digit is 8 (1234567890128).
                         for (int i = kod_bez_sumy.Length; i >= 1; i--)
                         {
-                            rr = Convert.ToInt32(kod_bez_sumy.Substring((i - 1), 1));
+                            cyfra = Convert.ToInt32(kod_bez_sumy.Substring((i - 1), 1));
                             if ((i % 2) == 0)
-                                suma += rr * 3;
+                                suma += cyfra * 3;
                             else
-                                suma += rr;
+                                suma += cyfra;
 
                         }
 
@@ -127,12 +127,12 @@ namespace SelroTro.Artykuly
                         // 98, so the check digit is 2 (123456789012).
                         for (int i = 1; i <= kod_bez_sumy.Length; i++)
                         {
-                            rr = Convert.ToInt32(kod_bez_sumy.Substring((i - 1), 1));
+                            cyfra = Convert.ToInt32(kod_bez_sumy.Substring((i - 1), 1));
                             
                             if ((i % 2) == 0)
-                                suma += rr;
+                                suma += cyfra;
                             else
-                                suma += rr * 3;
+                                suma += cyfra * 3;
 
                         }
 
@@ -163,7 +163,7 @@ namespace SelroTro.Artykuly
 
         private void btZapisz_Click(object sender, EventArgs e)
         {
-            WeryfikujArtykul();
+            WeryfikujKod();
         }
 
         /// <summary>

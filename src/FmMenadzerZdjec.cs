@@ -105,12 +105,12 @@ namespace SelroTro.Artykuly
             var node = treeViewCancelEventArgs.Node;
             node.Nodes.Clear();
 
-            var subSubDir = (DirectoryInfo)node.Tag;
+            var katalog = (DirectoryInfo)node.Tag;
             // deeper loads two levels, so each child already has its own children and shows an
             // expand mark. A folder that cannot be read is left without children.
             try
             {
-                GetDirectories(subSubDir.GetDirectories(), node, true);
+                GetDirectories(katalog.GetDirectories(), node, true);
             }
             catch (Exception)
             {
@@ -509,7 +509,7 @@ namespace SelroTro.Artykuly
                 if (tabela.ContainsKey(sciezka))
                     tabela[sciezka] = string.Format("{0},{1}", tabela[sciezka], prefiks);
                 else
-                    tabela[sciezka] = string.Format("{0}", prefiks);
+                    tabela[sciezka] = prefiks;
             }
             return tabela;
         }

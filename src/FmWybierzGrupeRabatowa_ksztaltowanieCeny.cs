@@ -95,9 +95,9 @@ namespace SelroTro.Artykuly
                 return false;
             }
 
-            private void CreateTree(ContainerListViewItemCollection list, ObservableCollection<ITreeNode> node)
+            private void CreateTree(ContainerListViewItemCollection list, ObservableCollection<ITreeNode> nodes)
             {
-                foreach (ITreeNode element in node)
+                foreach (ITreeNode element in nodes)
                 {
                     ContainerListViewItem item = list.Add(element.Name);
                     item.Id = element.ID;

@@ -117,7 +117,7 @@ namespace SelroTro.Artykuly
             wiersze.Clear();
             foreach (object[] p in wynik)
             {
-                string[] teksty = Teksty(p);
+                string[] teksty = TekstyWiersza(p);
                 var element = lista.Items.Add(teksty[0]);
                 for (int i = 1; i < teksty.Length; i++)
                     element.SubItems[i].Text = teksty[i];
@@ -129,19 +129,19 @@ namespace SelroTro.Artykuly
             UstawOpisArtykuluKolory();
         }
 
-        string[] Teksty(object[] p)
+        string[] TekstyWiersza(object[] p)
         {
             decimal mnoznik = Brutto ? 1 + (decimal)p[8] / 100 : 1, cena = (decimal)p[7], zakup = (decimal)p[10 + RodzajCenyZakupu];
             decimal podstawa = Marza ? cena : zakup;
-            string marza = !MarzaProcent ? K(cena - zakup) : podstawa == 0 ? "" : K((cena - zakup) / podstawa * 100);
-            return new[] { (string)p[1], (string)p[2], (string)p[3], (string)p[4], I((decimal)p[5] - (WidokStanow ? (decimal)p[6] : 0)),
-                I((decimal)p[6]), K(cena * mnoznik), K((decimal)p[9]), K(decimal.Round(cena * (1 - (decimal)p[9] / 100), 2) * mnoznik), K(zakup),
-                zamienniki && (bool)p[25] ? "T" : "", marza, (string)p[13], K((decimal)p[18] * mnoznik), K((decimal)p[19]), (bool)p[15] ? "T" : "" };
+            string marza = !MarzaProcent ? Kwota(cena - zakup) : podstawa == 0 ? "" : Kwota((cena - zakup) / podstawa * 100);
+            return new[] { (string)p[1], (string)p[2], (string)p[3], (string)p[4], Ilosc((decimal)p[5] - (WidokStanow ? (decimal)p[6] : 0)),
+                Ilosc((decimal)p[6]), Kwota(cena * mnoznik), Kwota((decimal)p[9]), Kwota(decimal.Round(cena * (1 - (decimal)p[9] / 100), 2) * mnoznik), Kwota(zakup),
+                zamienniki && (bool)p[25] ? "T" : "", marza, (string)p[13], Kwota((decimal)p[18] * mnoznik), Kwota((decimal)p[19]), (bool)p[15] ? "T" : "" };
         }
 
-        static string K(decimal kwota) { return kwota.ToString("0.00"); }
+        static string Kwota(decimal kwota) { return kwota.ToString("0.00"); }
 
-        static string I(decimal ilosc) { return ilosc.ToString("0.###"); }
+        static string Ilosc(decimal ilosc) { return ilosc.ToString("0.###"); }
 
         /// <summary>
         /// Kolory wierszy wg legendy (szary nieaktywny, czerwony bez stanu, zielony nowość) i opis

@@ -58,7 +58,7 @@ namespace SelroTro.Artykuly.KartaKontowa
         {
             // The name depends only on the article, so each new report for it replaces the
             // previous file, because WriteAllText overwrites.
-            var path = Path.Combine(CLOgolne.SciezkaRaportow, $"KartaKontowa_ {_article.PrefiksIndeks}{".txt"}".CleanFileName());
+            var path = Path.Combine(CLOgolne.SciezkaRaportow, $"KartaKontowa_ {_article.PrefiksIndeks}.txt".CleanFileName());
             File.WriteAllText(path, summary);
             // Opens the saved file with the program the system associates with .txt.
             CLOgolne.OtworzWSystemie(path);

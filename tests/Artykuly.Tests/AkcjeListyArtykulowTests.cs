@@ -47,7 +47,7 @@ namespace Artykuly.Tests
             var okno = new FmArtykuly(null);
             okno.Show();
             Pole<TextBox>(okno, "edFiltr").Text = filtr;
-            Kliknij(okno, "timer2_Tick");
+            Kliknij(okno, "timerFiltr_Tick");
             return okno;
         }
 
@@ -112,7 +112,7 @@ namespace Artykuly.Tests
             using (var okno = Okno())
             {
                 Zaznacz(okno, "A1");
-                foreach (string akcja in new[] { "btStanMinMax_Click", "btKalkulatorRab_Click", "tbKartaKontowa_Click", "btExportKontrahenta_Click",
+                foreach (string akcja in new[] { "btStanMinMax_Click", "btKalkulatorRab_Click", "btKartaKontowa_Click", "btExportKontrahenta_Click",
                     "btManagerZdjec_Click", "btGrafika_Click", "btnDaneKatalogowe_Click", "btStanyFilie_Click", "btDokumenty_Click", "btAnalizy_Click" })
                     PrzyOknach(() => Kliknij(okno, akcja), fm =>
                     {

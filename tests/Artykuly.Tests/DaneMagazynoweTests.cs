@@ -181,7 +181,7 @@ namespace Artykuly.Tests
                 Pole<ComboBox>(lista, "cBWyborMag").SelectedValue = 2;
                 Kliknij(lista, "cBWyborMag_SelectionChangeCommitted");
                 Pole<TextBox>(lista, "edFiltr").Text = "I4-MAG";
-                Kliknij(lista, "timer2_Tick");
+                Kliknij(lista, "timerFiltr_Tick");
                 var wiersz = Pole<ContainerListView>(lista, "clvArtykuly").Items.Single();
                 Assert.Equal("R1-01", wiersz.SubItems[(int)KolumnyArtykuly.Lokalizacja].Text);
                 // Lokalizacja domyślna zapisana od razu; okno zamknięte bez zmian danych (Cancel).

@@ -48,7 +48,7 @@ namespace Artykuly.Tests
         static void Szukaj(FmArtykuly okno, string tekst)
         {
             Pole<TextBox>(okno, "edFiltr").Text = tekst;
-            Kliknij(okno, "timer2_Tick");
+            Kliknij(okno, "timerFiltr_Tick");
         }
 
         static void Zaznacz(FmArtykuly okno, string indeks, string lista = "clvArtykuly")
