@@ -1,4 +1,4 @@
--- Dane, które czytają zadania modułu.
+-- Dane, które czyta moduł.
 
 INSERT INTO teksty (nr, tekst) VALUES
 (109, 'Zamknij'),

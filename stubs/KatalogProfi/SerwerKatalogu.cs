@@ -44,13 +44,13 @@ namespace SelroTro.Zastepniki
                 try { kontekst = sluchacz.GetContext(); }
                 catch (Exception) { return; }
                 var zadanie = kontekst.Request;
-                string[] sciezka = zadanie.Url.AbsolutePath.Trim('/').Split('/');
-                string plik = sciezka.Length != 2 ? null
-                    : sciezka[0] == "artykul" ? Path.Combine(katalogDanych, "pozycje", sciezka[1] + ".txt")
-                    : sciezka[0] == "plik" || sciezka[0] == "miniatura" ? obrazZastepczy
-                    : sciezka[0] == "pdf" ? Path.Combine(katalogDanych, "pdf", sciezka[1] + ".pdf") : null;
+                string[] segmenty = zadanie.Url.AbsolutePath.Trim('/').Split('/');
+                string plik = segmenty.Length != 2 ? null
+                    : segmenty[0] == "artykul" ? Path.Combine(katalogDanych, "pozycje", segmenty[1] + ".txt")
+                    : segmenty[0] == "plik" || segmenty[0] == "miniatura" ? obrazZastepczy
+                    : segmenty[0] == "pdf" ? Path.Combine(katalogDanych, "pdf", segmenty[1] + ".pdf") : null;
                 var odpowiedz = kontekst.Response;
-                if (sciezka[0] == "artykul" && (string.IsNullOrEmpty(zadanie.QueryString["fiks"]) || string.IsNullOrEmpty(zadanie.QueryString["motonet"])))
+                if (segmenty[0] == "artykul" && (string.IsNullOrEmpty(zadanie.QueryString["fiks"]) || string.IsNullOrEmpty(zadanie.QueryString["motonet"])))
                     odpowiedz.StatusCode = 403;
                 else if (plik == null || !File.Exists(plik))
                     odpowiedz.StatusCode = 404;

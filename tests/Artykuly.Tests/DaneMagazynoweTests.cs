@@ -193,22 +193,22 @@ namespace Artykuly.Tests
                 });
                 wiersz = Pole<ContainerListView>(lista, "clvArtykuly").Items.Single();
                 Assert.Equal("R1-02", wiersz.SubItems[(int)KolumnyArtykuly.Lokalizacja].Text);
-                var magazyny = new List<string>();
+                var lokalizacje = new List<string>();
                 PrzyOknach(() => Kliknij(lista, "btEdytuj_Click"), o =>
                 {
                     if (!(o is FmDodajEdytujArtykul)) return;
                     var wiersze = Pole<ContainerListView>(o, "clvDaneMagazynowe").Items;
-                    magazyny.AddRange(wiersze.Select(i => i.SubItems[6].Text));
+                    lokalizacje.AddRange(wiersze.Select(i => i.SubItems[6].Text));
                     PrzyOknach(() => Kliknij(o, "btDaneMagazynowe_Click"), f =>
                     {
                         if (!(f is FmDaneMagazynowe okno)) return;
                         NaLokalizacji(okno, "R1-01", "tsbUstawDomyślna_Click");
                         Kliknij(okno, "btZapisz_Click");
                     });
-                    magazyny.Add(wiersze[1].SubItems[6].Text);
+                    lokalizacje.Add(wiersze[1].SubItems[6].Text);
                     o.DialogResult = DialogResult.Cancel;
                 });
-                Assert.Equal(new[] { "A-1", "R1-02", "R1-01" }, magazyny);
+                Assert.Equal(new[] { "A-1", "R1-02", "R1-01" }, lokalizacje);
             }
         }
 

@@ -59,7 +59,7 @@ namespace Artykuly.Tests
             return Pole<ListBox>(okno, "lbRaport").Items.Cast<string>().Select(w => w.Substring(11)).ToList();
         }
 
-        const string A = ";\"T7\";\"A\";\"Art \"\"A\"\"; x\";20,93;23,26", K = ";\"Kontrahent \"\"T7\"\"\"";
+        const string WierszA = ";\"T7\";\"A\";\"Art \"\"A\"\"; x\";20,93;23,26", KolumnaKontrahenta = ";\"Kontrahent \"\"T7\"\"\"";
 
         static string[] Wiersze() => File.ReadAllLines(Plik).Skip(4).ToArray();
 
@@ -72,17 +72,17 @@ namespace Artykuly.Tests
                 Eksportuj(okno, "T7grupa");
                 var linie = File.ReadAllLines(Plik);
                 Assert.Equal(new[] { "Kontrahent: Kontrahent \"T7\"", ";Prefiks;Indeks;Nazwa;Cena netto;Cena detaliczna netto;Kontrahent;Stan MP", "" }, linie.Skip(1).Take(3));
-                Assert.Equal(new[] { A + K + ";5", ";\"T7\";\"C\";\"Art C\";2,33;2,33" + K + ";0" }, Wiersze());
+                Assert.Equal(new[] { WierszA + KolumnaKontrahenta + ";5", ";\"T7\";\"C\";\"Art C\";2,33;2,33" + KolumnaKontrahenta + ";0" }, Wiersze());
 
                 Pole<CheckBox>(okno, "cbStanMp").Checked = false;
                 Pole<RadioButton>(okno, "rBWszystkie").Checked = true;
                 Pole<CheckBox>(okno, "cbTylkoNiezerowe").Checked = true;
                 Eksportuj(okno, "T7grupa");
-                Assert.Equal(new[] { A + K, ";\"T7\";\"B\";\"Art B\";11,63;11,63" + K }, Wiersze());
+                Assert.Equal(new[] { WierszA + KolumnaKontrahenta, ";\"T7\";\"B\";\"Art B\";11,63;11,63" + KolumnaKontrahenta }, Wiersze());
 
                 Pole<CheckBox>(okno, "cbCenySpecjalne").Checked = true;
                 Eksportuj(okno, "T7grupa");
-                Assert.Equal(new[] { A.Replace("20,93", "18,60") + K }, Wiersze());
+                Assert.Equal(new[] { WierszA.Replace("20,93", "18,60") + KolumnaKontrahenta }, Wiersze());
             }
         }
 
@@ -127,7 +127,7 @@ namespace Artykuly.Tests
                 Assert.Equal(new[] { "Grupy prefiksów" }, teksty);
                 Assert.Contains("T7 nowa", Pole<ComboBox>(okno, "cBPrefiksGrupy").Items.Cast<string>());
                 Eksportuj(okno, "T7 nowa");
-                Assert.Equal(new[] { A + K, ";\"T7\";\"C\";\"Art C\";2,33;2,33" + K }, Wiersze());
+                Assert.Equal(new[] { WierszA + KolumnaKontrahenta, ";\"T7\";\"C\";\"Art C\";2,33;2,33" + KolumnaKontrahenta }, Wiersze());
             }
         }
     }

@@ -130,7 +130,7 @@ namespace Artykuly.Tests
                     edSciezka.Text = "BRAK";
                     PrzyOknach(() => Kliknij(okno, "btDodaj_Click"), o =>
                     {
-                        ((FolderBrowserDialog)Pole<CommonDialog>(o, "owner")).SelectedPath = nazwa + "/FOTO";
+                        Pole<FolderBrowserDialog>(o, "owner").SelectedPath = nazwa + "/FOTO";
                         o.DialogResult = DialogResult.OK;
                     });
                     Assert.Equal(new[] { "/", nazwa, nazwa + "/FOTO" }, drzewo.Nodes.Cast<TreeNode>().Select(n => n.Text));

@@ -88,12 +88,12 @@ namespace Artykuly.Tests
                 Assert.Equal(1L, Wartosc("SELECT count(*) FROM artykuly_numery_dostawcow WHERE numer = 'STARY' AND art_id = @p0", artId));
                 Kliknij(okno, "btZapisz_Click");
             }
-            Assert.Equal("Inny|N-2", string.Join(",", ZWNumery("SELECT rodzaj || '|' || numer FROM artykuly_numery WHERE art_id = @p0", artId)));
-            Assert.Equal("DOSTAWCA1|D-1", string.Join(",", ZWNumery("SELECT k.skrot || '|' || numer FROM artykuly_numery_dostawcow JOIN kontrahenci k USING (kontr_id) WHERE art_id = @p0", artId)));
-            Assert.Equal("KOWALSKI|R-1", string.Join(",", ZWNumery("SELECT k.skrot || '|' || numer FROM artykuly_numery_dostawcow JOIN kontrahenci k USING (kontr_id) WHERE art_id = @p0", regId)));
+            Assert.Equal("Inny|N-2", string.Join(",", Rekordy("SELECT rodzaj || '|' || numer FROM artykuly_numery WHERE art_id = @p0", artId)));
+            Assert.Equal("DOSTAWCA1|D-1", string.Join(",", Rekordy("SELECT k.skrot || '|' || numer FROM artykuly_numery_dostawcow JOIN kontrahenci k USING (kontr_id) WHERE art_id = @p0", artId)));
+            Assert.Equal("KOWALSKI|R-1", string.Join(",", Rekordy("SELECT k.skrot || '|' || numer FROM artykuly_numery_dostawcow JOIN kontrahenci k USING (kontr_id) WHERE art_id = @p0", regId)));
         }
 
-        static string[] ZWNumery(string sql, int id) => SelroTro.Zwrotnica.ZWBaza.Rekordy(sql, id);
+        static string[] Rekordy(string sql, int id) => SelroTro.Zwrotnica.ZWBaza.Rekordy(sql, id);
 
         static void CzekajNaKatalog(Form okno)
         {

@@ -33,8 +33,6 @@ namespace Artykuly.Tests
 
         CLArtykul Artykul(int id) => CLArtykul.ZwrocArtykul(id, 0, 1, true, 1);
 
-        static T P<T>(Form okno, string nazwa) => Pole<T>(okno, nazwa);
-
         static ContainerListViewItem Znajdz(ContainerListViewItemCollection lista, int id) =>
             lista.Select(i => i.Id == id ? i : Znajdz(i.Items, id)).FirstOrDefault(i => i != null);
 
@@ -44,15 +42,15 @@ namespace Artykuly.Tests
             using (var okno = Okno(null, CLArtykul.Tryb.Nowy))
             {
                 Assert.Equal("Nowy artykuł", okno.Text);
-                P<ComboBox>(okno, "cbPrefiks").SelectedItem = "BOS";
-                P<TextBox>(okno, "edIndeks").Text = "I9-NOWY";
-                P<TextBox>(okno, "edNazwa").Text = "Świeca zapłonowa";
-                P<ComboBox>(okno, "cbJedMiary").SelectedItem = "kpl";
-                P<ComboBox>(okno, "cbVat").SelectedValue = 2;
-                var brutto = P<TextBox>(okno, "edPodstCenaZbytuBruttoPLN");
+                Pole<ComboBox>(okno, "cbPrefiks").SelectedItem = "BOS";
+                Pole<TextBox>(okno, "edIndeks").Text = "I9-NOWY";
+                Pole<TextBox>(okno, "edNazwa").Text = "Świeca zapłonowa";
+                Pole<ComboBox>(okno, "cbJedMiary").SelectedItem = "kpl";
+                Pole<ComboBox>(okno, "cbVat").SelectedValue = 2;
+                var brutto = Pole<TextBox>(okno, "edPodstCenaZbytuBruttoPLN");
                 brutto.Text = "108";
                 Wywolaj(okno, "edPodstCenaZbytu_Leave", brutto, EventArgs.Empty);
-                Assert.Equal("100,00", P<TextBox>(okno, "edPodstCenaZbytuNetto").Text);
+                Assert.Equal("100,00", Pole<TextBox>(okno, "edPodstCenaZbytuNetto").Text);
                 PrzyOknach(() => Kliknij(Pole<USGrupaRabatowaArtykul>(okno, "_usGrupaRabatowaArtykul"), "btZmien_Click"), fm =>
                 {
                     Znajdz(Pole<ContainerListView>(fm, "tvRabaty").Items, 5).Selected = true;
@@ -70,17 +68,17 @@ namespace Artykuly.Tests
         {
             using (var okno = Okno(null, CLArtykul.Tryb.Nowy))
             {
-                P<ComboBox>(okno, "cbPrefiks").SelectedItem = "BOS";
-                P<TextBox>(okno, "edIndeks").Text = "I9-MAG2";
-                P<TextBox>(okno, "edNazwa").Text = "Nowy w magazynie 2";
+                Pole<ComboBox>(okno, "cbPrefiks").SelectedItem = "BOS";
+                Pole<TextBox>(okno, "edIndeks").Text = "I9-MAG2";
+                Pole<TextBox>(okno, "edNazwa").Text = "Nowy w magazynie 2";
                 Kliknij(okno, "btZapisz_Click");
             }
             var art = CLArtykul.ZwrocArtykul("BOS I9-MAG2", 0, 1, true, 2);
             using (var okno = new FmPrzelicznikCen(art, 1, false))
-                Assert.Equal("", P<TextBox>(okno, "edMarza").Text);
+                Assert.Equal("", Pole<TextBox>(okno, "edMarza").Text);
             using (var okno = new FmDaneMagazynowe(art, art.Magazyny[2], 1, CLArtykul.Tryb.Edycji))
             {
-                P<NumericUpDown>(okno, "edStanCalkowityMax").Value = 15;
+                Pole<NumericUpDown>(okno, "edStanCalkowityMax").Value = 15;
                 Assert.Empty(PrzyOknach(() => Kliknij(okno, "btZapisz_Click")));
             }
             Assert.Equal(15m, Wartosc("SELECT stan_maksymalny FROM artykuly_magazyny WHERE art_id = @p0 AND nr_magazynu = 2", art.Art_id));
@@ -92,17 +90,17 @@ namespace Artykuly.Tests
             using (var okno = Okno(Artykul(artId), CLArtykul.Tryb.Edycji))
             {
                 Assert.Equal("Edycja artykułu TRW I9-EDYCJA", okno.Text);
-                Assert.Equal(("Tarcza I9", "wentylowana", "TRW"), (P<TextBox>(okno, "edNazwa").Text, P<TextBox>(okno, "edOpis").Text, (string)P<ComboBox>(okno, "cbPrefiks").SelectedItem));
-                Assert.Equal(("200,00", "246,00", "25,00"), (P<TextBox>(okno, "edPodstCenaZbytuNetto").Text, P<TextBox>(okno, "edPodstCenaZbytuBruttoPLN").Text, P<TextBox>(okno, "edMarzaNarzut").Text));
-                var wiersz = P<ContainerListView>(okno, "clvDaneMagazynowe").Items[0];
+                Assert.Equal(("Tarcza I9", "wentylowana", "TRW"), (Pole<TextBox>(okno, "edNazwa").Text, Pole<TextBox>(okno, "edOpis").Text, (string)Pole<ComboBox>(okno, "cbPrefiks").SelectedItem));
+                Assert.Equal(("200,00", "246,00", "25,00"), (Pole<TextBox>(okno, "edPodstCenaZbytuNetto").Text, Pole<TextBox>(okno, "edPodstCenaZbytuBruttoPLN").Text, Pole<TextBox>(okno, "edMarzaNarzut").Text));
+                var wiersz = Pole<ContainerListView>(okno, "clvDaneMagazynowe").Items[0];
                 Assert.Equal(("Magazyn główny", "7", "150,00"), (wiersz.SubItems[0].Text, wiersz.SubItems[1].Text, wiersz.SubItems[5].Text));
-                Assert.Equal(("uwaga", "29.32.30"), (P<TextBox>(okno, "edUwagi").Text, P<TextBox>(okno, "edPkwiu").Text));
-                var flagi = P<CheckedListBox>(okno, "checkedListBox_ElementyDoAktualizacji");
+                Assert.Equal(("uwaga", "29.32.30"), (Pole<TextBox>(okno, "edUwagi").Text, Pole<TextBox>(okno, "edPkwiu").Text));
+                var flagi = Pole<CheckedListBox>(okno, "checkedListBox_ElementyDoAktualizacji");
                 Assert.Equal(new[] { "Nazwa", "Opis", "Cena detaliczna", "Waga", "Kody kreskowe" }, flagi.Items.Cast<BibliotekiKlasPomocniczych.checkedBoxListItem>().Select(i => i.displayMember));
                 Assert.True(flagi.GetItemChecked(2));
                 flagi.SetItemChecked(2, false);
-                P<TextBox>(okno, "edUwagi").Text = "nowa uwaga";
-                P<TextBox>(okno, "edPodstCenaZbytuNetto").Text = "210";
+                Pole<TextBox>(okno, "edUwagi").Text = "nowa uwaga";
+                Pole<TextBox>(okno, "edPodstCenaZbytuNetto").Text = "210";
                 Kliknij(okno, "btZapisz_Click");
                 Assert.Equal(DialogResult.OK, okno.DialogResult);
             }
@@ -110,7 +108,7 @@ namespace Artykuly.Tests
             Assert.Equal(("nowa uwaga", 210m, false, "wentylowana"), (art.Uwagi, art.CenaDetaliczna, art.AktualizujCene, art.Opis));
             using (var okno = Okno(art, CLArtykul.Tryb.Edycji))
             {
-                P<TextBox>(okno, "edNazwa").Text = "Zmieniona";
+                Pole<TextBox>(okno, "edNazwa").Text = "Zmieniona";
                 Kliknij(okno, "btAnuluj_Click");
                 Assert.Equal(DialogResult.Cancel, okno.DialogResult);
             }
@@ -142,8 +140,8 @@ namespace Artykuly.Tests
             {
                 using (var okno = Okno(Artykul(artId), CLArtykul.Tryb.Edycji))
                 {
-                    P<TabControl>(okno, "tcArtykulyInfo").SelectedTab = P<TabPage>(okno, "pageStanCeny");
-                    PrzyOknach(() => P<Button>(okno, "btnChangeDiscountGroup").PerformClick(), fm =>
+                    Pole<TabControl>(okno, "tcArtykulyInfo").SelectedTab = Pole<TabPage>(okno, "pageStanCeny");
+                    PrzyOknach(() => Pole<Button>(okno, "btnChangeDiscountGroup").PerformClick(), fm =>
                     {
                         Znajdz(Pole<ContainerListView>(fm, "tvRabaty").Items, 5).Selected = true;
                         Kliknij(fm, "btnSave_Click");
@@ -151,7 +149,7 @@ namespace Artykuly.Tests
                     Kliknij(okno, "btZapisz_Click");
                 }
                 using (var okno = Okno(Artykul(artId), CLArtykul.Tryb.Edycji))
-                    Assert.StartsWith("5 - ", Pole<Label>(P<USGrupaRabatowaArtykul>(okno, "_usGrupaRabatowaArtykul"), "lbGrupa").Text);
+                    Assert.StartsWith("5 - ", Pole<Label>(Pole<USGrupaRabatowaArtykul>(okno, "_usGrupaRabatowaArtykul"), "lbGrupa").Text);
             }
             finally
             {
@@ -169,7 +167,7 @@ namespace Artykuly.Tests
             {
                 using (var okno = Okno(Artykul(artId), CLArtykul.Tryb.Nowy, tryb, artId))
                 {
-                    P<TextBox>(okno, "edIndeks").Text = indeks;
+                    Pole<TextBox>(okno, "edIndeks").Text = indeks;
                     Kliknij(okno, "btZapisz_Click");
                     Assert.Equal(DialogResult.OK, okno.DialogResult);
                 }
@@ -187,19 +185,19 @@ namespace Artykuly.Tests
             var przed = Wartosc("SELECT count(*) FROM artykuly");
             using (var okno = Okno(null, CLArtykul.Tryb.Nowy))
             {
-                var nazwa = P<TextBox>(okno, "edNazwa");
-                var indeks = P<TextBox>(okno, "edIndeks");
-                P<ComboBox>(okno, "cbPrefiks").SelectedItem = "FIL";
+                var nazwa = Pole<TextBox>(okno, "edNazwa");
+                var indeks = Pole<TextBox>(okno, "edIndeks");
+                Pole<ComboBox>(okno, "cbPrefiks").SelectedItem = "FIL";
                 Assert.Equal(new[] { "Podaj nazwę artykułu" }, PrzyOknach(() => Kliknij(okno, "btZapisz_Click")));
                 nazwa.Text = "Filtr I9";
                 Assert.Equal(new[] { "Podaj indeks artykułu" }, PrzyOknach(() => Kliknij(okno, "btZapisz_Click")));
                 indeks.Text = "I9,1";
                 Assert.Empty(PrzyOknach(() => Kliknij(okno, "btZapisz_Click")));
-                Assert.Equal("Niedozwolone znaki: ,", P<ToolTip>(okno, "ttNiedozwoloneZnaki").GetToolTip(indeks));
+                Assert.Equal("Niedozwolone znaki: ,", Pole<ToolTip>(okno, "ttNiedozwoloneZnaki").GetToolTip(indeks));
                 indeks.Text = "OP520";
                 nazwa.Text = "Filtr | I9";
                 Assert.Empty(PrzyOknach(() => Kliknij(okno, "btZapisz_Click")));
-                Assert.Equal("Niedozwolone znaki: |", P<ToolTip>(okno, "ttNiedozwoloneZnaki").GetToolTip(nazwa));
+                Assert.Equal("Niedozwolone znaki: |", Pole<ToolTip>(okno, "ttNiedozwoloneZnaki").GetToolTip(nazwa));
                 nazwa.Text = "Filtr I9";
                 Assert.Equal(new[] { "Artykuł o tym prefiksie i indeksie już istnieje" }, PrzyOknach(() => Kliknij(okno, "btZapisz_Click")));
                 Assert.NotEqual(DialogResult.OK, okno.DialogResult);
@@ -208,7 +206,7 @@ namespace Artykuly.Tests
             using (var okno = Okno(Artykul(artId), CLArtykul.Tryb.Edycji))
             {
                 Assert.EndsWith("objęty inwentaryzacją - zapis zablokowany", okno.Text);
-                P<TextBox>(okno, "edNazwa").Text = "Zmieniona";
+                Pole<TextBox>(okno, "edNazwa").Text = "Zmieniona";
                 Kliknij(okno, "btZapisz_Click");
                 Assert.NotEqual(DialogResult.OK, okno.DialogResult);
             }
@@ -221,17 +219,17 @@ namespace Artykuly.Tests
             Start("sprzedawca");
             using (var okno = Okno(Artykul(artId), CLArtykul.Tryb.Edycji))
             {
-                P<TabControl>(okno, "tcArtykulyInfo").SelectedTab = P<TabPage>(okno, "pageStanCeny");
-                Assert.False(P<TextBox>(okno, "edPodstCenaZbytuNetto").Enabled);
-                Assert.False(P<ComboBox>(okno, "cbVat").Enabled);
-                Assert.False(P<TextBox>(okno, "edMarzaNarzut").Visible);
-                Assert.Equal("#####", P<ContainerListView>(okno, "clvDaneMagazynowe").Items[0].SubItems[5].Text);
+                Pole<TabControl>(okno, "tcArtykulyInfo").SelectedTab = Pole<TabPage>(okno, "pageStanCeny");
+                Assert.False(Pole<TextBox>(okno, "edPodstCenaZbytuNetto").Enabled);
+                Assert.False(Pole<ComboBox>(okno, "cbVat").Enabled);
+                Assert.False(Pole<TextBox>(okno, "edMarzaNarzut").Visible);
+                Assert.Equal("#####", Pole<ContainerListView>(okno, "clvDaneMagazynowe").Items[0].SubItems[5].Text);
             }
             Start();
             using (var okno = Okno(Artykul(artId), CLArtykul.Tryb.Edycji))
             {
-                P<TabControl>(okno, "tcArtykulyInfo").SelectedTab = P<TabPage>(okno, "pageStanCeny");
-                Assert.True(P<TextBox>(okno, "edPodstCenaZbytuNetto").Enabled && P<TextBox>(okno, "edMarzaNarzut").Visible);
+                Pole<TabControl>(okno, "tcArtykulyInfo").SelectedTab = Pole<TabPage>(okno, "pageStanCeny");
+                Assert.True(Pole<TextBox>(okno, "edPodstCenaZbytuNetto").Enabled && Pole<TextBox>(okno, "edMarzaNarzut").Visible);
             }
         }
     }

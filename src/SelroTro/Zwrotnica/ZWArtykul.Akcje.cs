@@ -15,7 +15,7 @@ namespace SelroTro.Zwrotnica
                 ZWBaza.Wykonaj("DELETE FROM artykuly WHERE art_id = @p0", artId);
                 return true;
             }
-            catch (PostgresException e) when (e.SqlState == "23503")
+            catch (PostgresException e) when (e.SqlState == PostgresErrorCodes.ForeignKeyViolation)
             {
                 return false;
             }
