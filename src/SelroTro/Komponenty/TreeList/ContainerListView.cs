@@ -644,7 +644,7 @@ namespace SelroTro.Komponenty.TreeList
         protected override void OnMouseWheel(MouseEventArgs e)
         {
             base.OnMouseWheel(e);
-            int krok = -Math.Sign(e.Delta) * Math.Max(1, Math.Abs(e.Delta) / 120) * SystemInformation.MouseWheelScrollLines;
+            int krok = -Math.Sign(e.Delta) * Math.Max(1, Math.Abs(e.Delta) / SystemInformation.MouseWheelScrollDelta) * SystemInformation.MouseWheelScrollLines;
             if (krok > 0 && Gora >= MaksGora)
                 ZmienStrone(true);
             else if (krok < 0 && Gora <= 0)
